@@ -1,0 +1,2 @@
+// Stand-in for the Android host (Mono.Android): see README.
+namespace Android.App { }
