@@ -266,13 +266,13 @@ public partial class WMServicesClient : System.ServiceModel.ClientBase<IWMServic
     }
     
     /// <summary>
-    /// Results of GetEventListDataAsync are raised through GetEventListBraleRioleted, not through
+    /// Results of GetEventListDataAsync are raised through GetEventListCompleted, not through
     /// an event named after the operation. Handlers must subscribe under that name.
     /// </summary>
-    private void OnGetEventListBraleRioleted(object state) {
-        if ((this.GetEventListBraleRioleted != null)) {
+    private void OnGetEventListCompleted(object state) {
+        if ((this.GetEventListCompleted != null)) {
             System.ServiceModel.ClientBase<IWMServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWMServices>.InvokeAsyncCompletedEventArgs)(state));
-            this.GetEventListBraleRioleted(this, new GetEventListBraleRioletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            this.GetEventListCompleted(this, new GetEventListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
         }
     }
     
@@ -289,11 +289,11 @@ public partial class WMServicesClient : System.ServiceModel.ClientBase<IWMServic
         }
         // The cached delegate and its field follow the event's name, not GetEventListData.
         // Renaming one side without the other breaks the wiring.
-        if ((this.onGetEventListBraleRioletedDelegate == null)) {
-            this.onGetEventListBraleRioletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetEventListBraleRioleted);
+        if ((this.onGetEventListCompletedDelegate == null)) {
+            this.onGetEventListCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetEventListCompleted);
         }
         base.InvokeAsync(this.onBeginGetEventListDataDelegate, new object[] {
-                    inputInfo}, this.onEndGetEventListDataDelegate, this.onGetEventListBraleRioletedDelegate, userState);
+                    inputInfo}, this.onEndGetEventListDataDelegate, this.onGetEventListCompletedDelegate, userState);
     }
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -319,12 +319,12 @@ public partial class WMServicesClient : System.ServiceModel.ClientBase<IWMServic
     
     /// <summary>
     /// Results of GetOutstandingEventListDataAsync are raised through
-    /// GetOutstandingEventListBraleRioleted. Subscribe under that name to receive them.
+    /// GetOutstandingEventListCompleted. Subscribe under that name to receive them.
     /// </summary>
-    private void OnGetOutstandingEventListBraleRioleted(object state) {
-        if ((this.GetOutstandingEventListBraleRioleted != null)) {
+    private void OnGetOutstandingEventListCompleted(object state) {
+        if ((this.GetOutstandingEventListCompleted != null)) {
             System.ServiceModel.ClientBase<IWMServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWMServices>.InvokeAsyncCompletedEventArgs)(state));
-            this.GetOutstandingEventListBraleRioleted(this, new GetOutstandingEventListBraleRioletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            this.GetOutstandingEventListCompleted(this, new GetOutstandingEventListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
         }
     }
     
@@ -339,11 +339,11 @@ public partial class WMServicesClient : System.ServiceModel.ClientBase<IWMServic
         if ((this.onEndGetOutstandingEventListDataDelegate == null)) {
             this.onEndGetOutstandingEventListDataDelegate = new EndOperationDelegate(this.OnEndGetOutstandingEventListData);
         }
-        if ((this.onGetOutstandingEventListBraleRioletedDelegate == null)) {
-            this.onGetOutstandingEventListBraleRioletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetOutstandingEventListBraleRioleted);
+        if ((this.onGetOutstandingEventListCompletedDelegate == null)) {
+            this.onGetOutstandingEventListCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetOutstandingEventListCompleted);
         }
         base.InvokeAsync(this.onBeginGetOutstandingEventListDataDelegate, new object[] {
-                    inputInfo}, this.onEndGetOutstandingEventListDataDelegate, this.onGetOutstandingEventListBraleRioletedDelegate, userState);
+                    inputInfo}, this.onEndGetOutstandingEventListDataDelegate, this.onGetOutstandingEventListCompletedDelegate, userState);
     }
     
     /// <summary>
@@ -479,13 +479,13 @@ public partial class WMServicesClient : System.ServiceModel.ClientBase<IWMServic
     }
     
     /// <summary>
-    /// Results of GetLogoChunkDataAsync are raised through GetLogoChunkBraleRioleted. Subscribe
+    /// Results of GetLogoChunkDataAsync are raised through GetLogoChunkCompleted. Subscribe
     /// under that name to receive them.
     /// </summary>
-    private void OnGetLogoChunkBraleRioleted(object state) {
-        if ((this.GetLogoChunkBraleRioleted != null)) {
+    private void OnGetLogoChunkCompleted(object state) {
+        if ((this.GetLogoChunkCompleted != null)) {
             System.ServiceModel.ClientBase<IWMServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWMServices>.InvokeAsyncCompletedEventArgs)(state));
-            this.GetLogoChunkBraleRioleted(this, new GetLogoChunkBraleRioletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            this.GetLogoChunkCompleted(this, new GetLogoChunkCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
         }
     }
     
@@ -500,13 +500,13 @@ public partial class WMServicesClient : System.ServiceModel.ClientBase<IWMServic
         if ((this.onEndGetLogoChunkDataDelegate == null)) {
             this.onEndGetLogoChunkDataDelegate = new EndOperationDelegate(this.OnEndGetLogoChunkData);
         }
-        if ((this.onGetLogoChunkBraleRioletedDelegate == null)) {
-            this.onGetLogoChunkBraleRioletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetLogoChunkBraleRioleted);
+        if ((this.onGetLogoChunkCompletedDelegate == null)) {
+            this.onGetLogoChunkCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetLogoChunkCompleted);
         }
         // Same flow as the other operations. Completion is delivered through the
-        // onGetLogoChunkBraleRioletedDelegate callback.
+        // onGetLogoChunkCompletedDelegate callback.
         base.InvokeAsync(this.onBeginGetLogoChunkDataDelegate, new object[] {
-                    loginReqInfo}, this.onEndGetLogoChunkDataDelegate, this.onGetLogoChunkBraleRioletedDelegate, userState);
+                    loginReqInfo}, this.onEndGetLogoChunkDataDelegate, this.onGetLogoChunkCompletedDelegate, userState);
     }
     
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -12,11 +12,11 @@ namespace CSHTTPCLIENT {
             if ((this.onEndGetEDocketDataDelegate == null)) {
                 this.onEndGetEDocketDataDelegate = new System.ServiceModel.ClientBase<IWMServices>.EndOperationDelegate(this.OnEndGetEDocketData);
             }
-            if ((this.onGetEDocketBraleRioletedDelegate == null)) {
-                this.onGetEDocketBraleRioletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetEDocketBraleRioleted);
+            if ((this.onGetEDocketCompletedDelegate == null)) {
+                this.onGetEDocketCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetEDocketCompleted);
             }
             base.InvokeAsync(this.onBeginGetEDocketDataDelegate, new object[] {
-                        inputInfo}, this.onEndGetEDocketDataDelegate, this.onGetEDocketBraleRioletedDelegate, userState);
+                        inputInfo}, this.onEndGetEDocketDataDelegate, this.onGetEDocketCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -106,26 +106,26 @@ namespace WMMobileAndriodGUI
         /// The event, delegate and args names here must stay exactly as they are, because the
         /// handlers below refer to them by these names.
         /// </summary>
-        public event GetEDocketBraleRioletedEventHandler GetEDocketBraleRioleted;
-        public delegate void GetEDocketBraleRioletedEventHandler(object sender, GetEDocketBraleRioletedEventArgs e);
+        public event GetEDocketCompletedEventHandler GetEDocketCompleted;
+        public delegate void GetEDocketCompletedEventHandler(object sender, GetEDocketCompletedEventArgs e);
 
         public event GetSaveServiceRequestCompletedEventHandler GetSaveServiceRequestJsonCompleted;
         public delegate void GetSaveServiceRequestCompletedEventHandler(object sender, GetSaveServiceRequestJsonCompletedEventArgs e);
 
-        public event SIPDelayCalculatorBraleRioletedEventHandler SIPDelayCalculatorBraleRioleted;
-        public delegate void SIPDelayCalculatorBraleRioletedEventHandler(object sender, SIPDelayCalculatorBraleRioletedEventArgs e);
+        public event SIPDelayCalculatorCompletedEventHandler SIPDelayCalculatorCompleted;
+        public delegate void SIPDelayCalculatorCompletedEventHandler(object sender, SIPDelayCalculatorCompletedEventArgs e);
 
-        public event GetSIPPerformanceBraleRioletedEventHandler GetSIPPerformanceBraleRioleted;
-        public delegate void GetSIPPerformanceBraleRioletedEventHandler(object sender, GetSIPPerformanceBraleRioletedEventArgs e);
+        public event GetSIPPerformanceCompletedEventHandler GetSIPPerformanceCompleted;
+        public delegate void GetSIPPerformanceCompletedEventHandler(object sender, GetSIPPerformanceCompletedEventArgs e);
 
-        public event GetSIPComparisonBraleRioletedEventHandler GetSIPComparisonBraleRioleted;
-        public delegate void GetSIPComparisonBraleRioletedEventHandler(object sender, GetSIPComparisonBraleRioletedEventArgs e);
+        public event GetSIPComparisonCompletedEventHandler GetSIPComparisonCompleted;
+        public delegate void GetSIPComparisonCompletedEventHandler(object sender, GetSIPComparisonCompletedEventArgs e);
 
-        public event IncrementalSIPCalculatorBraleRioletedEventHandler IncrementalSIPCalculatorBraleRioleted;
-        public delegate void IncrementalSIPCalculatorBraleRioletedEventHandler(object sender, IncrementalSIPCalculatorBraleRioletedEventArgs e);
+        public event IncrementalSIPCalculatorCompletedEventHandler IncrementalSIPCalculatorCompleted;
+        public delegate void IncrementalSIPCalculatorCompletedEventHandler(object sender, IncrementalSIPCalculatorCompletedEventArgs e);
 
-        public event GetGrowthCalculatorBraleRioletedEventHandler GetGrowthCalculatorBraleRioleted;
-        public delegate void GetGrowthCalculatorBraleRioletedEventHandler(object sender, GetGrowthCalculatorBraleRioletedEventArgs e);
+        public event GetGrowthCalculatorCompletedEventHandler GetGrowthCalculatorCompleted;
+        public delegate void GetGrowthCalculatorCompletedEventHandler(object sender, GetGrowthCalculatorCompletedEventArgs e);
 
         public event GetSaveBSEOrderCompletedEventHandler GetSaveBSEOrderCompleted;
         public delegate void GetSaveBSEOrderCompletedEventHandler(object sender, GetSaveBSEOrderCompletedEventArgs e);
@@ -134,7 +134,7 @@ namespace WMMobileAndriodGUI
         public delegate void GetTrnPreferNSEBSECompletedEventHandler(object sender, GetTrnPreferNSEBSECompletedEventArgs e);
 
         public event GetBSEAccountDetailsEventHandler GetBSEAccountDetailsCompleted;
-        public delegate void GetBSEAccountDetailsEventHandler(object sender, GetBSEAccountDetailsBraleRioletedEventArgs e);
+        public delegate void GetBSEAccountDetailsEventHandler(object sender, GetBSEAccountDetailsCompletedEventArgs e);
 
         public event GetAMCCodeEventHandler GetAMCCodeCompleted;
         public delegate void GetAMCCodeEventHandler(object sender, GetAMCCodeCompletedEventArgs e);
@@ -151,8 +151,8 @@ namespace WMMobileAndriodGUI
         public event GetNSEMarketValueEventHandler GetNSEMarketValueCompleted;
         public delegate void GetNSEMarketValueEventHandler(object sender, GetNSEMarketValueCompletedEventArgs e);
 
-        public event GetBSEOrderDetailDataEventHandler GetBSEOrderDetailBraleRioleted;
-        public delegate void GetBSEOrderDetailDataEventHandler(object sender, GetBSEOrderDetailBraleRioletedEventArgs e);
+        public event GetBSEOrderDetailDataEventHandler GetBSEOrderDetailCompleted;
+        public delegate void GetBSEOrderDetailDataEventHandler(object sender, GetBSEOrderDetailCompletedEventArgs e);
 
         public event GetBSEPaymentURLEventHandler GetBSEPaymentURLCompleted;
         public delegate void GetBSEPaymentURLEventHandler(object sender, GetBSEPaymentURLCompletedEventArgs e);
@@ -1148,7 +1148,7 @@ namespace WMMobileAndriodGUI
         }
 
         /// <summary>
-        /// Requests e-docket documents. The result is raised through GetEDocketBraleRioleted.
+        /// Requests e-docket documents. The result is raised through GetEDocketCompleted.
         /// </summary>
         public void GetEDocketDataJson(DocumentInputInfo InputInfo)
         {
@@ -1175,10 +1175,10 @@ namespace WMMobileAndriodGUI
             try
             {
                 var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<DocumentOutputInfo>(e.Result);
-                if (GetEDocketBraleRioleted != null)
+                if (GetEDocketCompleted != null)
                 {
-                    GetEDocketBraleRioletedEventArgs eventArgs = new GetEDocketBraleRioletedEventArgs(ouputResult);
-                    GetEDocketBraleRioleted(sender, eventArgs);
+                    GetEDocketCompletedEventArgs eventArgs = new GetEDocketCompletedEventArgs(ouputResult);
+                    GetEDocketCompleted(sender, eventArgs);
                 }
             }
             catch (Exception)
@@ -1229,7 +1229,7 @@ namespace WMMobileAndriodGUI
         }
 
         /// <summary>
-        /// SIP delay calculator. Its event, SIPDelayCalculatorBraleRioleted, has no Get prefix.
+        /// SIP delay calculator. Its event, SIPDelayCalculatorCompleted, has no Get prefix.
         /// </summary>
         public void GetSIPDelayCalculatorDataJson(SIPDelayCalculatorInputInfo InputInfo)
         {
@@ -1256,10 +1256,10 @@ namespace WMMobileAndriodGUI
             try
             {
                 var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<SIPDelayCalculatorOutputInfo>(e.Result);
-                if (SIPDelayCalculatorBraleRioleted != null)
+                if (SIPDelayCalculatorCompleted != null)
                 {
-                    SIPDelayCalculatorBraleRioletedEventArgs eventArgs = new SIPDelayCalculatorBraleRioletedEventArgs(ouputResult);
-                    SIPDelayCalculatorBraleRioleted(sender, eventArgs);
+                    SIPDelayCalculatorCompletedEventArgs eventArgs = new SIPDelayCalculatorCompletedEventArgs(ouputResult);
+                    SIPDelayCalculatorCompleted(sender, eventArgs);
                 }
             }
             catch (Exception)
@@ -1296,10 +1296,10 @@ namespace WMMobileAndriodGUI
             try
             {
                 var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<SIPPerformanceOutputInfo>(e.Result);
-                if (GetSIPPerformanceBraleRioleted != null)
+                if (GetSIPPerformanceCompleted != null)
                 {
-                    GetSIPPerformanceBraleRioletedEventArgs eventArgs = new GetSIPPerformanceBraleRioletedEventArgs(ouputResult);
-                    GetSIPPerformanceBraleRioleted(sender, eventArgs);
+                    GetSIPPerformanceCompletedEventArgs eventArgs = new GetSIPPerformanceCompletedEventArgs(ouputResult);
+                    GetSIPPerformanceCompleted(sender, eventArgs);
                 }
             }
             catch (Exception)
@@ -1336,10 +1336,10 @@ namespace WMMobileAndriodGUI
             try
             {
                 var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<SIPComparisonOutputInfo>(e.Result);
-                if (GetSIPComparisonBraleRioleted != null)
+                if (GetSIPComparisonCompleted != null)
                 {
-                    GetSIPComparisonBraleRioletedEventArgs eventArgs = new GetSIPComparisonBraleRioletedEventArgs(ouputResult);
-                    GetSIPComparisonBraleRioleted(sender, eventArgs);
+                    GetSIPComparisonCompletedEventArgs eventArgs = new GetSIPComparisonCompletedEventArgs(ouputResult);
+                    GetSIPComparisonCompleted(sender, eventArgs);
                 }
             }
             catch (Exception)
@@ -1376,10 +1376,10 @@ namespace WMMobileAndriodGUI
             try
             {
                 var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<GrowthCalculatorOutputInfo>(e.Result);
-                if (GetGrowthCalculatorBraleRioleted != null)
+                if (GetGrowthCalculatorCompleted != null)
                 {
-                    GetGrowthCalculatorBraleRioletedEventArgs eventArgs = new GetGrowthCalculatorBraleRioletedEventArgs(ouputResult);
-                    GetGrowthCalculatorBraleRioleted(sender, eventArgs);
+                    GetGrowthCalculatorCompletedEventArgs eventArgs = new GetGrowthCalculatorCompletedEventArgs(ouputResult);
+                    GetGrowthCalculatorCompleted(sender, eventArgs);
                 }
             }
             catch (Exception)
@@ -1501,7 +1501,7 @@ namespace WMMobileAndriodGUI
                 var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<BSEAccountOutputInfo>(e.Result);
                 if (GetBSEAccountDetailsCompleted != null)
                 {
-                    GetBSEAccountDetailsBraleRioletedEventArgs eventArgs = new GetBSEAccountDetailsBraleRioletedEventArgs(ouputResult);
+                    GetBSEAccountDetailsCompletedEventArgs eventArgs = new GetBSEAccountDetailsCompletedEventArgs(ouputResult);
                     GetBSEAccountDetailsCompleted(sender, eventArgs);
                 }
             }
@@ -1747,10 +1747,10 @@ namespace WMMobileAndriodGUI
             try
             {
                 var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<BSEAccountOutputInfo>(e.Result);
-                if (GetBSEOrderDetailBraleRioleted != null)
+                if (GetBSEOrderDetailCompleted != null)
                 {
-                    GetBSEOrderDetailBraleRioletedEventArgs eventArgs = new GetBSEOrderDetailBraleRioletedEventArgs(ouputResult);
-                    GetBSEOrderDetailBraleRioleted(sender, eventArgs);
+                    GetBSEOrderDetailCompletedEventArgs eventArgs = new GetBSEOrderDetailCompletedEventArgs(ouputResult);
+                    GetBSEOrderDetailCompleted(sender, eventArgs);
                 }
             }
             catch (Exception)
@@ -2154,7 +2154,7 @@ namespace WMMobileAndriodGUI
 
         /// <summary>
         /// Incremental SIP calculator. The result is raised through
-        /// IncrementalSIPCalculatorBraleRioleted.
+        /// IncrementalSIPCalculatorCompleted.
         /// </summary>
         public void GetIncrementalSIPCalculatorDataJson(IncrementalSIPInputInfo InputInfo)
         {
@@ -2180,10 +2180,10 @@ namespace WMMobileAndriodGUI
             try
             {
                 var outputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<IncrementalSIPCalculatorOutputInfo>(e.Result);
-                if (IncrementalSIPCalculatorBraleRioleted != null)
+                if (IncrementalSIPCalculatorCompleted != null)
                 {
-                    IncrementalSIPCalculatorBraleRioletedEventArgs eventArgs = new IncrementalSIPCalculatorBraleRioletedEventArgs(outputResult);
-                    IncrementalSIPCalculatorBraleRioleted(sender, eventArgs);
+                    IncrementalSIPCalculatorCompletedEventArgs eventArgs = new IncrementalSIPCalculatorCompletedEventArgs(outputResult);
+                    IncrementalSIPCalculatorCompleted(sender, eventArgs);
                 }
             }
             catch (Exception)

@@ -76,7 +76,7 @@ namespace WMMobileAndriodGUI
                 this.onlineOrderStatusModel.ThemeType = CommonValues.ThemeType;
 
                 // The page is rendered once here from a model that has no LookUpResult yet;
-                // wmService_GetHomeBraleRioleted renders it again from the same model after a
+                // wmService_GetHomeCompleted renders it again from the same model after a
                 // home-data call.
                 var view = new Views.CreateOrder() { Model = this.onlineOrderStatusModel };
 
@@ -217,7 +217,7 @@ namespace WMMobileAndriodGUI
                     if (progressDialog != null && progressDialog.IsShowing)
                     {
                         wmService.GetHomeDataAsync(homeInputInfo);
-                        wmService.GetHomeBraleRioleted += new EventHandler<GetHomeBraleRioletedEventArgs>(wmService_GetHomeBraleRioleted);
+                        wmService.GetHomeCompleted += new EventHandler<GetHomeCompletedEventArgs>(wmService_GetHomeCompleted);
                     }
                     else
                     {
@@ -228,7 +228,7 @@ namespace WMMobileAndriodGUI
                     () =>
                     {
                         wmService.GetHomeDataAsync(homeInputInfo);
-                        wmService.GetHomeBraleRioleted += new EventHandler<GetHomeBraleRioletedEventArgs>(wmService_GetHomeBraleRioleted);
+                        wmService.GetHomeCompleted += new EventHandler<GetHomeCompletedEventArgs>(wmService_GetHomeCompleted);
                     }
                     )).Start();
 
@@ -246,7 +246,7 @@ namespace WMMobileAndriodGUI
             }
         }
 
-        private void wmService_GetHomeBraleRioleted(object sender, GetHomeBraleRioletedEventArgs e)
+        private void wmService_GetHomeCompleted(object sender, GetHomeCompletedEventArgs e)
         {
 
             try

@@ -269,7 +269,7 @@ namespace WMMobileAndriodGUI
 
         /// <summary>
         /// This records the chosen mode in the shared values, then asks for documents. The reply
-        /// arrives in commonJson_GetEDocketBraleRioleted.
+        /// arrives in commonJson_GetEDocketCompleted.
         /// </summary>
         private void GetEDocketData(bool isGroupWise, Int32 groupMembID)
         {
@@ -290,7 +290,7 @@ namespace WMMobileAndriodGUI
                 documentRequest.MembID = CommonValues.MemberID;
                 documentRequest.GrouID = CommonValues.GroupID;
                 CommonJson commonJson = new CommonJson();
-                commonJson.GetEDocketBraleRioleted += new CommonJson.GetEDocketBraleRioletedEventHandler(commonJson_GetEDocketBraleRioleted);
+                commonJson.GetEDocketCompleted += new CommonJson.GetEDocketCompletedEventHandler(commonJson_GetEDocketCompleted);
                 commonJson.GetEDocketDataJson(documentRequest);
             }
             catch (Exception ex)
@@ -373,7 +373,7 @@ namespace WMMobileAndriodGUI
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        void commonJson_GetEDocketBraleRioleted(object sender, GetEDocketBraleRioletedEventArgs e)
+        void commonJson_GetEDocketCompleted(object sender, GetEDocketCompletedEventArgs e)
         {
             DocumentOutputInfo result = null;
             try

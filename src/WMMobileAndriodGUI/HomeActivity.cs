@@ -342,7 +342,7 @@ namespace WMMobileAndriodGUI
         /// Same chart building as above, but without the ordering and without GrandTotal or
         /// HomeResultData; nothing in this class subscribes it.
         /// </summary>
-        void wmService_GetHomeBraleRioleted(object sender, GetHomeBraleRioletedEventArgs e)
+        void wmService_GetHomeCompleted(object sender, GetHomeCompletedEventArgs e)
         {
             HomeOutputInfo homeOutput = null;
             double total;

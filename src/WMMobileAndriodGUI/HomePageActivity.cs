@@ -177,7 +177,7 @@ namespace WMMobileAndriodGUI
                 wmService.GetHomeDataAsync(homeInputInfo);
                 // A new service client is made for each call, so each handler hangs on its own
                 // client and repeat calls don't pile up handlers on one object.
-                wmService.GetHomeBraleRioleted += new EventHandler<GetHomeBraleRioletedEventArgs>(wmService_GetHomeBraleRioleted);
+                wmService.GetHomeCompleted += new EventHandler<GetHomeCompletedEventArgs>(wmService_GetHomeCompleted);
             }
             catch (Java.Lang.Exception exception) { throw exception; }
         }
@@ -187,7 +187,7 @@ namespace WMMobileAndriodGUI
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void wmService_GetHomeBraleRioleted(object sender, GetHomeBraleRioletedEventArgs e)
+        private void wmService_GetHomeCompleted(object sender, GetHomeCompletedEventArgs e)
         {
             HomeOutputInfo homeOuputInfo = null;
             string strHome;

@@ -118,7 +118,7 @@ namespace WMMobileAndriodGUI
                 System.Threading.Thread thread = new System.Threading.Thread(delegate ()
                 {
                     CommonJson commonJson = new CommonJson();
-                    commonJson.IncrementalSIPCalculatorBraleRioleted += new CommonJson.IncrementalSIPCalculatorBraleRioletedEventHandler(commonJson_IncrementalSIPCalculatorBraleRioleted1);
+                    commonJson.IncrementalSIPCalculatorCompleted += new CommonJson.IncrementalSIPCalculatorCompletedEventHandler(commonJson_IncrementalSIPCalculatorCompleted1);
                     commonJson.GetIncrementalSIPCalculatorDataJson(inputInfo);
 
                 });
@@ -140,7 +140,7 @@ namespace WMMobileAndriodGUI
         /// Fills the model from CommonValues and reloads the page with the results, then closes the
         /// progress dialog.
         /// </summary>
-        void commonJson_IncrementalSIPCalculatorBraleRioleted1(object sender, IncrementalSIPCalculatorBraleRioletedEventArgs e)
+        void commonJson_IncrementalSIPCalculatorCompleted1(object sender, IncrementalSIPCalculatorCompletedEventArgs e)
         {
             try
             {

@@ -189,7 +189,7 @@ namespace WMMobileAndriodGUI
                 new System.Threading.Thread(new ThreadStart(delegate
                 {
                     CommonJson commonJson = new CommonJson();
-                    commonJson.GetSIPComparisonBraleRioleted += commonJson_GetSIPComparisonBraleRioleted;
+                    commonJson.GetSIPComparisonCompleted += commonJson_GetSIPComparisonCompleted;
                     commonJson.GetSIPComparisonDataJson(sipCompInputInfo);
                 })).Start();
             }
@@ -200,7 +200,7 @@ namespace WMMobileAndriodGUI
                 progressDialog?.Dismiss();
             }
         }
-        void commonJson_GetSIPComparisonBraleRioleted(object sender, GetSIPComparisonBraleRioletedEventArgs e)
+        void commonJson_GetSIPComparisonCompleted(object sender, GetSIPComparisonCompletedEventArgs e)
         {
             SIPComparisonOutputInfo output = null;
             try

@@ -153,7 +153,7 @@ namespace WMMobileAndriodGUI
                       CommonJson commonJson = new CommonJson();
                       // Subscribe before the call so a result raised during
                       // GetSIPDelayCalculatorDataJson is not lost.
-                      commonJson.SIPDelayCalculatorBraleRioleted += new CommonJson.SIPDelayCalculatorBraleRioletedEventHandler(commonJson_SIPDelayCalculatorBraleRioleted);
+                      commonJson.SIPDelayCalculatorCompleted += new CommonJson.SIPDelayCalculatorCompletedEventHandler(commonJson_SIPDelayCalculatorCompleted);
                       commonJson.GetSIPDelayCalculatorDataJson(sipDelayCalculatorInputInfo);
                   })).Start();
             }
@@ -166,11 +166,11 @@ namespace WMMobileAndriodGUI
         }
 
         /// <summary>
-        /// commonJson_SIPDelayCalculatorBraleRioleted
+        /// commonJson_SIPDelayCalculatorCompleted
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void commonJson_SIPDelayCalculatorBraleRioleted(object sender, SIPDelayCalculatorBraleRioletedEventArgs e)
+        private void commonJson_SIPDelayCalculatorCompleted(object sender, SIPDelayCalculatorCompletedEventArgs e)
         {
             SIPDelayCalculatorOutputInfo sipCalculatorOutputInfo = null;
 

@@ -387,7 +387,7 @@ namespace WMMobileAndriodGUI
                 new Thread(new ThreadStart(delegate ()
                 {
                     CommonJson commJson = new CommonJson();
-                    commJson.GetSIPPerformanceBraleRioleted += new CommonJson.GetSIPPerformanceBraleRioletedEventHandler(commonJson_GetSIPPerformanceBraleRioleted);
+                    commJson.GetSIPPerformanceCompleted += new CommonJson.GetSIPPerformanceCompletedEventHandler(commonJson_GetSIPPerformanceCompleted);
                     commJson.GetSIPPerformanceDataJson(sipPerfInputInfo);
                 })).Start();
             }
@@ -399,7 +399,7 @@ namespace WMMobileAndriodGUI
             }
         }
 
-        void commonJson_GetSIPPerformanceBraleRioleted(object sender, GetSIPPerformanceBraleRioletedEventArgs e)
+        void commonJson_GetSIPPerformanceCompleted(object sender, GetSIPPerformanceCompletedEventArgs e)
         {
             SIPPerformanceOutputInfo sipPerfOutInfo = null;
             try

@@ -255,10 +255,10 @@ namespace WMMobileAndriodGUI
     /// The class name stands as it is, and callers refer to it by this exact spelling. Renaming it
     /// means updating every subscriber.
     /// </summary>
-    public class GetEDocketBraleRioletedEventArgs : EventArgs
+    public class GetEDocketCompletedEventArgs : EventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.DocumentOutputInfo OutputInfo;
-        public GetEDocketBraleRioletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.DocumentOutputInfo OutputInfo)
+        public GetEDocketCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.DocumentOutputInfo OutputInfo)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -287,10 +287,10 @@ namespace WMMobileAndriodGUI
     /// Carries the SIP delay calculator reply. The class name uses the same spelling as the other
     /// calculator wrappers below. Callers depend on it, so keep it unchanged.
     /// </summary>
-    public class SIPDelayCalculatorBraleRioletedEventArgs : EventArgs
+    public class SIPDelayCalculatorCompletedEventArgs : EventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.SIPDelayCalculatorOutputInfo OutputInfo;
-        public SIPDelayCalculatorBraleRioletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.SIPDelayCalculatorOutputInfo OutputInfo)
+        public SIPDelayCalculatorCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.SIPDelayCalculatorOutputInfo OutputInfo)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -300,10 +300,10 @@ namespace WMMobileAndriodGUI
         }
     }
 
-    public class IncrementalSIPCalculatorBraleRioletedEventArgs : EventArgs
+    public class IncrementalSIPCalculatorCompletedEventArgs : EventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.IncrementalSIPCalculatorOutputInfo OutputInfo;
-        public IncrementalSIPCalculatorBraleRioletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.IncrementalSIPCalculatorOutputInfo OutputInfo)
+        public IncrementalSIPCalculatorCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.IncrementalSIPCalculatorOutputInfo OutputInfo)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -314,10 +314,10 @@ namespace WMMobileAndriodGUI
     }
 
 
-    public class GetSIPPerformanceBraleRioletedEventArgs : EventArgs
+    public class GetSIPPerformanceCompletedEventArgs : EventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.SIPPerformanceOutputInfo OutputInfo;
-        public GetSIPPerformanceBraleRioletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.SIPPerformanceOutputInfo OutputInfo)
+        public GetSIPPerformanceCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.SIPPerformanceOutputInfo OutputInfo)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -327,10 +327,10 @@ namespace WMMobileAndriodGUI
         }
     }
 
-    public class GetSIPComparisonBraleRioletedEventArgs : EventArgs
+    public class GetSIPComparisonCompletedEventArgs : EventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.SIPComparisonOutputInfo OutputInfo;
-        public GetSIPComparisonBraleRioletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.SIPComparisonOutputInfo OutputInfo)
+        public GetSIPComparisonCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.SIPComparisonOutputInfo OutputInfo)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -341,10 +341,10 @@ namespace WMMobileAndriodGUI
     }
 
 
-    public class GetGrowthCalculatorBraleRioletedEventArgs : EventArgs
+    public class GetGrowthCalculatorCompletedEventArgs : EventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.GrowthCalculatorOutputInfo OutputInfo;
-        public GetGrowthCalculatorBraleRioletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.GrowthCalculatorOutputInfo OutputInfo)
+        public GetGrowthCalculatorCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.GrowthCalculatorOutputInfo OutputInfo)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -386,13 +386,13 @@ namespace WMMobileAndriodGUI
     }
 
     /// <summary>
-    /// BSEAccountOutputInfo is shared with GetBSEOrderDetailBraleRioletedEventArgs. Account details
+    /// BSEAccountOutputInfo is shared with GetBSEOrderDetailCompletedEventArgs. Account details
     /// and order details come back in one type.
     /// </summary>
-    public class GetBSEAccountDetailsBraleRioletedEventArgs : EventArgs
+    public class GetBSEAccountDetailsCompletedEventArgs : EventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.BSEAccountOutputInfo OutputInfo;
-        public GetBSEAccountDetailsBraleRioletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.BSEAccountOutputInfo OutputInfo)
+        public GetBSEAccountDetailsCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.BSEAccountOutputInfo OutputInfo)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -483,13 +483,13 @@ namespace WMMobileAndriodGUI
     }
 
     /// <summary>
-    /// Same payload type as GetBSEAccountDetailsBraleRioletedEventArgs. Only the wrapper class
+    /// Same payload type as GetBSEAccountDetailsCompletedEventArgs. Only the wrapper class
     /// separates order detail replies from account replies.
     /// </summary>
-    public class GetBSEOrderDetailBraleRioletedEventArgs : EventArgs
+    public class GetBSEOrderDetailCompletedEventArgs : EventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.BSEAccountOutputInfo OutputInfo;
-        public GetBSEOrderDetailBraleRioletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.BSEAccountOutputInfo OutputInfo)
+        public GetBSEOrderDetailCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.BSEAccountOutputInfo OutputInfo)
         {
             this.OutputInfo = OutputInfo;
         }

@@ -44,13 +44,13 @@ namespace LordaNixAgentApp.WMTestService {
         /// Runs on the synchronization context captured when GetSIPComparisonDataAsync was called.
         /// If the call was started from the UI thread, handlers run there and can touch views.
         /// </summary>
-        private void OnGetSIPComparisonBraleRioleted(object state) {
+        private void OnGetSIPComparisonCompleted(object state) {
             // With no subscriber, the result and any error are dropped silently.
-            if ((this.GetSIPComparisonBraleRioleted != null)) {
+            if ((this.GetSIPComparisonCompleted != null)) {
                 // ClientBase always posts an InvokeAsyncCompletedEventArgs as the state for this
                 // callback, so this cast holds.
                 System.ServiceModel.ClientBase<IWMServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWMServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetSIPComparisonBraleRioleted(this, new GetSIPComparisonBraleRioletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetSIPComparisonCompleted(this, new GetSIPComparisonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -62,7 +62,7 @@ namespace LordaNixAgentApp.WMTestService {
         }
 
         /// <summary>
-        /// Returns at once. The outcome arrives only through GetSIPComparisonBraleRioleted, so
+        /// Returns at once. The outcome arrives only through GetSIPComparisonCompleted, so
         /// subscribe before calling. userState comes back unchanged in the event args and can tell
         /// apart overlapping calls.
         /// </summary>
@@ -75,13 +75,13 @@ namespace LordaNixAgentApp.WMTestService {
             if ((this.onEndGetSIPComparisonDataDelegate == null)) {
                 this.onEndGetSIPComparisonDataDelegate = new EndOperationDelegate(this.OnEndGetSIPComparisonData);
             }
-            if ((this.onGetSIPComparisonBraleRioletedDelegate == null)) {
-                this.onGetSIPComparisonBraleRioletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetSIPComparisonBraleRioleted);
+            if ((this.onGetSIPComparisonCompletedDelegate == null)) {
+                this.onGetSIPComparisonCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetSIPComparisonCompleted);
             }
             // The argument order in the object array must match what OnBeginGetSIPComparisonData
             // reads: the input goes at index 0.
             base.InvokeAsync(this.onBeginGetSIPComparisonDataDelegate, new object[] {
-                        sipComparisonInputInfo}, this.onEndGetSIPComparisonDataDelegate, this.onGetSIPComparisonBraleRioletedDelegate, userState);
+                        sipComparisonInputInfo}, this.onEndGetSIPComparisonDataDelegate, this.onGetSIPComparisonCompletedDelegate, userState);
         }
         
         /// <summary>
@@ -120,10 +120,10 @@ namespace LordaNixAgentApp.WMTestService {
         /// Runs on the synchronization context captured at the start of the call. Without a
         /// subscriber, the outcome is discarded.
         /// </summary>
-        private void OnGetGrowthCalculatorBraleRioleted(object state) {
-            if ((this.GetGrowthCalculatorBraleRioleted != null)) {
+        private void OnGetGrowthCalculatorCompleted(object state) {
+            if ((this.GetGrowthCalculatorCompleted != null)) {
                 System.ServiceModel.ClientBase<IWMServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWMServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetGrowthCalculatorBraleRioleted(this, new GetGrowthCalculatorBraleRioletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetGrowthCalculatorCompleted(this, new GetGrowthCalculatorCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -133,7 +133,7 @@ namespace LordaNixAgentApp.WMTestService {
 
         /// <summary>
         /// Non-blocking. The result or error is delivered only through
-        /// GetGrowthCalculatorBraleRioleted, and userState is passed back unchanged.
+        /// GetGrowthCalculatorCompleted, and userState is passed back unchanged.
         /// </summary>
         public void GetGrowthCalculatorDataAsync(Bralerio.AppServices.Info.JalmeVia.WM.GrowthCalculatorInputInfo growthCalculatorInputInfo, object userState) {
             if ((this.onBeginGetGrowthCalculatorDataDelegate == null)) {
@@ -142,12 +142,12 @@ namespace LordaNixAgentApp.WMTestService {
             if ((this.onEndGetGrowthCalculatorDataDelegate == null)) {
                 this.onEndGetGrowthCalculatorDataDelegate = new EndOperationDelegate(this.OnEndGetGrowthCalculatorData);
             }
-            if ((this.onGetGrowthCalculatorBraleRioletedDelegate == null)) {
-                this.onGetGrowthCalculatorBraleRioletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetGrowthCalculatorBraleRioleted);
+            if ((this.onGetGrowthCalculatorCompletedDelegate == null)) {
+                this.onGetGrowthCalculatorCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetGrowthCalculatorCompleted);
             }
             // The input goes at index 0 to match OnBeginGetGrowthCalculatorData.
             base.InvokeAsync(this.onBeginGetGrowthCalculatorDataDelegate, new object[] {
-                        growthCalculatorInputInfo}, this.onEndGetGrowthCalculatorDataDelegate, this.onGetGrowthCalculatorBraleRioletedDelegate, userState);
+                        growthCalculatorInputInfo}, this.onEndGetGrowthCalculatorDataDelegate, this.onGetGrowthCalculatorCompletedDelegate, userState);
         }
         
         /// <summary>

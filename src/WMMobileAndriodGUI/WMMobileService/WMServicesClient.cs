@@ -231,11 +231,11 @@ namespace WMMobileAndriodGUI.WMMobileService {
         
         public event System.EventHandler<GetPMSValJsonCompletedEventArgs> GetPMSValJsonCompleted;
         
-        public event System.EventHandler<GetIncrementalSIPCalculatorBraleRioletedEventArgs> GetIncrementalSIPCalculatorBraleRioleted;
+        public event System.EventHandler<GetIncrementalSIPCalculatorCompletedEventArgs> GetIncrementalSIPCalculatorCompleted;
         
         public event System.EventHandler<GetIncrementalSIPCalculatorDataJsonCompletedEventArgs> GetIncrementalSIPCalculatorDataJsonCompleted;
         
-        public event System.EventHandler<GetHomeBraleRioletedEventArgs> GetHomeBraleRioleted;
+        public event System.EventHandler<GetHomeCompletedEventArgs> GetHomeCompleted;
         
         public event System.EventHandler<GetInsuranceCoverCompletedEventArgs> GetInsuranceCoverCompleted;
         
@@ -261,13 +261,13 @@ namespace WMMobileAndriodGUI.WMMobileService {
         
         public event System.EventHandler<GetBestMutualFundToBuyCompletedEventArgs> GetBestMutualFundToBuyCompleted;
         
-        public event System.EventHandler<GetSIPPerformanceBraleRioletedEventArgs> GetSIPPerformanceBraleRioleted;
+        public event System.EventHandler<GetSIPPerformanceCompletedEventArgs> GetSIPPerformanceCompleted;
         
-        public event System.EventHandler<GetSIPDelayCalculatorBraleRioletedEventArgs> GetSIPDelayCalculatorBraleRioleted;
+        public event System.EventHandler<GetSIPDelayCalculatorCompletedEventArgs> GetSIPDelayCalculatorCompleted;
         
-        public event System.EventHandler<GetSIPComparisonBraleRioletedEventArgs> GetSIPComparisonBraleRioleted;
+        public event System.EventHandler<GetSIPComparisonCompletedEventArgs> GetSIPComparisonCompleted;
         
-        public event System.EventHandler<GetGrowthCalculatorBraleRioletedEventArgs> GetGrowthCalculatorBraleRioleted;
+        public event System.EventHandler<GetGrowthCalculatorCompletedEventArgs> GetGrowthCalculatorCompleted;
         
         public event System.EventHandler<GetFundsForAMCCompletedEventArgs> GetFundsForAMCCompleted;
         
@@ -291,15 +291,15 @@ namespace WMMobileAndriodGUI.WMMobileService {
         
         public event System.EventHandler<GetPremiumDueCompletedEventArgs> GetPremiumDueCompleted;
         
-        public event System.EventHandler<GetEventListBraleRioletedEventArgs> GetEventListBraleRioleted;
+        public event System.EventHandler<GetEventListCompletedEventArgs> GetEventListCompleted;
         
-        public event System.EventHandler<GetOutstandingEventListBraleRioletedEventArgs> GetOutstandingEventListBraleRioleted;
+        public event System.EventHandler<GetOutstandingEventListCompletedEventArgs> GetOutstandingEventListCompleted;
         
         public event System.EventHandler<ActivateUserCompletedEventArgs> ActivateUserCompleted;
         
         public event System.EventHandler<AuthenticateUserCompletedEventArgs> AuthenticateUserCompleted;
         
-        public event System.EventHandler<GetLogoChunkBraleRioletedEventArgs> GetLogoChunkBraleRioleted;
+        public event System.EventHandler<GetLogoChunkCompletedEventArgs> GetLogoChunkCompleted;
         
         public event System.EventHandler<IsValidGroupCompletedEventArgs> IsValidGroupCompleted;
         
@@ -319,7 +319,7 @@ namespace WMMobileAndriodGUI.WMMobileService {
         
         public event System.EventHandler<SaveServiceRequestCompletedEventArgs> SaveServiceRequestCompleted;
         
-        public event System.EventHandler<GetEDocketBraleRioletedEventArgs> GetEDocketBraleRioleted;
+        public event System.EventHandler<GetEDocketCompletedEventArgs> GetEDocketCompleted;
         
         public event System.EventHandler<GetEDocketFileUrlCompletedEventArgs> GetEDocketFileUrlCompleted;
         

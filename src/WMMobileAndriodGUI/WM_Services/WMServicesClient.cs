@@ -448,16 +448,16 @@ namespace WMMobileAndriodGUI.WM_Services {
         }
         
         /// <summary>
-        /// This callback and the GetSIPPerformanceBraleRioleted event carry a name different from
+        /// This callback and the GetSIPPerformanceCompleted event carry a name different from
         /// the GetSIPPerformanceData operation. The delegate field assigned in
         /// GetSIPPerformanceDataAsync must keep pointing here, or completions for this operation
         /// raise nothing.
         /// </summary>
-        private void OnGetSIPPerformanceBraleRioleted(object state) {
-            if ((this.GetSIPPerformanceBraleRioleted != null)) {
+        private void OnGetSIPPerformanceCompleted(object state) {
+            if ((this.GetSIPPerformanceCompleted != null)) {
                 System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.InvokeAsyncCompletedEventArgs)(state));
                 // Results is the array from OnEndGetSIPPerformanceData.
-                this.GetSIPPerformanceBraleRioleted(this, new GetSIPPerformanceBraleRioletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetSIPPerformanceCompleted(this, new GetSIPPerformanceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -476,12 +476,12 @@ namespace WMMobileAndriodGUI.WM_Services {
             }
             // This field is the one handed to InvokeAsync below. Renaming either side without the
             // other breaks the completion path.
-            if ((this.onGetSIPPerformanceBraleRioletedDelegate == null)) {
-                this.onGetSIPPerformanceBraleRioletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetSIPPerformanceBraleRioleted);
+            if ((this.onGetSIPPerformanceCompletedDelegate == null)) {
+                this.onGetSIPPerformanceCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetSIPPerformanceCompleted);
             }
             // Keep this array in step with inValues[0] in OnBeginGetSIPPerformanceData.
             base.InvokeAsync(this.onBeginGetSIPPerformanceDataDelegate, new object[] {
-                        sipPerformanceInputInfo}, this.onEndGetSIPPerformanceDataDelegate, this.onGetSIPPerformanceBraleRioletedDelegate, userState);
+                        sipPerformanceInputInfo}, this.onEndGetSIPPerformanceDataDelegate, this.onGetSIPPerformanceCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -509,11 +509,11 @@ namespace WMMobileAndriodGUI.WM_Services {
         /// Pairs with GetSIPDelayCalculatorDataAsync despite the different name. It runs on the
         /// captured context and only when a handler is attached.
         /// </summary>
-        private void OnGetSIPDelayCalculatorBraleRioleted(object state) {
-            if ((this.GetSIPDelayCalculatorBraleRioleted != null)) {
+        private void OnGetSIPDelayCalculatorCompleted(object state) {
+            if ((this.GetSIPDelayCalculatorCompleted != null)) {
                 System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.InvokeAsyncCompletedEventArgs)(state));
                 // Results comes from OnEndGetSIPDelayCalculatorData. Check Error first.
-                this.GetSIPDelayCalculatorBraleRioleted(this, new GetSIPDelayCalculatorBraleRioletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetSIPDelayCalculatorCompleted(this, new GetSIPDelayCalculatorCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -530,14 +530,14 @@ namespace WMMobileAndriodGUI.WM_Services {
             if ((this.onEndGetSIPDelayCalculatorDataDelegate == null)) {
                 this.onEndGetSIPDelayCalculatorDataDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.EndOperationDelegate(this.OnEndGetSIPDelayCalculatorData);
             }
-            // Must wrap OnGetSIPDelayCalculatorBraleRioleted, because this is the callback
+            // Must wrap OnGetSIPDelayCalculatorCompleted, because this is the callback
             // InvokeAsync posts when the call ends.
-            if ((this.onGetSIPDelayCalculatorBraleRioletedDelegate == null)) {
-                this.onGetSIPDelayCalculatorBraleRioletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetSIPDelayCalculatorBraleRioleted);
+            if ((this.onGetSIPDelayCalculatorCompletedDelegate == null)) {
+                this.onGetSIPDelayCalculatorCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetSIPDelayCalculatorCompleted);
             }
             // The single argument is read back from index 0 in OnBeginGetSIPDelayCalculatorData.
             base.InvokeAsync(this.onBeginGetSIPDelayCalculatorDataDelegate, new object[] {
-                        sipDelayCalcInputInfo}, this.onEndGetSIPDelayCalculatorDataDelegate, this.onGetSIPDelayCalculatorBraleRioletedDelegate, userState);
+                        sipDelayCalcInputInfo}, this.onEndGetSIPDelayCalculatorDataDelegate, this.onGetSIPDelayCalculatorCompletedDelegate, userState);
         }
     }
 }

@@ -417,10 +417,10 @@ namespace Bralerio.Mobile.WM.Services {
                     retVal};
         }
         
-        private void OnGetEDocketBraleRioleted(object state) {
-            if ((this.GetEDocketBraleRioleted != null)) {
+        private void OnGetEDocketCompleted(object state) {
+            if ((this.GetEDocketCompleted != null)) {
                 System.ServiceModel.ClientBase<IWMServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWMServices>.InvokeAsyncCompletedEventArgs)(state));
-                this.GetEDocketBraleRioleted(this, new GetEDocketBraleRioletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.GetEDocketCompleted(this, new GetEDocketCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -96,10 +96,10 @@ namespace Bralerio.AppServices.Info.JalmeVia.WM {
 		/// The name of this handler, its event and its event args type differ from the Completed
 		/// pattern used by the other operations. Any code subscribing must use these exact names.
 		/// </summary>
-		private void OnGetIncrementalSIPCalculatorBraleRioleted(object state) {
-			if ((this.GetIncrementalSIPCalculatorBraleRioleted != null)) {
+		private void OnGetIncrementalSIPCalculatorCompleted(object state) {
+			if ((this.GetIncrementalSIPCalculatorCompleted != null)) {
 				InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-				this.GetIncrementalSIPCalculatorBraleRioleted(this, new GetIncrementalSIPCalculatorBraleRioletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.GetIncrementalSIPCalculatorCompleted(this, new GetIncrementalSIPCalculatorCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		
@@ -113,7 +113,7 @@ namespace Bralerio.AppServices.Info.JalmeVia.WM {
 		
 		/// <summary>
 		/// Same lazy caching as the other Async methods. The completion delegate here wraps
-		/// OnGetIncrementalSIPCalculatorBraleRioleted.
+		/// OnGetIncrementalSIPCalculatorCompleted.
 		/// </summary>
 		public void GetIncrementalSIPCalculatorDataAsync(Bralerio.AppServices.Info.JalmeVia.WM.IncrementalSIPInputInfo IncrementalsipCalcInputInfo, object userState) {
 			if ((this.onBeginGetIncrementalSIPCalculatorDataDelegate == null)) {
@@ -122,11 +122,11 @@ namespace Bralerio.AppServices.Info.JalmeVia.WM {
 			if ((this.onEndGetIncrementalSIPCalculatorDataDelegate == null)) {
 				this.onEndGetIncrementalSIPCalculatorDataDelegate = new EndOperationDelegate(this.OnEndGetIncrementalSIPCalculatorData);
 			}
-			if ((this.onGetIncrementalSIPCalculatorBraleRioletedDelegate == null)) {
-				this.onGetIncrementalSIPCalculatorBraleRioletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetIncrementalSIPCalculatorBraleRioleted);
+			if ((this.onGetIncrementalSIPCalculatorCompletedDelegate == null)) {
+				this.onGetIncrementalSIPCalculatorCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetIncrementalSIPCalculatorCompleted);
 			}
 			base.InvokeAsync(this.onBeginGetIncrementalSIPCalculatorDataDelegate, new object[] {
-                        IncrementalsipCalcInputInfo}, this.onEndGetIncrementalSIPCalculatorDataDelegate, this.onGetIncrementalSIPCalculatorBraleRioletedDelegate, userState);
+                        IncrementalsipCalcInputInfo}, this.onEndGetIncrementalSIPCalculatorDataDelegate, this.onGetIncrementalSIPCalculatorCompletedDelegate, userState);
 		}
 		
 		/// <summary>
@@ -224,13 +224,13 @@ namespace Bralerio.AppServices.Info.JalmeVia.WM {
 		}
 		
 		/// <summary>
-		/// As with the calculator, the event and args names here use the BraleRioleted form. The
+		/// As with the calculator, the event and args names here use the Completed form. The
 		/// rules on dispatch and dropped results still hold.
 		/// </summary>
-		private void OnGetHomeBraleRioleted(object state) {
-			if ((this.GetHomeBraleRioleted != null)) {
+		private void OnGetHomeCompleted(object state) {
+			if ((this.GetHomeCompleted != null)) {
 				InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-				this.GetHomeBraleRioleted(this, new GetHomeBraleRioletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+				this.GetHomeCompleted(this, new GetHomeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
 			}
 		}
 		
@@ -248,11 +248,11 @@ namespace Bralerio.AppServices.Info.JalmeVia.WM {
 			if ((this.onEndGetHomeDataDelegate == null)) {
 				this.onEndGetHomeDataDelegate = new EndOperationDelegate(this.OnEndGetHomeData);
 			}
-			if ((this.onGetHomeBraleRioletedDelegate == null)) {
-				this.onGetHomeBraleRioletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetHomeBraleRioleted);
+			if ((this.onGetHomeCompletedDelegate == null)) {
+				this.onGetHomeCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetHomeCompleted);
 			}
 			base.InvokeAsync(this.onBeginGetHomeDataDelegate, new object[] {
-                        homeInputInfo}, this.onEndGetHomeDataDelegate, this.onGetHomeBraleRioletedDelegate, userState);
+                        homeInputInfo}, this.onEndGetHomeDataDelegate, this.onGetHomeCompletedDelegate, userState);
 		}
 		
 		/// <summary>
