@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.ServiceModel;
 
+namespace WMMobileAndriodGUI {
 public partial class WMServicesClient : System.ServiceModel.ClientBase<IWMServices>, IWMServices {
     
     /// <summary>
@@ -537,4 +538,5 @@ public partial class WMServicesClient : System.ServiceModel.ClientBase<IWMServic
         return new object[] {
                 retVal};
     }
+}
 }

@@ -4,6 +4,7 @@ using System.ServiceModel;
 using Bralerio.AppServices.Info.JalmeVia;
 using Bralerio.AppServices.Info.JalmeVia.WM;
 
+namespace WMMobileAndriodGUI {
 public partial class WMServicesClient : System.ServiceModel.ClientBase<IWMServices>, IWMServices {
     
     /// <summary>
@@ -585,4 +586,5 @@ public partial class WMServicesClient : System.ServiceModel.ClientBase<IWMServic
             this.GetTrnPreferNSEBSECompleted(this, new GetTrnPreferNSEBSECompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
         }
     }
+}
 }

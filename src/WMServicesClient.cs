@@ -3,6 +3,7 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.ServiceModel;
 
+namespace WMMobileAndriodGUI {
 public partial class WMServicesClient : System.ServiceModel.ClientBase<IWMServices>, IWMServices
 {
     
@@ -682,4 +683,5 @@ public partial class WMServicesClient : System.ServiceModel.ClientBase<IWMServic
         return new object[] {
                 retVal};
     }
+}
 }

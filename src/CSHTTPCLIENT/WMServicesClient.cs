@@ -1,8 +1,6 @@
-namespace CSHTTPCLIENT {
+namespace WMMobileAndriodGUI {
     using System;
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class WMServicesClient : System.ServiceModel.ClientBase<IWMServices>, IWMServices {
         
         public void GetEDocketDataAsync(Bralerio.AppServices.Info.JalmeVia.WM.DocumentInputInfo inputInfo, object userState) {

@@ -1,4 +1,4 @@
-namespace ServiceReferenceWM {
+namespace WMMobileAndriodGUI {
     using System;
 
     public partial class WMServicesClient : System.ServiceModel.ClientBase<IWMServices>, IWMServices {

@@ -1,9 +1,7 @@
-namespace WMServices {
+namespace WMMobileAndriodGUI {
     using System.Xml.Serialization;
     using System;
-    using System.Web.Services;
     using System.ComponentModel;
-    using System.Web.Services.Protocols;
     using Bralerio.AppServices.Info.JalmeVia.WM;
     
     public partial class WMServicesClient : System.ServiceModel.ClientBase<IWMServices>, IWMServices {

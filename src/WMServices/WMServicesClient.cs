@@ -1,4 +1,4 @@
-namespace WMServices {
+namespace WMMobileAndriodGUI {
     public partial class WMServicesClient : System.ServiceModel.ClientBase<IWMServices>, IWMServices {
         
         /// <summary>

@@ -1,10 +1,8 @@
 #pragma warning disable 1591
 
-namespace WMWebAndriodGUI {
+namespace WMMobileAndriodGUI {
     
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class WMServicesClient : System.ServiceModel.ClientBase<IWMServices>, IWMServices {
         private partial class WMServicesClientChannel : ChannelBase<IWMServices>, IWMServices {
             

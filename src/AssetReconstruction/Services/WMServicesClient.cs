@@ -1,9 +1,9 @@
 #pragma warning disable 1591
 
-namespace AssetReconstruction.Services {
+namespace WMMobileAndriodGUI {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class WMServicesClient : System.ServiceModel.ClientBase<AssetReconstruction.Services.IWMServices>, AssetReconstruction.Services.IWMServices {
+    public partial class WMServicesClient : System.ServiceModel.ClientBase<IWMServices>, IWMServices {
         
         private BeginOperationDelegate onBeginRecentReversalsInMFDelegate;
         
@@ -513,7 +513,7 @@ namespace AssetReconstruction.Services {
         
         private EndOperationDelegate onEndGetIncrementalSIPCalculatorDataDelegate;
         
-        private System.Threading.SendOrPostCallback onGetIncrementalSIPCalculatorDataCompletedDelegate;
+        private System.Threading.SendOrPostCallback onGetIncrementalSIPCalculatorCompletedDelegate;
         
         private BeginOperationDelegate onBeginGetIncrementalSIPCalculatorDataJsonDelegate;
         
@@ -525,7 +525,7 @@ namespace AssetReconstruction.Services {
         
         private EndOperationDelegate onEndGetHomeDataDelegate;
         
-        private System.Threading.SendOrPostCallback onGetHomeDataCompletedDelegate;
+        private System.Threading.SendOrPostCallback onGetHomeCompletedDelegate;
         
         private BeginOperationDelegate onBeginGetInsuranceCoverDelegate;
         
@@ -603,25 +603,25 @@ namespace AssetReconstruction.Services {
         
         private EndOperationDelegate onEndGetSIPPerformanceDataDelegate;
         
-        private System.Threading.SendOrPostCallback onGetSIPPerformanceDataCompletedDelegate;
+        private System.Threading.SendOrPostCallback onGetSIPPerformanceCompletedDelegate;
         
         private BeginOperationDelegate onBeginGetSIPDelayCalculatorDataDelegate;
         
         private EndOperationDelegate onEndGetSIPDelayCalculatorDataDelegate;
         
-        private System.Threading.SendOrPostCallback onGetSIPDelayCalculatorDataCompletedDelegate;
+        private System.Threading.SendOrPostCallback onGetSIPDelayCalculatorCompletedDelegate;
         
         private BeginOperationDelegate onBeginGetSIPComparisonDataDelegate;
         
         private EndOperationDelegate onEndGetSIPComparisonDataDelegate;
         
-        private System.Threading.SendOrPostCallback onGetSIPComparisonDataCompletedDelegate;
+        private System.Threading.SendOrPostCallback onGetSIPComparisonCompletedDelegate;
         
         private BeginOperationDelegate onBeginGetGrowthCalculatorDataDelegate;
         
         private EndOperationDelegate onEndGetGrowthCalculatorDataDelegate;
         
-        private System.Threading.SendOrPostCallback onGetGrowthCalculatorDataCompletedDelegate;
+        private System.Threading.SendOrPostCallback onGetGrowthCalculatorCompletedDelegate;
         
         private BeginOperationDelegate onBeginGetFundsForAMCDelegate;
         
@@ -693,13 +693,13 @@ namespace AssetReconstruction.Services {
 
         private EndOperationDelegate onEndGetEventListDataDelegate;
 
-        private System.Threading.SendOrPostCallback onGetEventListDataCompletedDelegate;
+        private System.Threading.SendOrPostCallback onGetEventListCompletedDelegate;
 
         private BeginOperationDelegate onBeginGetOutstandingEventListDataDelegate;
 
         private EndOperationDelegate onEndGetOutstandingEventListDataDelegate;
 
-        private System.Threading.SendOrPostCallback onGetOutstandingEventListDataCompletedDelegate;
+        private System.Threading.SendOrPostCallback onGetOutstandingEventListCompletedDelegate;
 
         private BeginOperationDelegate onBeginActivateUserDelegate;
 
@@ -717,7 +717,7 @@ namespace AssetReconstruction.Services {
 
         private EndOperationDelegate onEndGetLogoChunkDataDelegate;
 
-        private System.Threading.SendOrPostCallback onGetLogoChunkDataCompletedDelegate;
+        private System.Threading.SendOrPostCallback onGetLogoChunkCompletedDelegate;
 
         private BeginOperationDelegate onBeginIsValidGroupDelegate;
 
@@ -777,7 +777,7 @@ namespace AssetReconstruction.Services {
 
         private EndOperationDelegate onEndGetEDocketDataDelegate;
 
-        private System.Threading.SendOrPostCallback onGetEDocketDataCompletedDelegate;
+        private System.Threading.SendOrPostCallback onGetEDocketCompletedDelegate;
 
         private BeginOperationDelegate onBeginGetEDocketFileUrlDelegate;
 

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace LordaNixAgentApp.WMTestService {
+namespace WMMobileAndriodGUI {
     public partial class WMServicesClient : System.ServiceModel.ClientBase<IWMServices>, IWMServices {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -472,12 +472,12 @@ namespace LordaNixAgentApp.WMTestService {
         /// name. Its End returns PolicyDetailsOutputInfo, unlike the valuation and ULIP calls.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult LordaNixAgentApp.WMTestService.IWMServices.BeginGetPolicyDetails(Bralerio.AppServices.Info.JalmeVia.WM.PolicyInputInfo inputInfo, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IWMServices.BeginGetPolicyDetails(Bralerio.AppServices.Info.JalmeVia.WM.PolicyInputInfo inputInfo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetPolicyDetails(inputInfo, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Bralerio.AppServices.Info.JalmeVia.WM.PolicyDetailsOutputInfo LordaNixAgentApp.WMTestService.IWMServices.EndGetPolicyDetails(System.IAsyncResult result) {
+        Bralerio.AppServices.Info.JalmeVia.WM.PolicyDetailsOutputInfo IWMServices.EndGetPolicyDetails(System.IAsyncResult result) {
             return base.Channel.EndGetPolicyDetails(result);
         }
 
@@ -534,12 +534,12 @@ namespace LordaNixAgentApp.WMTestService {
         /// same type as the valuation call.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult LordaNixAgentApp.WMTestService.IWMServices.BeginGetUlipPolicyDetails(Bralerio.AppServices.Info.JalmeVia.WM.PolicyInputInfo inputInfo, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IWMServices.BeginGetUlipPolicyDetails(Bralerio.AppServices.Info.JalmeVia.WM.PolicyInputInfo inputInfo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetUlipPolicyDetails(inputInfo, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Bralerio.AppServices.Info.JalmeVia.WM.PolicyOutputInfo LordaNixAgentApp.WMTestService.IWMServices.EndGetUlipPolicyDetails(System.IAsyncResult result) {
+        Bralerio.AppServices.Info.JalmeVia.WM.PolicyOutputInfo IWMServices.EndGetUlipPolicyDetails(System.IAsyncResult result) {
             return base.Channel.EndGetUlipPolicyDetails(result);
         }
 

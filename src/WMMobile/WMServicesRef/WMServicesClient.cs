@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace WMMobile.WMServicesRef {
+namespace WMMobileAndriodGUI {
     using System;
     
     

@@ -1,40 +1,8 @@
-namespace WMMobileAndriodGUI.WMMobileService {
+namespace WMMobileAndriodGUI {
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class WMServicesClient : System.ServiceModel.ClientBase<IWMServices>, IWMServices {
         
-        private System.ServiceModel.ClientBase<IWMServices>.BeginOperationDelegate onBeginRecentReversalsInMFDelegate;
-        
-        private System.ServiceModel.ClientBase<IWMServices>.EndOperationDelegate onEndRecentReversalsInMFDelegate;
-        
-        private System.Threading.SendOrPostCallback onRecentReversalsInMFCompletedDelegate;
-        
-        private System.ServiceModel.ClientBase<IWMServices>.BeginOperationDelegate onBeginNSEValidateOTPDelegate;
-        
-        private System.ServiceModel.ClientBase<IWMServices>.EndOperationDelegate onEndNSEValidateOTPDelegate;
-        
-        private System.Threading.SendOrPostCallback onNSEValidateOTPCompletedDelegate;
-        
-        private System.ServiceModel.ClientBase<IWMServices>.BeginOperationDelegate onBeginGetTransactionSummaryDelegate;
-        
-        private System.ServiceModel.ClientBase<IWMServices>.EndOperationDelegate onEndGetTransactionSummaryDelegate;
-        
-        private System.Threading.SendOrPostCallback onGetTransactionSummaryCompletedDelegate;
-        
         public WMServicesClient() {
-        }
-        
-        public WMServicesClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public WMServicesClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public WMServicesClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
         }
         
         public WMServicesClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 

@@ -1,6 +1,4 @@
-namespace WMMobileAndriodGUI.WMService {
-    using System.Web.Services;
-    using System.Web.Services.Protocols;
+namespace WMMobileAndriodGUI {
     using System;
     using System.Xml.Serialization;
     

@@ -1,8 +1,8 @@
-namespace WMMobileAndriodGUI.WM_Services {
+namespace WMMobileAndriodGUI {
     
     
     /// <remarks/>
-    public partial class WMServicesClient : System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>, WMMobileAndriodGUI.WM_Services.IWMServices {
+    public partial class WMServicesClient : System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>, WMMobileAndriodGUI.IWMServices {
         /// <summary>
         /// Runs from the SendOrPostCallback that InvokeAsync receives, so ClientBase posts it
         /// through the synchronization context captured when the call started. On the UI thread,
@@ -13,7 +13,7 @@ namespace WMMobileAndriodGUI.WM_Services {
             // With no subscriber the result is discarded. A failed call raises nothing either,
             // because the error only travels inside the event args and is never thrown here.
             if ((this.GetAssetAllocationReportCompleted != null)) {
-                System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.InvokeAsyncCompletedEventArgs)(state));
                 // Results is the object[] returned by OnEndGetAssetAllocationReport. Error is set
                 // instead when the End call threw, so handlers must check Error and Cancelled
                 // before reading the result.
@@ -34,10 +34,10 @@ namespace WMMobileAndriodGUI.WM_Services {
             // client. If two threads make the first call together, each may build its own. Either
             // one works, because both wrap the same method.
             if ((this.onBeginGetAssetAllocationReportDelegate == null)) {
-                this.onBeginGetAssetAllocationReportDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.BeginOperationDelegate(this.OnBeginGetAssetAllocationReport);
+                this.onBeginGetAssetAllocationReportDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.BeginOperationDelegate(this.OnBeginGetAssetAllocationReport);
             }
             if ((this.onEndGetAssetAllocationReportDelegate == null)) {
-                this.onEndGetAssetAllocationReportDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.EndOperationDelegate(this.OnEndGetAssetAllocationReport);
+                this.onEndGetAssetAllocationReportDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.EndOperationDelegate(this.OnEndGetAssetAllocationReport);
             }
             if ((this.onGetAssetAllocationReportCompletedDelegate == null)) {
                 this.onGetAssetAllocationReportCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetAssetAllocationReportCompleted);
@@ -55,14 +55,14 @@ namespace WMMobileAndriodGUI.WM_Services {
         /// against IWMServices.
         /// </summary>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WMMobileAndriodGUI.WM_Services.IWMServices.BeginGetGainLossReport(Bralerio.AppServices.Info.JalmeVia.WM.GainLossInputInfo gainLossInputInfo, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult WMMobileAndriodGUI.IWMServices.BeginGetGainLossReport(Bralerio.AppServices.Info.JalmeVia.WM.GainLossInputInfo gainLossInputInfo, System.AsyncCallback callback, object asyncState) {
             // The Channel property opens the channel on first use. Opening or sending failures can
             // therefore surface here or in the matching End call.
             return base.Channel.BeginGetGainLossReport(gainLossInputInfo, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Bralerio.AppServices.Info.JalmeVia.WM.GainLossOutputInfo WMMobileAndriodGUI.WM_Services.IWMServices.EndGetGainLossReport(System.IAsyncResult result) {
+        Bralerio.AppServices.Info.JalmeVia.WM.GainLossOutputInfo WMMobileAndriodGUI.IWMServices.EndGetGainLossReport(System.IAsyncResult result) {
             // Must be called with the IAsyncResult returned by the matching Begin. Any fault from
             // the service is thrown here.
             return base.Channel.EndGetGainLossReport(result);
@@ -76,7 +76,7 @@ namespace WMMobileAndriodGUI.WM_Services {
             Bralerio.AppServices.Info.JalmeVia.WM.GainLossInputInfo gainLossInputInfo = ((Bralerio.AppServices.Info.JalmeVia.WM.GainLossInputInfo)(inValues[0]));
             // The cast to the interface is needed because the Begin method is an explicit
             // implementation and cannot be called through this directly.
-            return ((WMMobileAndriodGUI.WM_Services.IWMServices)(this)).BeginGetGainLossReport(gainLossInputInfo, callback, asyncState);
+            return ((WMMobileAndriodGUI.IWMServices)(this)).BeginGetGainLossReport(gainLossInputInfo, callback, asyncState);
         }
         
         /// <summary>
@@ -84,7 +84,7 @@ namespace WMMobileAndriodGUI.WM_Services {
         /// ClientBase and delivered as Error in the completed event, not thrown to the caller.
         /// </summary>
         private object[] OnEndGetGainLossReport(System.IAsyncResult result) {
-            Bralerio.AppServices.Info.JalmeVia.WM.GainLossOutputInfo retVal = ((WMMobileAndriodGUI.WM_Services.IWMServices)(this)).EndGetGainLossReport(result);
+            Bralerio.AppServices.Info.JalmeVia.WM.GainLossOutputInfo retVal = ((WMMobileAndriodGUI.IWMServices)(this)).EndGetGainLossReport(result);
             // The result is wrapped in an array because InvokeAsyncCompletedEventArgs carries
             // results as object[]. It is passed on unchanged as Results to
             // GetGainLossReportCompletedEventArgs.
@@ -98,7 +98,7 @@ namespace WMMobileAndriodGUI.WM_Services {
         /// </summary>
         private void OnGetGainLossReportCompleted(object state) {
             if ((this.GetGainLossReportCompleted != null)) {
-                System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.InvokeAsyncCompletedEventArgs)(state));
                 // Handlers see Results from OnEndGetGainLossReport. If the call failed, only Error
                 // is meaningful.
                 this.GetGainLossReportCompleted(this, new GetGainLossReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
@@ -117,10 +117,10 @@ namespace WMMobileAndriodGUI.WM_Services {
             // These delegates are cached per client instance and built only on the first call, so
             // repeated calls allocate nothing here.
             if ((this.onBeginGetGainLossReportDelegate == null)) {
-                this.onBeginGetGainLossReportDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.BeginOperationDelegate(this.OnBeginGetGainLossReport);
+                this.onBeginGetGainLossReportDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.BeginOperationDelegate(this.OnBeginGetGainLossReport);
             }
             if ((this.onEndGetGainLossReportDelegate == null)) {
-                this.onEndGetGainLossReportDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.EndOperationDelegate(this.OnEndGetGainLossReport);
+                this.onEndGetGainLossReportDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.EndOperationDelegate(this.OnEndGetGainLossReport);
             }
             if ((this.onGetGainLossReportCompletedDelegate == null)) {
                 this.onGetGainLossReportCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetGainLossReportCompleted);
@@ -132,14 +132,14 @@ namespace WMMobileAndriodGUI.WM_Services {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WMMobileAndriodGUI.WM_Services.IWMServices.BeginGetActiveSIPReport(Bralerio.AppServices.Info.JalmeVia.WM.ActiveSIPInputInfo activeSIPInputInfo, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult WMMobileAndriodGUI.IWMServices.BeginGetActiveSIPReport(Bralerio.AppServices.Info.JalmeVia.WM.ActiveSIPInputInfo activeSIPInputInfo, System.AsyncCallback callback, object asyncState) {
             // Goes straight to the channel. ClientBase supplies the callback that later calls
             // OnEndGetActiveSIPReport.
             return base.Channel.BeginGetActiveSIPReport(activeSIPInputInfo, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Bralerio.AppServices.Info.JalmeVia.WM.ActiveSIPOutputInfo WMMobileAndriodGUI.WM_Services.IWMServices.EndGetActiveSIPReport(System.IAsyncResult result) {
+        Bralerio.AppServices.Info.JalmeVia.WM.ActiveSIPOutputInfo WMMobileAndriodGUI.IWMServices.EndGetActiveSIPReport(System.IAsyncResult result) {
             return base.Channel.EndGetActiveSIPReport(result);
         }
         
@@ -148,14 +148,14 @@ namespace WMMobileAndriodGUI.WM_Services {
         /// </summary>
         private System.IAsyncResult OnBeginGetActiveSIPReport(object[] inValues, System.AsyncCallback callback, object asyncState) {
             Bralerio.AppServices.Info.JalmeVia.WM.ActiveSIPInputInfo activeSIPInputInfo = ((Bralerio.AppServices.Info.JalmeVia.WM.ActiveSIPInputInfo)(inValues[0]));
-            return ((WMMobileAndriodGUI.WM_Services.IWMServices)(this)).BeginGetActiveSIPReport(activeSIPInputInfo, callback, asyncState);
+            return ((WMMobileAndriodGUI.IWMServices)(this)).BeginGetActiveSIPReport(activeSIPInputInfo, callback, asyncState);
         }
         
         /// <summary>
         /// Exceptions from EndGetActiveSIPReport end up in Error of the completed event args.
         /// </summary>
         private object[] OnEndGetActiveSIPReport(System.IAsyncResult result) {
-            Bralerio.AppServices.Info.JalmeVia.WM.ActiveSIPOutputInfo retVal = ((WMMobileAndriodGUI.WM_Services.IWMServices)(this)).EndGetActiveSIPReport(result);
+            Bralerio.AppServices.Info.JalmeVia.WM.ActiveSIPOutputInfo retVal = ((WMMobileAndriodGUI.IWMServices)(this)).EndGetActiveSIPReport(result);
             return new object[] {
                     retVal};
         }
@@ -166,7 +166,7 @@ namespace WMMobileAndriodGUI.WM_Services {
         /// </summary>
         private void OnGetActiveSIPReportCompleted(object state) {
             if ((this.GetActiveSIPReportCompleted != null)) {
-                System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetActiveSIPReportCompleted(this, new GetActiveSIPReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -179,10 +179,10 @@ namespace WMMobileAndriodGUI.WM_Services {
         /// <remarks/>
         public void GetActiveSIPReportAsync(Bralerio.AppServices.Info.JalmeVia.WM.ActiveSIPInputInfo activeSIPInputInfo, object userState) {
             if ((this.onBeginGetActiveSIPReportDelegate == null)) {
-                this.onBeginGetActiveSIPReportDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.BeginOperationDelegate(this.OnBeginGetActiveSIPReport);
+                this.onBeginGetActiveSIPReportDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.BeginOperationDelegate(this.OnBeginGetActiveSIPReport);
             }
             if ((this.onEndGetActiveSIPReportDelegate == null)) {
-                this.onEndGetActiveSIPReportDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.EndOperationDelegate(this.OnEndGetActiveSIPReport);
+                this.onEndGetActiveSIPReportDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.EndOperationDelegate(this.OnEndGetActiveSIPReport);
             }
             if ((this.onGetActiveSIPReportCompletedDelegate == null)) {
                 this.onGetActiveSIPReportCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetActiveSIPReportCompleted);
@@ -193,12 +193,12 @@ namespace WMMobileAndriodGUI.WM_Services {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WMMobileAndriodGUI.WM_Services.IWMServices.BeginGetShortLongTermGainsReport(Bralerio.AppServices.Info.JalmeVia.WM.ShortLongTermGainsInputInfo shortLongTermGainsInputInfo, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult WMMobileAndriodGUI.IWMServices.BeginGetShortLongTermGainsReport(Bralerio.AppServices.Info.JalmeVia.WM.ShortLongTermGainsInputInfo shortLongTermGainsInputInfo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetShortLongTermGainsReport(shortLongTermGainsInputInfo, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Bralerio.AppServices.Info.JalmeVia.WM.ShortLongTermGainsOutputInfo WMMobileAndriodGUI.WM_Services.IWMServices.EndGetShortLongTermGainsReport(System.IAsyncResult result) {
+        Bralerio.AppServices.Info.JalmeVia.WM.ShortLongTermGainsOutputInfo WMMobileAndriodGUI.IWMServices.EndGetShortLongTermGainsReport(System.IAsyncResult result) {
             return base.Channel.EndGetShortLongTermGainsReport(result);
         }
         
@@ -208,7 +208,7 @@ namespace WMMobileAndriodGUI.WM_Services {
         /// </summary>
         private System.IAsyncResult OnBeginGetShortLongTermGainsReport(object[] inValues, System.AsyncCallback callback, object asyncState) {
             Bralerio.AppServices.Info.JalmeVia.WM.ShortLongTermGainsInputInfo shortLongTermGainsInputInfo = ((Bralerio.AppServices.Info.JalmeVia.WM.ShortLongTermGainsInputInfo)(inValues[0]));
-            return ((WMMobileAndriodGUI.WM_Services.IWMServices)(this)).BeginGetShortLongTermGainsReport(shortLongTermGainsInputInfo, callback, asyncState);
+            return ((WMMobileAndriodGUI.IWMServices)(this)).BeginGetShortLongTermGainsReport(shortLongTermGainsInputInfo, callback, asyncState);
         }
         
         /// <summary>
@@ -216,7 +216,7 @@ namespace WMMobileAndriodGUI.WM_Services {
         /// receives this array as Results.
         /// </summary>
         private object[] OnEndGetShortLongTermGainsReport(System.IAsyncResult result) {
-            Bralerio.AppServices.Info.JalmeVia.WM.ShortLongTermGainsOutputInfo retVal = ((WMMobileAndriodGUI.WM_Services.IWMServices)(this)).EndGetShortLongTermGainsReport(result);
+            Bralerio.AppServices.Info.JalmeVia.WM.ShortLongTermGainsOutputInfo retVal = ((WMMobileAndriodGUI.IWMServices)(this)).EndGetShortLongTermGainsReport(result);
             return new object[] {
                     retVal};
         }
@@ -227,7 +227,7 @@ namespace WMMobileAndriodGUI.WM_Services {
         /// </summary>
         private void OnGetShortLongTermGainsReportCompleted(object state) {
             if ((this.GetShortLongTermGainsReportCompleted != null)) {
-                System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetShortLongTermGainsReportCompleted(this, new GetShortLongTermGainsReportCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -240,10 +240,10 @@ namespace WMMobileAndriodGUI.WM_Services {
         /// <remarks/>
         public void GetShortLongTermGainsReportAsync(Bralerio.AppServices.Info.JalmeVia.WM.ShortLongTermGainsInputInfo shortLongTermGainsInputInfo, object userState) {
             if ((this.onBeginGetShortLongTermGainsReportDelegate == null)) {
-                this.onBeginGetShortLongTermGainsReportDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.BeginOperationDelegate(this.OnBeginGetShortLongTermGainsReport);
+                this.onBeginGetShortLongTermGainsReportDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.BeginOperationDelegate(this.OnBeginGetShortLongTermGainsReport);
             }
             if ((this.onEndGetShortLongTermGainsReportDelegate == null)) {
-                this.onEndGetShortLongTermGainsReportDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.EndOperationDelegate(this.OnEndGetShortLongTermGainsReport);
+                this.onEndGetShortLongTermGainsReportDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.EndOperationDelegate(this.OnEndGetShortLongTermGainsReport);
             }
             if ((this.onGetShortLongTermGainsReportCompletedDelegate == null)) {
                 this.onGetShortLongTermGainsReportCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetShortLongTermGainsReportCompleted);
@@ -254,12 +254,12 @@ namespace WMMobileAndriodGUI.WM_Services {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WMMobileAndriodGUI.WM_Services.IWMServices.BeginGetFundSnapShotInfo(Bralerio.AppServices.Info.JalmeVia.WM.FundSnapShotInputInfo fundSnapShotInputInfo, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult WMMobileAndriodGUI.IWMServices.BeginGetFundSnapShotInfo(Bralerio.AppServices.Info.JalmeVia.WM.FundSnapShotInputInfo fundSnapShotInputInfo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetFundSnapShotInfo(fundSnapShotInputInfo, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Bralerio.AppServices.Info.JalmeVia.WM.FundSnapShotOutputInfo WMMobileAndriodGUI.WM_Services.IWMServices.EndGetFundSnapShotInfo(System.IAsyncResult result) {
+        Bralerio.AppServices.Info.JalmeVia.WM.FundSnapShotOutputInfo WMMobileAndriodGUI.IWMServices.EndGetFundSnapShotInfo(System.IAsyncResult result) {
             return base.Channel.EndGetFundSnapShotInfo(result);
         }
         
@@ -268,7 +268,7 @@ namespace WMMobileAndriodGUI.WM_Services {
         /// </summary>
         private System.IAsyncResult OnBeginGetFundSnapShotInfo(object[] inValues, System.AsyncCallback callback, object asyncState) {
             Bralerio.AppServices.Info.JalmeVia.WM.FundSnapShotInputInfo fundSnapShotInputInfo = ((Bralerio.AppServices.Info.JalmeVia.WM.FundSnapShotInputInfo)(inValues[0]));
-            return ((WMMobileAndriodGUI.WM_Services.IWMServices)(this)).BeginGetFundSnapShotInfo(fundSnapShotInputInfo, callback, asyncState);
+            return ((WMMobileAndriodGUI.IWMServices)(this)).BeginGetFundSnapShotInfo(fundSnapShotInputInfo, callback, asyncState);
         }
         
         /// <summary>
@@ -276,7 +276,7 @@ namespace WMMobileAndriodGUI.WM_Services {
         /// the exception instead.
         /// </summary>
         private object[] OnEndGetFundSnapShotInfo(System.IAsyncResult result) {
-            Bralerio.AppServices.Info.JalmeVia.WM.FundSnapShotOutputInfo retVal = ((WMMobileAndriodGUI.WM_Services.IWMServices)(this)).EndGetFundSnapShotInfo(result);
+            Bralerio.AppServices.Info.JalmeVia.WM.FundSnapShotOutputInfo retVal = ((WMMobileAndriodGUI.IWMServices)(this)).EndGetFundSnapShotInfo(result);
             return new object[] {
                     retVal};
         }
@@ -286,7 +286,7 @@ namespace WMMobileAndriodGUI.WM_Services {
         /// </summary>
         private void OnGetFundSnapShotInfoCompleted(object state) {
             if ((this.GetFundSnapShotInfoCompleted != null)) {
-                System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetFundSnapShotInfoCompleted(this, new GetFundSnapShotInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -299,10 +299,10 @@ namespace WMMobileAndriodGUI.WM_Services {
         /// <remarks/>
         public void GetFundSnapShotInfoAsync(Bralerio.AppServices.Info.JalmeVia.WM.FundSnapShotInputInfo fundSnapShotInputInfo, object userState) {
             if ((this.onBeginGetFundSnapShotInfoDelegate == null)) {
-                this.onBeginGetFundSnapShotInfoDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.BeginOperationDelegate(this.OnBeginGetFundSnapShotInfo);
+                this.onBeginGetFundSnapShotInfoDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.BeginOperationDelegate(this.OnBeginGetFundSnapShotInfo);
             }
             if ((this.onEndGetFundSnapShotInfoDelegate == null)) {
-                this.onEndGetFundSnapShotInfoDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.EndOperationDelegate(this.OnEndGetFundSnapShotInfo);
+                this.onEndGetFundSnapShotInfoDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.EndOperationDelegate(this.OnEndGetFundSnapShotInfo);
             }
             if ((this.onGetFundSnapShotInfoCompletedDelegate == null)) {
                 this.onGetFundSnapShotInfoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetFundSnapShotInfoCompleted);
@@ -314,12 +314,12 @@ namespace WMMobileAndriodGUI.WM_Services {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WMMobileAndriodGUI.WM_Services.IWMServices.BeginGetSearchMutualFundInfo(Bralerio.AppServices.Info.JalmeVia.WM.SearchMutualFundInputInfo searchMutualFundInputInfo, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult WMMobileAndriodGUI.IWMServices.BeginGetSearchMutualFundInfo(Bralerio.AppServices.Info.JalmeVia.WM.SearchMutualFundInputInfo searchMutualFundInputInfo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetSearchMutualFundInfo(searchMutualFundInputInfo, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Bralerio.AppServices.Info.JalmeVia.WM.SearchMutualFundOutputInfo WMMobileAndriodGUI.WM_Services.IWMServices.EndGetSearchMutualFundInfo(System.IAsyncResult result) {
+        Bralerio.AppServices.Info.JalmeVia.WM.SearchMutualFundOutputInfo WMMobileAndriodGUI.IWMServices.EndGetSearchMutualFundInfo(System.IAsyncResult result) {
             return base.Channel.EndGetSearchMutualFundInfo(result);
         }
         
@@ -328,11 +328,11 @@ namespace WMMobileAndriodGUI.WM_Services {
         /// </summary>
         private System.IAsyncResult OnBeginGetSearchMutualFundInfo(object[] inValues, System.AsyncCallback callback, object asyncState) {
             Bralerio.AppServices.Info.JalmeVia.WM.SearchMutualFundInputInfo searchMutualFundInputInfo = ((Bralerio.AppServices.Info.JalmeVia.WM.SearchMutualFundInputInfo)(inValues[0]));
-            return ((WMMobileAndriodGUI.WM_Services.IWMServices)(this)).BeginGetSearchMutualFundInfo(searchMutualFundInputInfo, callback, asyncState);
+            return ((WMMobileAndriodGUI.IWMServices)(this)).BeginGetSearchMutualFundInfo(searchMutualFundInputInfo, callback, asyncState);
         }
         
         private object[] OnEndGetSearchMutualFundInfo(System.IAsyncResult result) {
-            Bralerio.AppServices.Info.JalmeVia.WM.SearchMutualFundOutputInfo retVal = ((WMMobileAndriodGUI.WM_Services.IWMServices)(this)).EndGetSearchMutualFundInfo(result);
+            Bralerio.AppServices.Info.JalmeVia.WM.SearchMutualFundOutputInfo retVal = ((WMMobileAndriodGUI.IWMServices)(this)).EndGetSearchMutualFundInfo(result);
             return new object[] {
                     retVal};
         }
@@ -343,7 +343,7 @@ namespace WMMobileAndriodGUI.WM_Services {
         /// </summary>
         private void OnGetSearchMutualFundInfoCompleted(object state) {
             if ((this.GetSearchMutualFundInfoCompleted != null)) {
-                System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetSearchMutualFundInfoCompleted(this, new GetSearchMutualFundInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -356,10 +356,10 @@ namespace WMMobileAndriodGUI.WM_Services {
         /// <remarks/>
         public void GetSearchMutualFundInfoAsync(Bralerio.AppServices.Info.JalmeVia.WM.SearchMutualFundInputInfo searchMutualFundInputInfo, object userState) {
             if ((this.onBeginGetSearchMutualFundInfoDelegate == null)) {
-                this.onBeginGetSearchMutualFundInfoDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.BeginOperationDelegate(this.OnBeginGetSearchMutualFundInfo);
+                this.onBeginGetSearchMutualFundInfoDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.BeginOperationDelegate(this.OnBeginGetSearchMutualFundInfo);
             }
             if ((this.onEndGetSearchMutualFundInfoDelegate == null)) {
-                this.onEndGetSearchMutualFundInfoDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.EndOperationDelegate(this.OnEndGetSearchMutualFundInfo);
+                this.onEndGetSearchMutualFundInfoDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.EndOperationDelegate(this.OnEndGetSearchMutualFundInfo);
             }
             if ((this.onGetSearchMutualFundInfoCompletedDelegate == null)) {
                 this.onGetSearchMutualFundInfoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetSearchMutualFundInfoCompleted);
@@ -371,12 +371,12 @@ namespace WMMobileAndriodGUI.WM_Services {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WMMobileAndriodGUI.WM_Services.IWMServices.BeginGetBestMutualFundToBuy(Bralerio.AppServices.Info.JalmeVia.WM.FundPerformanceInputInfo fundPerformanceInputInfo, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult WMMobileAndriodGUI.IWMServices.BeginGetBestMutualFundToBuy(Bralerio.AppServices.Info.JalmeVia.WM.FundPerformanceInputInfo fundPerformanceInputInfo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetBestMutualFundToBuy(fundPerformanceInputInfo, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Bralerio.AppServices.Info.JalmeVia.WM.FundPerformanceOutputInfo WMMobileAndriodGUI.WM_Services.IWMServices.EndGetBestMutualFundToBuy(System.IAsyncResult result) {
+        Bralerio.AppServices.Info.JalmeVia.WM.FundPerformanceOutputInfo WMMobileAndriodGUI.IWMServices.EndGetBestMutualFundToBuy(System.IAsyncResult result) {
             return base.Channel.EndGetBestMutualFundToBuy(result);
         }
         
@@ -385,11 +385,11 @@ namespace WMMobileAndriodGUI.WM_Services {
         /// </summary>
         private System.IAsyncResult OnBeginGetBestMutualFundToBuy(object[] inValues, System.AsyncCallback callback, object asyncState) {
             Bralerio.AppServices.Info.JalmeVia.WM.FundPerformanceInputInfo fundPerformanceInputInfo = ((Bralerio.AppServices.Info.JalmeVia.WM.FundPerformanceInputInfo)(inValues[0]));
-            return ((WMMobileAndriodGUI.WM_Services.IWMServices)(this)).BeginGetBestMutualFundToBuy(fundPerformanceInputInfo, callback, asyncState);
+            return ((WMMobileAndriodGUI.IWMServices)(this)).BeginGetBestMutualFundToBuy(fundPerformanceInputInfo, callback, asyncState);
         }
         
         private object[] OnEndGetBestMutualFundToBuy(System.IAsyncResult result) {
-            Bralerio.AppServices.Info.JalmeVia.WM.FundPerformanceOutputInfo retVal = ((WMMobileAndriodGUI.WM_Services.IWMServices)(this)).EndGetBestMutualFundToBuy(result);
+            Bralerio.AppServices.Info.JalmeVia.WM.FundPerformanceOutputInfo retVal = ((WMMobileAndriodGUI.IWMServices)(this)).EndGetBestMutualFundToBuy(result);
             return new object[] {
                     retVal};
         }
@@ -400,7 +400,7 @@ namespace WMMobileAndriodGUI.WM_Services {
         /// </summary>
         private void OnGetBestMutualFundToBuyCompleted(object state) {
             if ((this.GetBestMutualFundToBuyCompleted != null)) {
-                System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.InvokeAsyncCompletedEventArgs)(state));
                 this.GetBestMutualFundToBuyCompleted(this, new GetBestMutualFundToBuyCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -413,10 +413,10 @@ namespace WMMobileAndriodGUI.WM_Services {
         /// <remarks/>
         public void GetBestMutualFundToBuyAsync(Bralerio.AppServices.Info.JalmeVia.WM.FundPerformanceInputInfo fundPerformanceInputInfo, object userState) {
             if ((this.onBeginGetBestMutualFundToBuyDelegate == null)) {
-                this.onBeginGetBestMutualFundToBuyDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.BeginOperationDelegate(this.OnBeginGetBestMutualFundToBuy);
+                this.onBeginGetBestMutualFundToBuyDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.BeginOperationDelegate(this.OnBeginGetBestMutualFundToBuy);
             }
             if ((this.onEndGetBestMutualFundToBuyDelegate == null)) {
-                this.onEndGetBestMutualFundToBuyDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.EndOperationDelegate(this.OnEndGetBestMutualFundToBuy);
+                this.onEndGetBestMutualFundToBuyDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.EndOperationDelegate(this.OnEndGetBestMutualFundToBuy);
             }
             if ((this.onGetBestMutualFundToBuyCompletedDelegate == null)) {
                 this.onGetBestMutualFundToBuyCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetBestMutualFundToBuyCompleted);
@@ -427,22 +427,22 @@ namespace WMMobileAndriodGUI.WM_Services {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WMMobileAndriodGUI.WM_Services.IWMServices.BeginGetSIPPerformanceData(Bralerio.AppServices.Info.JalmeVia.WM.SIPPerformanceInputInfo sipPerformanceInputInfo, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult WMMobileAndriodGUI.IWMServices.BeginGetSIPPerformanceData(Bralerio.AppServices.Info.JalmeVia.WM.SIPPerformanceInputInfo sipPerformanceInputInfo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetSIPPerformanceData(sipPerformanceInputInfo, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Bralerio.AppServices.Info.JalmeVia.WM.SIPPerformanceOutputInfo WMMobileAndriodGUI.WM_Services.IWMServices.EndGetSIPPerformanceData(System.IAsyncResult result) {
+        Bralerio.AppServices.Info.JalmeVia.WM.SIPPerformanceOutputInfo WMMobileAndriodGUI.IWMServices.EndGetSIPPerformanceData(System.IAsyncResult result) {
             return base.Channel.EndGetSIPPerformanceData(result);
         }
         
         private System.IAsyncResult OnBeginGetSIPPerformanceData(object[] inValues, System.AsyncCallback callback, object asyncState) {
             Bralerio.AppServices.Info.JalmeVia.WM.SIPPerformanceInputInfo sipPerformanceInputInfo = ((Bralerio.AppServices.Info.JalmeVia.WM.SIPPerformanceInputInfo)(inValues[0]));
-            return ((WMMobileAndriodGUI.WM_Services.IWMServices)(this)).BeginGetSIPPerformanceData(sipPerformanceInputInfo, callback, asyncState);
+            return ((WMMobileAndriodGUI.IWMServices)(this)).BeginGetSIPPerformanceData(sipPerformanceInputInfo, callback, asyncState);
         }
         
         private object[] OnEndGetSIPPerformanceData(System.IAsyncResult result) {
-            Bralerio.AppServices.Info.JalmeVia.WM.SIPPerformanceOutputInfo retVal = ((WMMobileAndriodGUI.WM_Services.IWMServices)(this)).EndGetSIPPerformanceData(result);
+            Bralerio.AppServices.Info.JalmeVia.WM.SIPPerformanceOutputInfo retVal = ((WMMobileAndriodGUI.IWMServices)(this)).EndGetSIPPerformanceData(result);
             return new object[] {
                     retVal};
         }
@@ -455,7 +455,7 @@ namespace WMMobileAndriodGUI.WM_Services {
         /// </summary>
         private void OnGetSIPPerformanceCompleted(object state) {
             if ((this.GetSIPPerformanceCompleted != null)) {
-                System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.InvokeAsyncCompletedEventArgs)(state));
                 // Results is the array from OnEndGetSIPPerformanceData.
                 this.GetSIPPerformanceCompleted(this, new GetSIPPerformanceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
@@ -469,10 +469,10 @@ namespace WMMobileAndriodGUI.WM_Services {
         /// <remarks/>
         public void GetSIPPerformanceDataAsync(Bralerio.AppServices.Info.JalmeVia.WM.SIPPerformanceInputInfo sipPerformanceInputInfo, object userState) {
             if ((this.onBeginGetSIPPerformanceDataDelegate == null)) {
-                this.onBeginGetSIPPerformanceDataDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.BeginOperationDelegate(this.OnBeginGetSIPPerformanceData);
+                this.onBeginGetSIPPerformanceDataDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.BeginOperationDelegate(this.OnBeginGetSIPPerformanceData);
             }
             if ((this.onEndGetSIPPerformanceDataDelegate == null)) {
-                this.onEndGetSIPPerformanceDataDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.EndOperationDelegate(this.OnEndGetSIPPerformanceData);
+                this.onEndGetSIPPerformanceDataDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.EndOperationDelegate(this.OnEndGetSIPPerformanceData);
             }
             // This field is the one handed to InvokeAsync below. Renaming either side without the
             // other breaks the completion path.
@@ -485,22 +485,22 @@ namespace WMMobileAndriodGUI.WM_Services {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult WMMobileAndriodGUI.WM_Services.IWMServices.BeginGetSIPDelayCalculatorData(Bralerio.AppServices.Info.JalmeVia.WM.SIPDelayCalculatorInputInfo sipDelayCalcInputInfo, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult WMMobileAndriodGUI.IWMServices.BeginGetSIPDelayCalculatorData(Bralerio.AppServices.Info.JalmeVia.WM.SIPDelayCalculatorInputInfo sipDelayCalcInputInfo, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetSIPDelayCalculatorData(sipDelayCalcInputInfo, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Bralerio.AppServices.Info.JalmeVia.WM.SIPDelayCalculatorOutputInfo WMMobileAndriodGUI.WM_Services.IWMServices.EndGetSIPDelayCalculatorData(System.IAsyncResult result) {
+        Bralerio.AppServices.Info.JalmeVia.WM.SIPDelayCalculatorOutputInfo WMMobileAndriodGUI.IWMServices.EndGetSIPDelayCalculatorData(System.IAsyncResult result) {
             return base.Channel.EndGetSIPDelayCalculatorData(result);
         }
         
         private System.IAsyncResult OnBeginGetSIPDelayCalculatorData(object[] inValues, System.AsyncCallback callback, object asyncState) {
             Bralerio.AppServices.Info.JalmeVia.WM.SIPDelayCalculatorInputInfo sipDelayCalcInputInfo = ((Bralerio.AppServices.Info.JalmeVia.WM.SIPDelayCalculatorInputInfo)(inValues[0]));
-            return ((WMMobileAndriodGUI.WM_Services.IWMServices)(this)).BeginGetSIPDelayCalculatorData(sipDelayCalcInputInfo, callback, asyncState);
+            return ((WMMobileAndriodGUI.IWMServices)(this)).BeginGetSIPDelayCalculatorData(sipDelayCalcInputInfo, callback, asyncState);
         }
         
         private object[] OnEndGetSIPDelayCalculatorData(System.IAsyncResult result) {
-            Bralerio.AppServices.Info.JalmeVia.WM.SIPDelayCalculatorOutputInfo retVal = ((WMMobileAndriodGUI.WM_Services.IWMServices)(this)).EndGetSIPDelayCalculatorData(result);
+            Bralerio.AppServices.Info.JalmeVia.WM.SIPDelayCalculatorOutputInfo retVal = ((WMMobileAndriodGUI.IWMServices)(this)).EndGetSIPDelayCalculatorData(result);
             return new object[] {
                     retVal};
         }
@@ -511,7 +511,7 @@ namespace WMMobileAndriodGUI.WM_Services {
         /// </summary>
         private void OnGetSIPDelayCalculatorCompleted(object state) {
             if ((this.GetSIPDelayCalculatorCompleted != null)) {
-                System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.InvokeAsyncCompletedEventArgs)(state));
+                System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.InvokeAsyncCompletedEventArgs)(state));
                 // Results comes from OnEndGetSIPDelayCalculatorData. Check Error first.
                 this.GetSIPDelayCalculatorCompleted(this, new GetSIPDelayCalculatorCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
@@ -525,10 +525,10 @@ namespace WMMobileAndriodGUI.WM_Services {
         /// <remarks/>
         public void GetSIPDelayCalculatorDataAsync(Bralerio.AppServices.Info.JalmeVia.WM.SIPDelayCalculatorInputInfo sipDelayCalcInputInfo, object userState) {
             if ((this.onBeginGetSIPDelayCalculatorDataDelegate == null)) {
-                this.onBeginGetSIPDelayCalculatorDataDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.BeginOperationDelegate(this.OnBeginGetSIPDelayCalculatorData);
+                this.onBeginGetSIPDelayCalculatorDataDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.BeginOperationDelegate(this.OnBeginGetSIPDelayCalculatorData);
             }
             if ((this.onEndGetSIPDelayCalculatorDataDelegate == null)) {
-                this.onEndGetSIPDelayCalculatorDataDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.WM_Services.IWMServices>.EndOperationDelegate(this.OnEndGetSIPDelayCalculatorData);
+                this.onEndGetSIPDelayCalculatorDataDelegate = new System.ServiceModel.ClientBase<WMMobileAndriodGUI.IWMServices>.EndOperationDelegate(this.OnEndGetSIPDelayCalculatorData);
             }
             // Must wrap OnGetSIPDelayCalculatorCompleted, because this is the callback
             // InvokeAsync posts when the call ends.

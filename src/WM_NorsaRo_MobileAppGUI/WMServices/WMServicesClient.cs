@@ -1,4 +1,4 @@
-namespace WM_NorsaRo_MobileAppGUI.WMServices {
+namespace WMMobileAndriodGUI {
     using System;
     using System.ComponentModel;
     using System.ServiceModel;

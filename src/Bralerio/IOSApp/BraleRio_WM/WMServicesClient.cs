@@ -1,4 +1,4 @@
-namespace Bralerio.IOSApp.BraleRio_WM {
+namespace WMMobileAndriodGUI {
     using System.CodeDom.Compiler;
     using System.ServiceModel;
     using Bralerio.AppServices.Info.JalmeVia.WM;

@@ -1,10 +1,8 @@
-namespace Bralerio.Mobile.WM.Services {
+namespace WMMobileAndriodGUI {
     using System;
     using System.ComponentModel;
 
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class WMServicesClient : System.ServiceModel.ClientBase<IWMServices>, IWMServices {
         private void OnIsValidGroupCompleted(object state) {
             if ((this.IsValidGroupCompleted != null)) {

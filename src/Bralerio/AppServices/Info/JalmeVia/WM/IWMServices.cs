@@ -1,6 +1,5 @@
 using System;
 using System.Web;
-using System.Web.Services;
 using System.ServiceModel;
 using System.Runtime.Serialization;
 
@@ -11,6 +10,7 @@ using System.Linq.Expressions;
 using System.Reflection;
 using Bralerio.AppServices.Info.JalmeVia.WM;
 
+namespace WMMobileAndriodGUI {
 public partial class WMServicesClient : System.ServiceModel.ClientBase<IWMServices>, IWMServices
 {
     
@@ -219,6 +219,7 @@ public partial class WMServicesClient : System.ServiceModel.ClientBase<IWMServic
         }
         
     }
+}
 }
 namespace Bralerio.AppServices.Info.JalmeVia.WM
 {

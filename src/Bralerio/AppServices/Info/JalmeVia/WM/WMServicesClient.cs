@@ -1,4 +1,4 @@
-namespace Bralerio.AppServices.Info.JalmeVia.WM {
+namespace WMMobileAndriodGUI {
 	using System;
 	using System.ServiceModel;
 	using System.ComponentModel;
