@@ -41,10 +41,10 @@ namespace WMMobileAndriodGUI
     /// <summary>
     /// Result carries the mutual fund search output.
     /// </summary>
-    public class GetSearchMutualFundInfoCompletedEventArgs : EventArgs
+    public partial class GetSearchMutualFundInfoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.SearchMutualFundOutputInfo OutputInfo;
-        public GetSearchMutualFundInfoCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.SearchMutualFundOutputInfo OutputInfo)
+        public GetSearchMutualFundInfoCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.SearchMutualFundOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -56,10 +56,10 @@ namespace WMMobileAndriodGUI
     /// <summary>
     /// Result carries the home screen output.
     /// </summary>
-    public class GetHomeCompletedEventArgs : EventArgs
+    public partial class GetHomeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.HomeOutputInfo OutputInfo;
-        public GetHomeCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.HomeOutputInfo OutputInfo)
+        public GetHomeCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.HomeOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -71,10 +71,10 @@ namespace WMMobileAndriodGUI
     /// <summary>
     /// Result carries the portfolio valuation output.
     /// </summary>
-    public class GetMFPortFolioValuationCompletedEventArgs : EventArgs
+    public partial class GetMFPortFolioValuationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.PortfolioValOutputInfo OutputInfo;
-        public GetMFPortFolioValuationCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.PortfolioValOutputInfo OutputInfo)
+        public GetMFPortFolioValuationCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.PortfolioValOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -86,10 +86,10 @@ namespace WMMobileAndriodGUI
     /// <summary>
     /// Result carries the folio ledger report output.
     /// </summary>
-    public class GetFolioLedgerReportCompletedEventArgs : EventArgs
+    public partial class GetFolioLedgerReportCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.FolioLedgerOutputInfo OutputInfo;
-        public GetFolioLedgerReportCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.FolioLedgerOutputInfo OutputInfo)
+        public GetFolioLedgerReportCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.FolioLedgerOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -101,10 +101,10 @@ namespace WMMobileAndriodGUI
     /// <summary>
     /// Result carries the fund snapshot output.
     /// </summary>
-    public class GetFundSnapShotInfoCompletedEventArgs : EventArgs
+    public partial class GetFundSnapShotInfoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.FundSnapShotOutputInfo OutputInfo;
-        public GetFundSnapShotInfoCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.FundSnapShotOutputInfo OutputInfo)
+        public GetFundSnapShotInfoCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.FundSnapShotOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -117,10 +117,10 @@ namespace WMMobileAndriodGUI
     /// <summary>
     /// Result carries the gain/loss report output.
     /// </summary>
-    public class GetGainLossReportCompletedEventArgs : EventArgs
+    public partial class GetGainLossReportCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.GainLossOutputInfo OutputInfo;
-        public GetGainLossReportCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.GainLossOutputInfo OutputInfo)
+        public GetGainLossReportCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.GainLossOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -133,10 +133,10 @@ namespace WMMobileAndriodGUI
     /// <summary>
     /// Result carries the asset allocation report output.
     /// </summary>
-    public class GetAssetAllocationReportCompletedEventArgs : EventArgs
+    public partial class GetAssetAllocationReportCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.AssetAllocationOutputInfo OutputInfo;
-        public GetAssetAllocationReportCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.AssetAllocationOutputInfo OutputInfo)
+        public GetAssetAllocationReportCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.AssetAllocationOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
