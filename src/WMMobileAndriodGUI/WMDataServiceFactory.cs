@@ -13,7 +13,7 @@ namespace WMMobileAndriodGUI
 
     public class WMDataServiceFactory
     {
-        public readonly EndpointAddress EndPoint = new EndpointAddress("http://wealth-services.example/WMServices.svc");
+        public readonly EndpointAddress EndPoint = new EndpointAddress((Environment.GetEnvironmentVariable("WM_SERVICE_BASE") ?? "http://wealth-services.example") + "/WMServices.svc");
 
         WMServicesClient wmDataClient;
         Android.Content.Context context;
