@@ -9,7 +9,6 @@ namespace WMMobileAndriodGUI
     using Android.Views;
     using Android.Widget;
 
-    using WMMobileAndriodGUI.Common;
 
     public class WMDataServiceFactory
     {
