@@ -224,7 +224,7 @@ namespace WMMobileAndriodGUI {
 		}
 		
 		/// <summary>
-		/// As with the calculator, the event and args names here use the Completed form. The
+		/// As with the calculator, the event and args are named after GetHome, not GetHomeData. The
 		/// rules on dispatch and dropped results still hold.
 		/// </summary>
 		private void OnGetHomeCompleted(object state) {
