@@ -41,10 +41,10 @@ namespace WMMobileAndriodGUI
     /// Same pattern as the class above; Result holds the active SIP reply. It may be null because
     /// the constructor does not check its argument.
     /// </summary>
-    public class GetActiveSIPReportCompletedEventArgs : EventArgs
+    public partial class GetActiveSIPReportCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.ActiveSIPOutputInfo OutputInfo;
-        public GetActiveSIPReportCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.ActiveSIPOutputInfo OutputInfo)
+        public GetActiveSIPReportCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.ActiveSIPOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -69,10 +69,10 @@ namespace WMMobileAndriodGUI
     }
 
 
-    public class GetBullionValuationDetailsCompletedEventArgs : EventArgs
+    public partial class GetBullionValuationDetailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.BullionValuationOutputInfo OutputInfo;
-        public GetBullionValuationDetailsCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.BullionValuationOutputInfo OutputInfo)
+        public GetBullionValuationDetailsCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.BullionValuationOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -82,10 +82,10 @@ namespace WMMobileAndriodGUI
         }
     }
 
-    public class GetPPFTransactionDetailsCompletedEventArgs : EventArgs
+    public partial class GetPPFTransactionDetailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.PPFTransactionOutputInfo OutputInfo;
-        public GetPPFTransactionDetailsCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.PPFTransactionOutputInfo OutputInfo)
+        public GetPPFTransactionDetailsCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.PPFTransactionOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -118,10 +118,10 @@ namespace WMMobileAndriodGUI
     /// PolicyDetailsOutputInfo is also carried by GetNLPolicyDetailsCompletedEventArgs and
     /// NLPolicyMotorDetailsCompletedEventArgs. Changing that type affects all three screens.
     /// </summary>
-    public class GetPolicyDetailsCompletedEventArgs : EventArgs
+    public partial class GetPolicyDetailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.PolicyDetailsOutputInfo OutputInfo;
-        public GetPolicyDetailsCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.PolicyDetailsOutputInfo OutputInfo)
+        public GetPolicyDetailsCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.PolicyDetailsOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -137,10 +137,10 @@ namespace WMMobileAndriodGUI
     /// GetUlipPolicyDetailsCompletedEventArgs. Only the wrapper class shows which call produced the
     /// reply.
     /// </summary>
-    public class GetNLPortFolioValuationCompletedEventArgs : EventArgs
+    public partial class GetNLPortFolioValuationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.PolicyOutputInfo OutputInfo;
-        public GetNLPortFolioValuationCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.PolicyOutputInfo OutputInfo)
+        public GetNLPortFolioValuationCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.PolicyOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -154,10 +154,10 @@ namespace WMMobileAndriodGUI
     /// Same payload type as GetPolicyDetailsCompletedEventArgs. The separate class lets the
     /// non-life screen subscribe without getting life policy replies.
     /// </summary>
-    public class GetNLPolicyDetailsCompletedEventArgs : EventArgs
+    public partial class GetNLPolicyDetailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.PolicyDetailsOutputInfo OutputInfo;
-        public GetNLPolicyDetailsCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.PolicyDetailsOutputInfo OutputInfo)
+        public GetNLPolicyDetailsCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.PolicyDetailsOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -207,10 +207,10 @@ namespace WMMobileAndriodGUI
     /// Same payload type as GetEventListJsonCompletedEventArgs, kept as its own class so the two
     /// lists go to different handlers.
     /// </summary>
-    public class GetOutstandingEventListCompletedEventArgs : EventArgs
+    public partial class GetOutstandingEventListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.EventListOutputInfo OutputInfo;
-        public GetOutstandingEventListCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.EventListOutputInfo OutputInfo)
+        public GetOutstandingEventListCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.EventListOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -225,10 +225,10 @@ namespace WMMobileAndriodGUI
     /// Carries the app configuration reply. Like every wrapper here, it gives no default when the
     /// reply is null.
     /// </summary>
-    public class GetAppConfigSettingCompletedEventArgs : EventArgs
+    public partial class GetAppConfigSettingCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.AppConfigSettingOutputInfo OutputInfo;
-        public GetAppConfigSettingCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.AppConfigSettingOutputInfo OutputInfo)
+        public GetAppConfigSettingCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.AppConfigSettingOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -238,10 +238,10 @@ namespace WMMobileAndriodGUI
         }
     }
 
-    public class GetBestMutualFundToBuyCompletedEventArgs : EventArgs
+    public partial class GetBestMutualFundToBuyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.FundPerformanceOutputInfo OutputInfo;
-        public GetBestMutualFundToBuyCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.FundPerformanceOutputInfo OutputInfo)
+        public GetBestMutualFundToBuyCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.FundPerformanceOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -255,10 +255,10 @@ namespace WMMobileAndriodGUI
     /// The class name stands as it is, and callers refer to it by this exact spelling. Renaming it
     /// means updating every subscriber.
     /// </summary>
-    public class GetEDocketCompletedEventArgs : EventArgs
+    public partial class GetEDocketCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.DocumentOutputInfo OutputInfo;
-        public GetEDocketCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.DocumentOutputInfo OutputInfo)
+        public GetEDocketCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.DocumentOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -314,10 +314,10 @@ namespace WMMobileAndriodGUI
     }
 
 
-    public class GetSIPPerformanceCompletedEventArgs : EventArgs
+    public partial class GetSIPPerformanceCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.SIPPerformanceOutputInfo OutputInfo;
-        public GetSIPPerformanceCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.SIPPerformanceOutputInfo OutputInfo)
+        public GetSIPPerformanceCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.SIPPerformanceOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -327,10 +327,10 @@ namespace WMMobileAndriodGUI
         }
     }
 
-    public class GetSIPComparisonCompletedEventArgs : EventArgs
+    public partial class GetSIPComparisonCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.SIPComparisonOutputInfo OutputInfo;
-        public GetSIPComparisonCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.SIPComparisonOutputInfo OutputInfo)
+        public GetSIPComparisonCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.SIPComparisonOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -341,10 +341,10 @@ namespace WMMobileAndriodGUI
     }
 
 
-    public class GetGrowthCalculatorCompletedEventArgs : EventArgs
+    public partial class GetGrowthCalculatorCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.GrowthCalculatorOutputInfo OutputInfo;
-        public GetGrowthCalculatorCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.GrowthCalculatorOutputInfo OutputInfo)
+        public GetGrowthCalculatorCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.GrowthCalculatorOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -372,10 +372,10 @@ namespace WMMobileAndriodGUI
         }
     }
 
-    public class GetTrnPreferNSEBSECompletedEventArgs : EventArgs
+    public partial class GetTrnPreferNSEBSECompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.TxnPreferOutputInfo OutputInfo;
-        public GetTrnPreferNSEBSECompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.TxnPreferOutputInfo OutputInfo)
+        public GetTrnPreferNSEBSECompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.TxnPreferOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -389,10 +389,10 @@ namespace WMMobileAndriodGUI
     /// BSEAccountOutputInfo is shared with GetBSEOrderDetailCompletedEventArgs. Account details
     /// and order details come back in one type.
     /// </summary>
-    public class GetBSEAccountDetailsCompletedEventArgs : EventArgs
+    public partial class GetBSEAccountDetailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.BSEAccountOutputInfo OutputInfo;
-        public GetBSEAccountDetailsCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.BSEAccountOutputInfo OutputInfo)
+        public GetBSEAccountDetailsCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.BSEAccountOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -419,10 +419,10 @@ namespace WMMobileAndriodGUI
         }
     }
 
-    public class GetISINDetailsCompletedEventArgs : EventArgs
+    public partial class GetISINDetailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.ISINDetailsOutputInfo OutputInfo;
-        public GetISINDetailsCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.ISINDetailsOutputInfo OutputInfo)
+        public GetISINDetailsCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.ISINDetailsOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -453,10 +453,10 @@ namespace WMMobileAndriodGUI
     /// Despite the order details name, the payload is NSEAccountOutputInfo, not NSEOrderOutputInfo.
     /// Handlers must cast or read it as the account type.
     /// </summary>
-    public class GetNSEOrderDetailsCompletedEventArgs : EventArgs
+    public partial class GetNSEOrderDetailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.NSEAccountOutputInfo OutputInfo;
-        public GetNSEOrderDetailsCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.NSEAccountOutputInfo OutputInfo)
+        public GetNSEOrderDetailsCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.NSEAccountOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -469,10 +469,10 @@ namespace WMMobileAndriodGUI
     /// <summary>
     /// The market value reply arrives as NSEOrderOutputInfo, the same type the order save returns.
     /// </summary>
-    public class GetNSEMarketValueCompletedEventArgs : EventArgs
+    public partial class GetNSEMarketValueCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.NSEOrderOutputInfo OutputInfo;
-        public GetNSEMarketValueCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.NSEOrderOutputInfo OutputInfo)
+        public GetNSEMarketValueCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.NSEOrderOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -504,10 +504,10 @@ namespace WMMobileAndriodGUI
     /// Carries the payment URL reply. A null Result means no URL can be opened, so handlers must
     /// check it before use.
     /// </summary>
-    public class GetBSEPaymentURLCompletedEventArgs : EventArgs
+    public partial class GetBSEPaymentURLCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.PaymentURLOutputInfo OutputInfo;
-        public GetBSEPaymentURLCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.PaymentURLOutputInfo OutputInfo)
+        public GetBSEPaymentURLCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.PaymentURLOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -517,10 +517,10 @@ namespace WMMobileAndriodGUI
         }
     }
 
-    public class GetFolioDetailsCompletedEventArgs : EventArgs
+    public partial class GetFolioDetailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.FolioLedgerOutputInfo OutputInfo;
-        public GetFolioDetailsCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.FolioLedgerOutputInfo OutputInfo)
+        public GetFolioDetailsCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.FolioLedgerOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -530,10 +530,10 @@ namespace WMMobileAndriodGUI
         }
     }
 
-    public class GetInsuranceSummaryCompletedEventArgs : EventArgs
+    public partial class GetInsuranceSummaryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.InsuranceSummaryOutputInfo OutputInfo;
-        public GetInsuranceSummaryCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.InsuranceSummaryOutputInfo OutputInfo)
+        public GetInsuranceSummaryCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.InsuranceSummaryOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -547,10 +547,10 @@ namespace WMMobileAndriodGUI
     /// The payload type name is spelled PremiumCalenderOutputInfo while the class uses Calendar.
     /// Both spellings must stay as they are to match their declarations.
     /// </summary>
-    public class GetPremiumCalendarCompletedEventArgs : EventArgs
+    public partial class GetPremiumCalendarCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.PremiumCalenderOutputInfo OutputInfo;
-        public GetPremiumCalendarCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.PremiumCalenderOutputInfo OutputInfo)
+        public GetPremiumCalendarCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.PremiumCalenderOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -560,10 +560,10 @@ namespace WMMobileAndriodGUI
         }
     }
 
-    public class GetPremiumDueCompletedEventArgs : EventArgs
+    public partial class GetPremiumDueCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.PremiumDueOutputInfo OutputInfo;
-        public GetPremiumDueCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.PremiumDueOutputInfo OutputInfo)
+        public GetPremiumDueCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.PremiumDueOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -574,10 +574,10 @@ namespace WMMobileAndriodGUI
     }
 
 
-    public class GetExpectedCashFlowCompletedEventArgs : EventArgs
+    public partial class GetExpectedCashFlowCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.ExpectedCashFlowOutputInfo OutputInfo;
-        public GetExpectedCashFlowCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.ExpectedCashFlowOutputInfo OutputInfo)
+        public GetExpectedCashFlowCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.ExpectedCashFlowOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -591,10 +591,10 @@ namespace WMMobileAndriodGUI
     /// ULIP policy details come back as PolicyOutputInfo, the portfolio type, not
     /// PolicyDetailsOutputInfo like the other policy details wrappers.
     /// </summary>
-    public class GetUlipPolicyDetailsCompletedEventArgs : EventArgs
+    public partial class GetUlipPolicyDetailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.PolicyOutputInfo OutputInfo;
-        public GetUlipPolicyDetailsCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.PolicyOutputInfo OutputInfo)
+        public GetUlipPolicyDetailsCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.PolicyOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -604,10 +604,10 @@ namespace WMMobileAndriodGUI
         }
     }
 
-    public class GetTransactionSummaryCompletedEventArgs : EventArgs
+    public partial class GetTransactionSummaryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.TransactionSummaryOutputInfo OutputInfo;
-        public GetTransactionSummaryCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.TransactionSummaryOutputInfo OutputInfo)
+        public GetTransactionSummaryCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.TransactionSummaryOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -621,10 +621,10 @@ namespace WMMobileAndriodGUI
     /// Carries the NewAssetAllocationSummaryOutputInfo type, not an older summary type. Handlers
     /// must use the New type.
     /// </summary>
-    public class GetAssetAllocationSummaryCompletedEventArgs : EventArgs
+    public partial class GetAssetAllocationSummaryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.NewAssetAllocationSummaryOutputInfo OutputInfo;
-        public GetAssetAllocationSummaryCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.NewAssetAllocationSummaryOutputInfo OutputInfo)
+        public GetAssetAllocationSummaryCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.NewAssetAllocationSummaryOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
@@ -638,10 +638,10 @@ namespace WMMobileAndriodGUI
     /// Paired with the summary wrapper above; the details reply uses
     /// NewAssetAllocationDetailsOutputInfo. The two types are distinct.
     /// </summary>
-    public class GetAssetAllocationDetailsCompletedEventArgs : EventArgs
+    public partial class GetAssetAllocationDetailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         Bralerio.AppServices.Info.JalmeVia.WM.NewAssetAllocationDetailsOutputInfo OutputInfo;
-        public GetAssetAllocationDetailsCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.NewAssetAllocationDetailsOutputInfo OutputInfo)
+        public GetAssetAllocationDetailsCompletedEventArgs(Bralerio.AppServices.Info.JalmeVia.WM.NewAssetAllocationDetailsOutputInfo OutputInfo) : base(null, false, null)
         {
             this.OutputInfo = OutputInfo;
         }
