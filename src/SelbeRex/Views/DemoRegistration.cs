@@ -7,7 +7,7 @@ namespace SelbeRex.Views
 #line hidden
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.2.1.62")]
-    public class DemoRegistration : DemoRegistrationBase
+    public class DemoRegistration : WMMobileAndriodGUI.Views.HomeBase
     {
         #line hidden
 

@@ -25,7 +25,7 @@ namespace SelbeRex.Views
     #line hidden
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-public class InsuranceGapCalculator : InsuranceGapCalculatorBase
+public class InsuranceGapCalculator : WMMobileAndriodGUI.Views.HomeBase
 {
 #line 1 "InsuranceGapCalculator.cshtml"
      

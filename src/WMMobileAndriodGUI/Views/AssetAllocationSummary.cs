@@ -8,7 +8,7 @@ namespace WMMobileAndriodGUI.Views
     using WMMobileAndriodGUI.Models.View;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class AssetAllocationSummary : AssetAllocationSummaryBase
+    public class AssetAllocationSummary : HomeBase
     {
         public NewAssetAllocationModel Model {get;set;}
 

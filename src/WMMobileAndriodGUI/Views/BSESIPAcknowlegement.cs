@@ -5,7 +5,7 @@ namespace WMMobileAndriodGUI.Views
     using Bralerio.AppServices.Info.JalmeVia.WM;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class BSESIPAcknowlegement : BSESIPAcknowlegementBase
+    public class BSESIPAcknowlegement : HomeBase
     {
         /// <summary>
         /// Property for the data

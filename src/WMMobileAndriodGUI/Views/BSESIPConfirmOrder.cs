@@ -35,7 +35,7 @@ namespace WMMobileAndriodGUI.Views
     #line hidden
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class BSESIPConfirmOrder : BSESIPConfirmOrderBase
+    public class BSESIPConfirmOrder : HomeBase
     {
 #line hidden
 

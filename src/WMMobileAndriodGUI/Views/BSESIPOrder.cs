@@ -2,7 +2,7 @@ using System;
 
 namespace WMMobileAndriodGUI.Views
 {
-    public class BSESIPOrder : BSESIPOrderBase
+    public class BSESIPOrder : HomeBase
     {
         /// <summary>
         /// Execute reads this without a null check, so it must be assigned before Execute runs.

@@ -3,7 +3,7 @@ namespace WMMobileAndriodGUI.Views
     using System;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "16.8.0.260")]
-    public class BuyMutualFund : BuyMutualFundBase
+    public class BuyMutualFund : HomeBase
     {
         public BuyMutualFundModel Model { get; set; }
         

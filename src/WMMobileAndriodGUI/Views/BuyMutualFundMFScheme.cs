@@ -8,7 +8,7 @@ namespace WMMobileAndriodGUI.Views
     /// </summary>
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "16.8.0.260")]
-    public class BuyMutualFundMFScheme : BuyMutualFundMFSchemeBase
+    public class BuyMutualFundMFScheme : HomeBase
     {
         
         public BuyMutualFundMFSchemeModel Model { get; set; }

@@ -3,7 +3,7 @@ namespace WMMobileAndriodGUI.Views
     using System.Web;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class CallMe : CallMeBase
+    public class CallMe : HomeBase
     {
 
         public CallMeModel Model { get; set; }

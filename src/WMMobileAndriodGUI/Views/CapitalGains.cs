@@ -5,7 +5,7 @@ using Bralerio.AppServices.Info.JalmeVia.WM;
 namespace WMMobileAndriodGUI.Views
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class CapitalGains : CapitalGainsBase
+    public class CapitalGains : HomeBase
     {
         public CapitalGainsModel Model { get; set; }
 

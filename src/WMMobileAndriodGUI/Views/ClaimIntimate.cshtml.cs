@@ -3,7 +3,7 @@ using System;
 namespace WMMobileAndriodGUI.Views
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class ClaimIntimate : ClaimIntimateBase
+    public class ClaimIntimate : HomeBase
     {
         /// <summary>
         /// Must be set before Execute, which reads its members directly.

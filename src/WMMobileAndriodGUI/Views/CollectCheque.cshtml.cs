@@ -26,7 +26,7 @@ using WMMobileAndriodGUI.Models.Bases;
     #line hidden
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class CollectCheque : CollectChequeBase
+    public class CollectCheque : HomeBase
     {
 
         public CollectChequeModel Model { get; set; }

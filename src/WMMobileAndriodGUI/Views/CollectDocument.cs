@@ -3,7 +3,7 @@ namespace WMMobileAndriodGUI.Views
     using System;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class CollectDocument : CollectDocumentBase
+    public class CollectDocument : HomeBase
     {
         
         public CollectDocumentModel Model { get; set; }

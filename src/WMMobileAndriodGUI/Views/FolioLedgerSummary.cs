@@ -21,7 +21,7 @@ namespace WMMobileAndriodGUI.Views
     #line hidden
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "16.7.0.440")]
-public class FolioLedgerSummary : FolioLedgerSummaryBase
+public class FolioLedgerSummary : HomeBase
 {
 #line hidden
 

@@ -7,7 +7,7 @@ using Bralerio.AppServices.Info.JalmeVia.WM;
 namespace WMMobileAndriodGUI.Views
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "16.8.0.255")]
-    public class FundSnapShot : FundSnapShotBase
+    public class FundSnapShot : HomeBase
     {
         public FundSnapShotModel Model { get; set; }
 

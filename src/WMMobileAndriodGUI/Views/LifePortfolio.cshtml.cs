@@ -6,7 +6,7 @@ namespace WMMobileAndriodGUI.Views
     using System.Linq;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class LifePortfolio : LifePortfolioBase
+    public class LifePortfolio : HomeBase
     {
         public LifePortfolioModel Model { get; set; }
 

@@ -40,7 +40,7 @@ namespace WMMobileAndriodGUI.Views
     using System;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class NSEConfirmation : NSEConfirmationBase
+    public class NSEConfirmation : HomeBase
     {
 
         #line 10 "NSEConfirmation.cshtml"

@@ -7,7 +7,7 @@ namespace WMMobileAndriodGUI.Views
     /// NSE online Order preview
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class NSEOnlinePlaceOrder : NSEOnlinePlaceOrderBase
+    public class NSEOnlinePlaceOrder : HomeBase
     {
         /// <summary>
         /// Model

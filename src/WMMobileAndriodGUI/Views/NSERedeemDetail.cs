@@ -3,7 +3,7 @@ using System;
 namespace WMMobileAndriodGUI.Views
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class NSERedeemDetail : NSERedeemDetailBase
+    public class NSERedeemDetail : HomeBase
     {
         public ReedemMutualDetailsModel Model { get; set; }
 

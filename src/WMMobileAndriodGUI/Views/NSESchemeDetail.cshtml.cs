@@ -5,7 +5,7 @@ using Bralerio.AppServices.Info.Scllipse;
 namespace WMMobileAndriodGUI.Views
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class NSESchemeDetail : NSESchemeDetailBase
+    public class NSESchemeDetail : HomeBase
     {
         public NSESchemeModel Model { get; set; }
         public override void Execute()

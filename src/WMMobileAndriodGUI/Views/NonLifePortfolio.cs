@@ -6,7 +6,7 @@ namespace WMMobileAndriodGUI.Views
     using WMMobileAndriodGUI.Model;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class NonLifePortfolio : NonLifePortfolioBase
+    public class NonLifePortfolio : HomeBase
     {
         public LifePortfolioModel Model { get; set; } 
     

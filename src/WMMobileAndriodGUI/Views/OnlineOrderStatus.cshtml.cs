@@ -3,7 +3,7 @@ namespace WMMobileAndriodGUI.Views
     using System;
     using System.Linq;
 
-    public partial class OnlineOrderStatus  : OnlineOrderStatusBase
+    public partial class OnlineOrderStatus  : HomeBase
     {
         /// <summary>
         /// This builds the order-status page as one HTML string: head and scripts, exchange tabs,

@@ -10,7 +10,7 @@ using WMMobileWebSite.Models;
 namespace WMMobileAndriodGUI.Views
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class OrderAknow : OrderAknowBase
+    public class OrderAknow : HomeBase
     {
         public OrderAknowledgementModel Model { get; set; }
 

@@ -7,7 +7,7 @@ namespace WMMobileAndriodGUI.Views
     #line hidden
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class OtherServices : OtherServicesBase
+    public class OtherServices : HomeBase
     {
         
         #line hidden

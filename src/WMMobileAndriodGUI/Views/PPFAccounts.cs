@@ -10,7 +10,7 @@ namespace WMMobileAndriodGUI.Views
     #line hidden
     
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class PPFAccounts : PPFAccountsBase
+    public class PPFAccounts : HomeBase
     {
         public PPFAccountsModel Model { get; set; }
 

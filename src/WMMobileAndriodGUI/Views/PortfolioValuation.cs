@@ -7,7 +7,7 @@ namespace WMMobileAndriodGUI.Views
     using System.Linq;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class PortfolioValuation : PortfolioValuationBase
+    public class PortfolioValuation : HomeBase
     {
 #line hidden
         public PortfolioValuationModel Model

@@ -10,7 +10,7 @@ namespace WMMobileAndriodGUI.Views
     using System.Web;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class PremiumCalendar : PremiumCalendarBase
+    public class PremiumCalendar : HomeBase
     {
 public PremiumCalendarModel Model { get; set; }
 

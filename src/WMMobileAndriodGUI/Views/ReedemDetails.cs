@@ -67,7 +67,7 @@ using WMSolution.BusinessEntities.Info;
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "16.8.0.260")]
-    public class ReedemDetails : ReedemDetailsBase
+    public class ReedemDetails : HomeBase
     {
         public ReedemMutualDetailsModel Model { get; set; }
 

@@ -3,7 +3,7 @@ namespace WMMobileAndriodGUI.Views {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "16.8.0.260")]
-    public class ReedemMutualFund : ReedemMutualFundBase {
+    public class ReedemMutualFund : HomeBase {
         
         #line hidden
         

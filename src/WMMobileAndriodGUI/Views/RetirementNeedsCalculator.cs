@@ -4,7 +4,7 @@ namespace WMMobileAndriodGUI.Views
     using System.Linq;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class RetirementNeedsCalculator : RetirementNeedsCalculatorBase
+    public class RetirementNeedsCalculator : HomeBase
     {
         public RetirementNeedsCalculatorModel Model { get; set; }
 

@@ -3,7 +3,7 @@ namespace WMMobileAndriodGUI.Views
     using System;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "16.8.0.255")]
-    public class SIPPerformanceChart : SIPPerformanceChartBase
+    public class SIPPerformanceChart : HomeBase
     {
         public SIPPerformanceChartModel Model { get; set; }
 

@@ -18,7 +18,7 @@ using Bralerio.AppServices.Info.JalmeVia.WM;
 using System.IO;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "16.8.0.260")]
-    public class SearchMutualFund : SearchMutualFundBase
+    public class SearchMutualFund : HomeBase
     {
 public SearchMutualFundModel Model { get; set; }
 

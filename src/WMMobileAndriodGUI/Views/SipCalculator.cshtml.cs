@@ -38,7 +38,7 @@ using WMMobileAndriodGUI.ModelsCommon;
 	#line hidden
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class SipCalculator : SipCalculatorBase
+    public class SipCalculator : HomeBase
     {
         #pragma warning disable 1998
         public SipCalculatorModel Model { get; set; }

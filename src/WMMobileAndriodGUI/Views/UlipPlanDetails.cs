@@ -1,6 +1,6 @@
 namespace WMMobileAndriodGUI.Views {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class UlipPlanDetails : UlipPlanDetailsBase {
+    public class UlipPlanDetails : HomeBase {
         public LifePortfolioModel Model {
             get;
             set;

@@ -4,7 +4,7 @@ namespace WMMobileAndriodGUI.Views.Insurance
     using System.Linq;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class LifeInsuranceMainPage : LifeInsuranceMainPageBase
+    public class LifeInsuranceMainPage : HomeBase
     {
         public LifePortfolioModel Model { get; set; }
 

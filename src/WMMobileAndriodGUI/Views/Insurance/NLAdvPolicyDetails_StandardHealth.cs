@@ -35,7 +35,7 @@ using Bralerio.AppServices.Info.JalmeVia.Common;
     #line hidden
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class NLAdvPolicyDetails_StandardHealth : WMMobileAndriodGUI.Views.Insurance.NLAdvPolicyDetails_StandardHealthBase
+    public class NLAdvPolicyDetails_StandardHealth : WMMobileAndriodGUI.Views.HomeBase
     {
 
     #line hidden

@@ -4,7 +4,7 @@ namespace WMMobileAndriodGUI.Views.Insurance
     using System.IO;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class NLAdvPolicyDetails_TopUpIndi : NLAdvPolicyDetails_TopUpIndiBase
+    public class NLAdvPolicyDetails_TopUpIndi : HomeBase
     {
         public PolicyDetailsModel Model { get; set; }
 

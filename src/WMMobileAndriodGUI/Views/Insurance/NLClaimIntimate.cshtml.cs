@@ -94,7 +94,7 @@ using WMMobileAndriodGUI.Models;
     using System.Web.WebPages;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class NLClaimIntimate : NLClaimIntimateBase
+    public class NLClaimIntimate : HomeBase
     {
 #line hidden
 
