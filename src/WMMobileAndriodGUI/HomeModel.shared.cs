@@ -10,7 +10,8 @@ namespace WMMobileAndriodGUI
     {
         public HomeModel()
         {
-
+            PageHeader = CommonValues.getPageHeader();
+            Marquee = CommonValues.MarqueeText;
         }
 
         #region Home
@@ -35,6 +36,12 @@ namespace WMMobileAndriodGUI
         public double GrandTotal { get; set; }
 
         public int InitMemberID { get; set; }
+
+        public string PageHeader { get; set; }
+
+        public string Marquee { get; set; }
+
+        public bool Isactivation { get; set; }
 
         #endregion
     }

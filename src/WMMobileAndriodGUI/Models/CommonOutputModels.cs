@@ -267,4 +267,25 @@ namespace WMMobileAndriodGUI.Models
     {
         public string Text { get; set; }
     }
+
+    /// <summary>
+    /// The GetRecommendedFund answer (FundPerformance, FundSubCategory) and the page's selected
+    /// category and ranking basis.
+    /// </summary>
+    public class RecommFundOutputModels
+    {
+        public RecommFundOutputModels()
+        {
+            PageHeader = CommonValues.getPageHeader();
+            Marquee = CommonValues.MarqueeText;
+        }
+
+        public string ThemeType { get; set; }
+        public string PageHeader { get; set; }
+        public string Marquee { get; set; }
+        public List<RecommFundModels> FundPerformance { get; set; }
+        public List<RecommFundSubCateModels> FundSubCategory { get; set; }
+        public int FundCateIDSelect { get; set; }
+        public string RankSelect { get; set; }
+    }
 }

@@ -1,0 +1,349 @@
+using System.Collections.Generic;
+using Bralerio.AppServices.Info.JalmeVia.WM;
+
+namespace WMMobileAndriodGUI
+{
+    public class ActiveSIPModel
+    {
+        public ActiveSIPModel()
+        {
+            PageHeader = CommonValues.getPageHeader();
+            Marquee = CommonValues.MarqueeText;
+        }
+
+        public string ThemeType { get; set; }
+        public string PageHeader { get; set; }
+        public string Marquee { get; set; }
+        public List<LookUpItemInfo> LookUpResult { get; set; }
+        public List<ActiveSIPInfo> ActiveSIPResult { get; set; }
+    }
+
+    public class AssetAllocationModel
+    {
+        public AssetAllocationModel()
+        {
+            PageHeader = CommonValues.getPageHeader();
+            Marquee = CommonValues.MarqueeText;
+        }
+
+        public string ThemeType { get; set; }
+        public string PageHeader { get; set; }
+        public string Marquee { get; set; }
+        public List<LookUpItemInfo> LookUpResult { get; set; }
+        public List<AssetAllocationInfo> AssetAllocationResult { get; set; }
+        public string GraphXValues { get; set; }
+        public string GraphYValues { get; set; }
+    }
+
+    public class NewAssetAllocationModel
+    {
+        public NewAssetAllocationModel()
+        {
+            PageHeader = CommonValues.getPageHeader();
+            Marquee = CommonValues.MarqueeText;
+        }
+
+        public string ThemeType { get; set; }
+        public string PageHeader { get; set; }
+        public string Marquee { get; set; }
+        public List<LookUpItemInfo> LookUpResult { get; set; }
+        public bool IsRecord { get; set; }
+        public List<NewAssetAllocationSummaryOutputInfo> lstAssetAllocationSummaryOutputInfo { get; set; }
+        public int EquityAUMTotal { get; set; }
+        public int DebitAUMTotal { get; set; }
+        public int HybridAUMTotal { get; set; }
+        public int Total { get; set; }
+        public double EquityPer { get; set; }
+        public double DebitAUMPer { get; set; }
+        public double HybridAUMPer { get; set; }
+        public List<NewAssetAllocationDetailsOutputInfo> lstAssetAllocationDetailsOutputInfo { get; set; }
+        public int WeightTotal { get; set; }
+        public int UnitsTotal { get; set; }
+        public int MktValueTotal { get; set; }
+    }
+
+    public class BullionValuationModel
+    {
+        public BullionValuationModel()
+        {
+            PageHeader = CommonValues.getPageHeader();
+            Marquee = CommonValues.MarqueeText;
+        }
+
+        public string ThemeType { get; set; }
+        public string PageHeader { get; set; }
+        public string Marquee { get; set; }
+        public bool IsDataLoaded { get; set; }
+        public List<LookUpItemInfo> LookUpResult { get; set; }
+        public string GroupName { get; set; }
+        public List<BullionValuationInfo> BullionValResult { get; set; }
+        public string IsRecordFound { get; set; }
+    }
+
+    public class CapitalGainsModel
+    {
+        public CapitalGainsModel()
+        {
+            PageHeader = CommonValues.getPageHeader();
+            Marquee = CommonValues.MarqueeText;
+        }
+
+        public string ThemeType { get; set; }
+        public string PageHeader { get; set; }
+        public string Marquee { get; set; }
+        public List<LookUpItemInfo> LookUpResult { get; set; }
+        public List<LookUpItemInfo> FinancialYear { get; set; }
+        public string GainType { get; set; }
+        public List<ShortLongTermGainsInfo> ShortLongTermGainsResult { get; set; }
+    }
+
+    public class CashFlowModel
+    {
+        public CashFlowModel()
+        {
+            PageHeader = CommonValues.getPageHeader();
+            Marquee = CommonValues.MarqueeText;
+        }
+
+        public string ThemeType { get; set; }
+        public string PageHeader { get; set; }
+        public string Marquee { get; set; }
+        public bool IsDataLoaded { get; set; }
+        public List<LookUpItemInfo> LookUpResult { get; set; }
+        public List<ExpectedCashFlowInfo> CashFlowResult { get; set; }
+        public string IsRecordFound { get; set; }
+    }
+
+    public class EDocketsModel
+    {
+        public EDocketsModel()
+        {
+            PageHeader = CommonValues.getPageHeader();
+            Marquee = CommonValues.MarqueeText;
+        }
+
+        public string ThemeType { get; set; }
+        public string PageHeader { get; set; }
+        public string Marquee { get; set; }
+        public List<LookUpItemInfo> LookUpResult { get; set; }
+        public string GroupName { get; set; }
+        public List<DocumentInfo> DocuResults { get; set; }
+        public string IsRecordFound { get; set; }
+    }
+
+    /// <summary>
+    /// One event of an event list; the activity fills EventResult (or PolicyBasicDetails for policy
+    /// events) and the dates and amounts from the event's text.
+    /// </summary>
+    public class EventListModel
+    {
+        public EventListModel()
+        {
+            PageHeader = CommonValues.getPageHeader();
+            Marquee = CommonValues.MarqueeText;
+        }
+
+        public string ThemeType { get; set; }
+        public string PageHeader { get; set; }
+        public string Marquee { get; set; }
+        public string Eventtype { get; set; }
+        public string EventType_Insurance_Model { get; set; }
+        public EventListInfo EventResult { get; set; }
+        public PolicyBasicInfo PolicyBasicDetails { get; set; }
+        public string DueDate { get; set; }
+        public string InvestmentDate { get; set; }
+        public string MaturityDate { get; set; }
+        public string NAVDate { get; set; }
+        public double InvestmentAmount { get; set; }
+        public double MaturityAmount { get; set; }
+        public double MonthlyIncome { get; set; }
+        public int InstallmentNo { get; set; }
+        public string CreditBank { get; set; }
+        public string CreditAccountNo { get; set; }
+    }
+
+    public class UpComingEventModel
+    {
+        public UpComingEventModel()
+        {
+            PageHeader = CommonValues.getPageHeader();
+            Marquee = CommonValues.MarqueeText;
+        }
+
+        public string ThemeType { get; set; }
+        public string PageHeader { get; set; }
+        public string Marquee { get; set; }
+        public bool IsDataLoaded { get; set; }
+        public List<LookUpItemInfo> LookUpResult { get; set; }
+        public string GroupName { get; set; }
+        public int Days { get; set; }
+        public string FormText { get; set; }
+        public bool IsFailedTran { get; set; }
+        public List<EventListInfo> EventResult { get; set; }
+        public List<RecentReversalInfo> EventReversalResult { get; set; }
+        public string IsRecordFound { get; set; }
+    }
+
+    public class FixedTermInvestModel
+    {
+        public FixedTermInvestModel()
+        {
+            PageHeader = CommonValues.getPageHeader();
+            Marquee = CommonValues.MarqueeText;
+        }
+
+        public string ThemeType { get; set; }
+        public string PageHeader { get; set; }
+        public string Marquee { get; set; }
+        public bool IsDataLoaded { get; set; }
+        public List<LookUpItemInfo> LookUpResult { get; set; }
+        public string GroupName { get; set; }
+        public List<FixedTermInvestmentInfo> FixedTermValResult { get; set; }
+        public string IsRecordFound { get; set; }
+    }
+
+    public class FolioLedgerModel
+    {
+        public FolioLedgerModel()
+        {
+            PageHeader = CommonValues.getPageHeader();
+            Marquee = CommonValues.MarqueeText;
+        }
+
+        public string ThemeType { get; set; }
+        public string PageHeader { get; set; }
+        public string Marquee { get; set; }
+        public List<LookUpItemInfo> LookUpResult { get; set; }
+        public List<FolioSummary> FolioSummary { get; set; }
+        public List<FolioTransactionDetails> FolioDetails { get; set; }
+        public string IsNegXirr { get; set; }
+    }
+
+    public class GainLossModel
+    {
+        public GainLossModel()
+        {
+            PageHeader = CommonValues.getPageHeader();
+            Marquee = CommonValues.MarqueeText;
+        }
+
+        public string ThemeType { get; set; }
+        public string PageHeader { get; set; }
+        public string Marquee { get; set; }
+        public List<LookUpItemInfo> LookUpResult { get; set; }
+        public List<GainLossInfo> GainLossResult { get; set; }
+        public string GraphXValues { get; set; }
+        public string GraphYValues { get; set; }
+        public string ISNegXIRR { get; set; }
+    }
+
+    public class PMSModel
+    {
+        public PMSModel()
+        {
+            PageHeader = CommonValues.getPageHeader();
+            Marquee = CommonValues.MarqueeText;
+        }
+
+        public string ThemeType { get; set; }
+        public string PageHeader { get; set; }
+        public string Marquee { get; set; }
+        public bool IsDataLoaded { get; set; }
+        public List<LookUpItemInfo> LookUpResult { get; set; }
+        public string GroupName { get; set; }
+        public List<PMSInfo> PMSValResult { get; set; }
+        public string IsRecordFound { get; set; }
+    }
+
+    public class PortfolioValuationModel
+    {
+        public PortfolioValuationModel()
+        {
+            PageHeader = CommonValues.getPageHeader();
+            Marquee = CommonValues.MarqueeText;
+        }
+
+        public string ThemeType { get; set; }
+        public string PageHeader { get; set; }
+        public string Marquee { get; set; }
+        public List<LookUpItemInfo> LookUpResult { get; set; }
+        public string GroupName { get; set; }
+        public string FundType { get; set; }
+        public List<PortfolioValInfo> PortfolioValResult { get; set; }
+        public string GraphXValues { get; set; }
+        public string GraphYValues { get; set; }
+        public string IsActiveSIP { get; set; }
+        public string ISTransSummery { get; set; }
+        public string ISNegXirr { get; set; }
+        public string ISMFSummery { get; set; }
+    }
+
+    public class PPFAccountsModel
+    {
+        public PPFAccountsModel()
+        {
+            PageHeader = CommonValues.getPageHeader();
+            Marquee = CommonValues.MarqueeText;
+        }
+
+        public string ThemeType { get; set; }
+        public string PageHeader { get; set; }
+        public string Marquee { get; set; }
+        public bool IsDataLoaded { get; set; }
+        public List<LookUpItemInfo> LookUpResult { get; set; }
+        public List<PPFTransactionInfo> PPFTransactionResult { get; set; }
+        public List<PPFTransactionInfo> fPPFTransactionResult { get; set; }
+        public string IsRecordFound { get; set; }
+        public double OpeningBalance { get; set; }
+        public double TotalDeposites { get; set; }
+        public double TotalBalance { get; set; }
+    }
+
+    public class StockPortfolioModel
+    {
+        public StockPortfolioModel()
+        {
+            PageHeader = CommonValues.getPageHeader();
+            Marquee = CommonValues.MarqueeText;
+        }
+
+        public string ThemeType { get; set; }
+        public string PageHeader { get; set; }
+        public string Marquee { get; set; }
+        public bool IsDataLoaded { get; set; }
+        public List<LookUpItemInfo> LookUpResult { get; set; }
+        public string GroupName { get; set; }
+        public List<StockPortfolioValInfo> PortfolioValResult { get; set; }
+        public List<StockLedgerValInfo> PortfolioLedgerValResult { get; set; }
+        public List<StockLedgerValInfo> StockLedger { get; set; }
+        public string IsRecordFound { get; set; }
+    }
+
+    public class TransactionSummaryModel
+    {
+        public TransactionSummaryModel()
+        {
+            PageHeader = CommonValues.getPageHeader();
+            Marquee = CommonValues.MarqueeText;
+        }
+
+        public string ThemeType { get; set; }
+        public string PageHeader { get; set; }
+        public string Marquee { get; set; }
+        public List<LookUpItemInfo> LookUpResult { get; set; }
+        public string CurrentFY { get; set; }
+        public string LastFY { get; set; }
+        public string LastFY1 { get; set; }
+        public string LastFY2 { get; set; }
+        public string LastFY3 { get; set; }
+        public string SelectedFY { get; set; }
+        public int CurrentPage { get; set; }
+        public int ScrollTop { get; set; }
+        public int TotalRecordCount { get; set; }
+        public string SetFolioMasking { get; set; }
+        public bool datacount { get; set; }
+        public List<TransactionSummaryOutputInfo> lstTransactionSummaryOutputInfo { get; set; }
+        public List<DistinctInvestorName> lstDistinctInvestor { get; set; }
+        public List<DistinctSchemeName> lstDistinctScheme { get; set; }
+    }
+}
