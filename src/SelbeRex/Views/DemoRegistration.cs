@@ -1,7 +1,7 @@
 namespace SelbeRex.Views
 {
     #line 2 "..\..\Views\DemoRegistration.cshtml"
-    using SelbeRex.Models;
+    using WMMobileAndriodGUI;
 
 #line default
 #line hidden

@@ -5,7 +5,7 @@ namespace SelbeRex.Views
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
     public class RecommendedFund : RecommendedFundBase 
     {
-        public RecommFundOutputModels Model { get; set; }
+        public WMMobileAndriodGUI.Models.RecommFundOutputModels Model { get; set; }
         public override void Execute()
         {
 
@@ -152,7 +152,7 @@ WriteLiteral("                        <select class=\"\" id=\"selectSubCategory\
 "nchange=\"SubCategoryName();\">\r\n                            <option value=\"0\">--- Select Su" +
 "b Category ---</option>\r\n");
 
-								foreach(SelbeRex.Models.RecommFundSubCateModels c in Model.FundSubCategory)
+								foreach(WMMobileAndriodGUI.Models.RecommFundSubCateModels c in Model.FundSubCategory)
 								{
 
 WriteLiteral("                                <option");
@@ -209,7 +209,7 @@ WriteLiteral(@"                </div>
 if(Model.FundPerformance != null && Model.FundPerformance.Count > 0){
 
 var divType = 0;   
-								foreach(SelbeRex.Models.RecommFundModels n in Model.FundPerformance)
+								foreach(WMMobileAndriodGUI.Models.RecommFundModels n in Model.FundPerformance)
 								{
 								if(divType != n.FundCateID && Model.FundCateIDSelect ==0)
 								{

@@ -3,9 +3,7 @@ namespace WMMobileAndriodGUI.Views
     using System;
     using System.Web;
     using Bralerio.AppServices.Info.JalmeVia.WM;
-    using WMMobileAndriodGUI.Classes;
     using WMMobileAndriodGUI.Models;
-    using WMMobileAndriodGUI.Models.View;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
     public class AssetAllocationSummary : HomeBase

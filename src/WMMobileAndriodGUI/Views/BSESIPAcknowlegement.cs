@@ -1,7 +1,6 @@
 namespace WMMobileAndriodGUI.Views
 {
     using System.Linq;
-    using Bralerio.AppServices.Info.JalmeVia.Web;
     using Bralerio.AppServices.Info.JalmeVia.WM;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]

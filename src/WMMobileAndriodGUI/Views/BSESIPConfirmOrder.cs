@@ -26,7 +26,6 @@ namespace WMMobileAndriodGUI.Views
     #line default
     #line hidden
     
-    using WMMobileAndriodGUI.Models.BSE;
     
     #line 1 "..\..\Views\BSESIPConfirmOrder.cshtml"
     using WMMobileAndriodGUI.Views;

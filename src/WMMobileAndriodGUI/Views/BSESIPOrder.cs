@@ -7,7 +7,7 @@ namespace WMMobileAndriodGUI.Views
         /// <summary>
         /// Execute reads this without a null check, so it must be assigned before Execute runs.
         /// </summary>
-        public NSESchemeModel Model
+        public BSESIPOrderModel Model
         {
             get;
             set;

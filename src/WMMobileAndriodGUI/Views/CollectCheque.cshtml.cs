@@ -20,7 +20,6 @@ using WMMobileAndriodGUI.Models;
     #line hidden
     
     #line 5 "..\..\Views\CollectCheque.cshtml"
-using WMMobileAndriodGUI.Models.Bases;
     
     #line default
     #line hidden

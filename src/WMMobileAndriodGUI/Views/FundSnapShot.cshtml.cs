@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Web;
-using WMMobileAndriodGUI.Helpers;
 using Bralerio.AppServices.Info.JalmeVia.WM;
 
 namespace WMMobileAndriodGUI.Views

@@ -18,12 +18,10 @@ namespace WMMobileAndriodGUI.Views
     #line default
     #line hidden
     #line 5 "NSEConfirmation.cshtml"
-    using WMBusinessProxy;
 
     #line default
     #line hidden
     #line 6 "NSEConfirmation.cshtml"
-    using WMCommonClasses;
 
     #line default
     #line hidden

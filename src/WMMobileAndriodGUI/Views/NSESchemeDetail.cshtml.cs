@@ -1,6 +1,5 @@
 using System;
 using Bralerio.AppServices.Info.JalmeVia.WM;
-using Bralerio.AppServices.Info.Scllipse;
 
 namespace WMMobileAndriodGUI.Views
 {

@@ -3,7 +3,6 @@ namespace WMMobileAndriodGUI.Views
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using WMMobileAndriodGUI.Model;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
     public class NonLifePortfolio : HomeBase

@@ -5,6 +5,8 @@ namespace WMMobileAndriodGUI.Views
 
     public partial class OnlineOrderStatus  : HomeBase
     {
+        public OnlineOrderStatusModel Model { get; set; }
+
         /// <summary>
         /// This builds the order-status page as one HTML string: head and scripts, exchange tabs,
         /// an optional filter, one card per order in Model.BSEResult whose type and status are

@@ -1,11 +1,6 @@
-using Bralerio.AppServices.Core.Enumeration;
-using Bralerio.AppServices.DAL.Core;
-using Bralerio.AppServices.DAL.JalmeVia.WM;
-using Bralerio.AppServices.ExceptionHandling;
 using Bralerio.AppServices.Info.JalmeVia.WM;
 using System;
 using System.Linq;
-using WMMobileWebSite.Models;
 
 namespace WMMobileAndriodGUI.Views
 {

@@ -15,13 +15,11 @@ using WMMobileAndriodGUI.Models;
 #line hidden
 
 #line 4 "..\..\..\Views/ReedemDetails.cshtml"
-using WMSolution.BusinessEntities.Info;
 
 #line default
 #line hidden
     
     #line 5 "..\..\..\Views/ReedemDetails.cshtml"
-    using WMMobileAndriodGUI.Controller;
     
     #line default
     #line hidden
@@ -43,7 +41,6 @@ using WMSolution.BusinessEntities.Info;
     #line hidden
     
     #line 9 "..\..\..\Views/ReedemDetails.cshtml"
-    using System.Web.Script.Serialization;
     
     #line default
     #line hidden

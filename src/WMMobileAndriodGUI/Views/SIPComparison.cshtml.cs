@@ -6,7 +6,7 @@ namespace WMMobileAndriodGUI.Views
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "16.8.0.255")]
     public class SIPComparison : SIPComparisonBase
     {
-        public WM.WMMobile.Common.Models.SIPComparisonModel Model { get; set; }
+        public SIPComparisonModel Model { get; set; }
 
         public override void Execute()
         {

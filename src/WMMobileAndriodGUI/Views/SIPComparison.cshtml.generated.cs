@@ -1,7 +1,6 @@
 namespace WMMobileAndriodGUI.Views
 {
     using System;
-    using WM.WMMobile.Common.Models;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "16.8.0.255")]
     public abstract class SIPComparisonBase

@@ -1,6 +1,4 @@
 using System;
-using WMMobileAndriodGUI.Common;
-using WMMobileAndriodGUI.ModelsCommon;
 using WMMobileAndriodGUI.Views;
 
 
@@ -10,8 +8,6 @@ namespace WMMobileAndriodGUI.Views
     using System;
 
 
-    using WMMobileAndriodGUI.Common;
-    using WMMobileAndriodGUI.ModelsCommon;
     
     #line 1 "..\..\..\Views\SipCalculator.cshtml"
 using WMMobileAndriodGUI.Views;
@@ -26,13 +22,11 @@ using Newtonsoft.Json;
 	#line hidden
 	
     #line 5 "..\..\..\Views\SipCalculator.cshtml"
-using WMMobileAndriodGUI.Common;
 
 	#line default
 	#line hidden
 	
     #line 6 "..\..\..\Views\SipCalculator.cshtml"
-using WMMobileAndriodGUI.ModelsCommon;
 
 	#line default
 	#line hidden

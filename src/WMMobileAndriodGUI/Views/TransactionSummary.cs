@@ -21,7 +21,6 @@ using System;
     #line hidden
     
     #line 2 "..\..\Views\TransactionSummary.cshtml"
-    using WMMobileAndriodGUI.Controller;
     
     #line default
     #line hidden

@@ -1,6 +1,5 @@
 using System;
 using WMMobileAndriodGUI;
-using WMMobileAndriodGUI.Controller;
 using System.IO;
 using System.Net;
 using System.Web;

@@ -9,7 +9,6 @@ namespace WMMobileAndriodGUI.Views.Insurance
     #line hidden
     
     #line 3 "..\..\Views\Insurance\NLAdvPolicyDetails_DailyCash.cshtml"
-    using Foolproof;
     
     #line default
     #line hidden

@@ -29,7 +29,6 @@ using Bralerio.AppServices.Info.JalmeVia.WM;
     #line hidden
     
     #line 4 "..\..\Resources\Views\Insurance\NLAdvPolicyDetails_StandardHealth.cshtml"
-using Bralerio.AppServices.Info.JalmeVia.Common;
 
     #line default
     #line hidden

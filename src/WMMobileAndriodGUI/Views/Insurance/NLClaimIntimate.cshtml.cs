@@ -45,25 +45,21 @@ using System.Web;
 #line hidden
     
     #line 10 "..\..\Views\Insurance/NLClaimIntimate.cshtml"
-using System.Web.Helpers;
 
 #line default
 #line hidden
     
     #line 11 "..\..\Views\Insurance/NLClaimIntimate.cshtml"
-using System.Web.Security;
 
 #line default
 #line hidden
     
     #line 12 "..\..\Views\Insurance/NLClaimIntimate.cshtml"
-using System.Web.UI;
 
 #line default
 #line hidden
     
     #line 13 "..\..\Views\Insurance/NLClaimIntimate.cshtml"
-using System.Web.WebPages;
 
 #line default
 #line hidden
@@ -75,7 +71,6 @@ using Bralerio.AppServices.Info.JalmeVia.WM;
 #line hidden
     
     #line 16 "..\..\Views\Insurance/NLClaimIntimate.cshtml"
-using Resources;
 
 #line default
 #line hidden
@@ -88,10 +83,6 @@ using WMMobileAndriodGUI.Models;
     using System;
     using System.IO;
     using System.Web;
-    using System.Web.Helpers;
-    using System.Web.Security;
-    using System.Web.UI;
-    using System.Web.WebPages;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
     public class NLClaimIntimate : HomeBase
