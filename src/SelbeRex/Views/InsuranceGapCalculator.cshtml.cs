@@ -19,7 +19,7 @@ namespace SelbeRex.Views
     #line default
     #line hidden
     #line 7 "InsuranceGapCalculator.cshtml"
-    using WMMobileAndriodGUI.Models;
+    using WMMobileAndriodGUI;
     
     #line default
     #line hidden

@@ -91,10 +91,7 @@ namespace WMMobileAndriodGUI
         public List<InsuranceCoverInfo> InsuranceCoverResult { get; set; }
         public string IsRecordFound { get; set; }
     }
-}
 
-namespace WMMobileAndriodGUI.Models
-{
     public class InsuranceGapCalModel
     {
         public InsuranceGapCalModel()
