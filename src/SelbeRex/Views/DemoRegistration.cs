@@ -1,13 +1,13 @@
 namespace SelbeRex.Views
 {
     #line 2 "..\..\Views\DemoRegistration.cshtml"
-    using SelbeRex.Models;
+    using WMMobileAndriodGUI;
 
 #line default
 #line hidden
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.2.1.62")]
-    public class DemoRegistration : DemoRegistrationBase
+    public class DemoRegistration : WMMobileAndriodGUI.Views.HomeBase
     {
         #line hidden
 

@@ -19,13 +19,13 @@ namespace SelbeRex.Views
     #line default
     #line hidden
     #line 7 "InsuranceGapCalculator.cshtml"
-    using SelbeRex.Models;
+    using WMMobileAndriodGUI;
     
     #line default
     #line hidden
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-public class InsuranceGapCalculator : InsuranceGapCalculatorBase
+public class InsuranceGapCalculator : WMMobileAndriodGUI.Views.HomeBase
 {
 #line 1 "InsuranceGapCalculator.cshtml"
      

@@ -1,11 +1,10 @@
 namespace WMMobileAndriodGUI.Views
 {
     using System.Linq;
-    using Bralerio.AppServices.Info.JalmeVia.Web;
     using Bralerio.AppServices.Info.JalmeVia.WM;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class BSESIPAcknowlegement : BSESIPAcknowlegementBase
+    public class BSESIPAcknowlegement : HomeBase
     {
         /// <summary>
         /// Property for the data

@@ -26,7 +26,6 @@ namespace WMMobileAndriodGUI.Views
     #line default
     #line hidden
     
-    using WMMobileAndriodGUI.Models.BSE;
     
     #line 1 "..\..\Views\BSESIPConfirmOrder.cshtml"
     using WMMobileAndriodGUI.Views;
@@ -35,7 +34,7 @@ namespace WMMobileAndriodGUI.Views
     #line hidden
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class BSESIPConfirmOrder : BSESIPConfirmOrderBase
+    public class BSESIPConfirmOrder : HomeBase
     {
 #line hidden
 

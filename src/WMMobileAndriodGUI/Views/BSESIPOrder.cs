@@ -2,12 +2,12 @@ using System;
 
 namespace WMMobileAndriodGUI.Views
 {
-    public class BSESIPOrder : BSESIPOrderBase
+    public class BSESIPOrder : HomeBase
     {
         /// <summary>
         /// Execute reads this without a null check, so it must be assigned before Execute runs.
         /// </summary>
-        public NSESchemeModel Model
+        public BSESIPOrderModel Model
         {
             get;
             set;

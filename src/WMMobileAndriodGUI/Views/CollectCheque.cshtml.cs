@@ -20,13 +20,12 @@ using WMMobileAndriodGUI.Models;
     #line hidden
     
     #line 5 "..\..\Views\CollectCheque.cshtml"
-using WMMobileAndriodGUI.Models.Bases;
     
     #line default
     #line hidden
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class CollectCheque : CollectChequeBase
+    public class CollectCheque : HomeBase
     {
 
         public CollectChequeModel Model { get; set; }

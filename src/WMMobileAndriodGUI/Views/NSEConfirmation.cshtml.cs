@@ -18,12 +18,10 @@ namespace WMMobileAndriodGUI.Views
     #line default
     #line hidden
     #line 5 "NSEConfirmation.cshtml"
-    using WMBusinessProxy;
 
     #line default
     #line hidden
     #line 6 "NSEConfirmation.cshtml"
-    using WMCommonClasses;
 
     #line default
     #line hidden
@@ -40,7 +38,7 @@ namespace WMMobileAndriodGUI.Views
     using System;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class NSEConfirmation : NSEConfirmationBase
+    public class NSEConfirmation : HomeBase
     {
 
         #line 10 "NSEConfirmation.cshtml"

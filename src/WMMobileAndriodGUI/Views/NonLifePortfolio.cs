@@ -3,10 +3,9 @@ namespace WMMobileAndriodGUI.Views
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using WMMobileAndriodGUI.Model;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class NonLifePortfolio : NonLifePortfolioBase
+    public class NonLifePortfolio : HomeBase
     {
         public LifePortfolioModel Model { get; set; } 
     

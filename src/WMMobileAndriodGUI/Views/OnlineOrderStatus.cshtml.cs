@@ -3,8 +3,10 @@ namespace WMMobileAndriodGUI.Views
     using System;
     using System.Linq;
 
-    public partial class OnlineOrderStatus  : OnlineOrderStatusBase
+    public partial class OnlineOrderStatus  : HomeBase
     {
+        public OnlineOrderStatusModel Model { get; set; }
+
         /// <summary>
         /// This builds the order-status page as one HTML string: head and scripts, exchange tabs,
         /// an optional filter, one card per order in Model.BSEResult whose type and status are

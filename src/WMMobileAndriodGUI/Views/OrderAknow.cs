@@ -1,16 +1,11 @@
-using Bralerio.AppServices.Core.Enumeration;
-using Bralerio.AppServices.DAL.Core;
-using Bralerio.AppServices.DAL.JalmeVia.WM;
-using Bralerio.AppServices.ExceptionHandling;
 using Bralerio.AppServices.Info.JalmeVia.WM;
 using System;
 using System.Linq;
-using WMMobileWebSite.Models;
 
 namespace WMMobileAndriodGUI.Views
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class OrderAknow : OrderAknowBase
+    public class OrderAknow : HomeBase
     {
         public OrderAknowledgementModel Model { get; set; }
 

@@ -1,6 +1,4 @@
 using System;
-using WMMobileAndriodGUI.Common;
-using WMMobileAndriodGUI.ModelsCommon;
 using WMMobileAndriodGUI.Views;
 
 
@@ -10,8 +8,6 @@ namespace WMMobileAndriodGUI.Views
     using System;
 
 
-    using WMMobileAndriodGUI.Common;
-    using WMMobileAndriodGUI.ModelsCommon;
     
     #line 1 "..\..\..\Views\SipCalculator.cshtml"
 using WMMobileAndriodGUI.Views;
@@ -26,19 +22,17 @@ using Newtonsoft.Json;
 	#line hidden
 	
     #line 5 "..\..\..\Views\SipCalculator.cshtml"
-using WMMobileAndriodGUI.Common;
 
 	#line default
 	#line hidden
 	
     #line 6 "..\..\..\Views\SipCalculator.cshtml"
-using WMMobileAndriodGUI.ModelsCommon;
 
 	#line default
 	#line hidden
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class SipCalculator : SipCalculatorBase
+    public class SipCalculator : HomeBase
     {
         #pragma warning disable 1998
         public SipCalculatorModel Model { get; set; }

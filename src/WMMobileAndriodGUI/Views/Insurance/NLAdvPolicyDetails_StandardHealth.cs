@@ -29,13 +29,12 @@ using Bralerio.AppServices.Info.JalmeVia.WM;
     #line hidden
     
     #line 4 "..\..\Resources\Views\Insurance\NLAdvPolicyDetails_StandardHealth.cshtml"
-using Bralerio.AppServices.Info.JalmeVia.Common;
 
     #line default
     #line hidden
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
-    public class NLAdvPolicyDetails_StandardHealth : WMMobileAndriodGUI.Views.Insurance.NLAdvPolicyDetails_StandardHealthBase
+    public class NLAdvPolicyDetails_StandardHealth : WMMobileAndriodGUI.Views.HomeBase
     {
 
     #line hidden
