@@ -197,6 +197,9 @@ namespace WMMobileAndriodGUI
             // trailing '/' on BaseAddress keeps apiURL's last segment from being replaced when the
             // relative path is combined.
             string clientURL = string.Concat(actionController, "/", actionName);
+            // WM_SERVICE_BASE, when set, takes the place of apiURL's scheme and host.
+            string serviceBase = System.Environment.GetEnvironmentVariable("WM_SERVICE_BASE");
+            if (!string.IsNullOrEmpty(serviceBase)) apiURL = serviceBase.TrimEnd('/') + new System.Uri(apiURL).AbsolutePath.TrimEnd('/');
             System.Net.Http.HttpClient client = new System.Net.Http.HttpClient();
             string webAPIURL = apiURL + "/";
             client.BaseAddress = new System.Uri(webAPIURL);
