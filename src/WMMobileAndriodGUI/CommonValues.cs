@@ -304,7 +304,7 @@ namespace WMMobileAndriodGUI
         public static List<SearchMutualFundInfo> SearchCatWisedata { get; set; }
 
         public static List<PolicyBasicInfo> LookUpNLMemberResult { get; set; }
-        public static List<Info3> InfoData { get; set; }
+        public static List<Info1> InfoData { get; set; }
         public static List<PrintLetterBarcodeData> AadharList { get; set; }
         
         public static List<FundInfo> InfoDataList { get; set; }
@@ -632,10 +632,31 @@ namespace WMMobileAndriodGUI
         public static string Bitmap { get; set; }
         public static string SelectedFundNames { get; set; }
         public static string FundsDetailList { get; set; }
+
+        // LookUpInputInfo.LookUpType of GetLookUp (members, folios, ULIP policies) and of
+        // GetNLLookUp (the NL* ones, numbered apart); a value equals the number written for the
+        // same lookup elsewhere.
+        public enum LookUpType
+        {
+            Member = 1, GroupMem = 1, ViewMemberCode = 1, NSEAMC = 15, NSEAMCFOLIOCUST = 16, NSEAMCFUND = 25,
+            UlipPlanPoliKeyProductIDList = 34,
+            NLTPADetails = 1, NLHelthGetPoliDetails = 2, NLPoliTPADetails = 4, NLPoliTPAEmail = 5
+        }
+
+        // ServiceRequestInputInfo.RequestType (3, 4 and 9 are written as numbers by their screens).
+        public enum ReportRequestType { CallMeBack = 1 }
+
+        // Filter names of the group member lookup.
+        public static class SP_MemberDetails_Params
+        {
+            public const string GroupID = "GroupID";
+            public const string GroupCode = "GroupCode";
+            public const string IsHeadMemb = "IsHeadMemb";
+        }
     }
 
 
-    public class Info3
+    public class Info1
     {
         public string OrderID { get; set; }
         public string Folio { get; set; }

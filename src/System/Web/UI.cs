@@ -1,8 +1,8 @@
-namespace System.Web {
+namespace System.Web.UI {
     
     
     /// <summary>
-    /// Has no members; it only makes the name System.Web.UI exist here.
+    /// Has no members; it only makes the namespace System.Web.UI exist here.
     /// </summary>
     internal class UI {
     }
