@@ -5,8 +5,6 @@ using System.ServiceModel;
 using Android.Content;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using WMMobileAndriodGUI.WealthDataServices;
-using WMMobileAndriodGUI.DMDataServices;
 
 namespace WMMobileAndriodGUI
 {
@@ -192,7 +190,7 @@ namespace WMMobileAndriodGUI
         /// the call is swallowed, and then GetLookupJsonCompleted never fires. Callers must not
         /// wait on it without their own timeout.
         /// </summary>
-        public void GetLookupJson(LookUpInputInfo lookUpInputInfo)
+        public void GetLookupJson<T>(T lookUpInputInfo) where T : LookUpInputInfo
         {
             string jsonData = string.Empty;
             try
