@@ -3,14 +3,13 @@ using Android.Content;
 using Android.OS;
 using Android.Webkit;
 using Java.IO;
-using Obdanor.Gateway.DataService;
 using Newtonsoft.Json;
-using ReportGenerator;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
-using SelbeRex.Class;
+using WMMobileAndriodGUI;
+using WMMobileAndriodGUI.Views;
 using SelbeRex.Views;
 using Environment = Android.OS.Environment;
 
@@ -49,7 +48,7 @@ namespace SelbeRex
                 webView.Settings.JavaScriptEnabled = true;
                 // Both bridges call back from the WebView's JavaScript thread, not the UI thread.
                 webView.AddJavascriptInterface(new JScript2CSharp(this), "JScript2CSharp");
-                webView.AddJavascriptInterface(new SelbeRex.Class.J2CMenu(this), "J2CMenu");
+                webView.AddJavascriptInterface(new WMMobileAndriodGUI.Class.J2CMenu(this), "J2CMenu");
                 webstr = webView;
                 webViewClient = new HybridWebViewClient();
                 webView.SetWebViewClient(webViewClient);

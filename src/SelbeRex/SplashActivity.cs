@@ -13,7 +13,9 @@ using System.Text.RegularExpressions;
 using SelbeRex.Views;
 using System.Threading.Tasks;
 using Android.Views;
-using SelbeRex.Class;
+using WMMobileAndriodGUI;
+using WMMobileAndriodGUI.Class;
+using Models = WMMobileAndriodGUI.Models;
 namespace SelbeRex
 {
     /// <summary>
@@ -578,7 +580,7 @@ namespace SelbeRex
                                                 // reaches home. The next launch can then take the
                                                 // unchanged-theme path.
                                                 configData.SaveModiOndate(objLoginRespInfo.ModiOn);
-                                                Class.CommonValues.MarqueeText = configData.ReadMarqueeText();
+                                                CommonValues.MarqueeText = configData.ReadMarqueeText();
                                             }
                                         }
 
@@ -709,7 +711,7 @@ namespace SelbeRex
                                                 Intent intent = new Intent(this, typeof(MainHomePageActivity));
                                                 StartActivity(intent);
                                                 configData.SaveModiOndate(objLoginRespInfo.ModiOn);
-                                                Class.CommonValues.MarqueeText = configData.ReadMarqueeText();
+                                                CommonValues.MarqueeText = configData.ReadMarqueeText();
                                                 progressDialog?.Cancel();
                                             }
                                         }
@@ -1038,9 +1040,9 @@ namespace SelbeRex
                         configData.SaveEmailID(objLoginRespInfo.EmailID);
 
 
-                        Class.CommonValues.GroupMailID = objLoginRespInfo.EmailID;
+                        CommonValues.GroupMailID = objLoginRespInfo.EmailID;
 
-                        Class.CommonValues.MarqueeText = configData.ReadMarqueeText();
+                        CommonValues.MarqueeText = configData.ReadMarqueeText();
                         htmlstr = objLoginRespInfo.HomePageHtml;
                         // The widget IDs and default HTML are saved before the switches below. The
                         // else branches can then restore the HTML through ReadDefaltHtml.
@@ -1130,7 +1132,7 @@ namespace SelbeRex
                         configData.SavePassAuthontication(objLoginRespInfo.PasswordAccess);
                         configData.SaveBannerLink(objLoginRespInfo.BannerLink);
                         configData.SaveIFAName(objLoginRespInfo.IFAName);
-                        Class.CommonValues.IFAName = objLoginRespInfo.IFAName;
+                        CommonValues.IFAName = objLoginRespInfo.IFAName;
                         configData.SaveIsCashflow(objLoginRespInfo.IsCashFlow);
                         configData.SaveWeblink(objLoginRespInfo.WebsiteLink);
                         configData.SaveDomainlink(objLoginRespInfo.WEDomain);

@@ -21,15 +21,11 @@ using System.Threading;
 using System.Web;
 using System.Linq;
 
-using ServiceProviders;
 using Java.Lang;
 using Java.Interop;
-using WMMobileAndriodGUI.Adapters;
 using WMServices = Bralerio.AppServices.Info.JalmeVia;
-using WMMobileAndriodGUI.Fragments;
 using System.Collections.Generic;
 using Android.Support.V4.App;
-using static WMMobileAndriodGUI.Fragments.ViewPagerFragment;
 
 namespace WMMobileAndriodGUI
 {
@@ -247,7 +243,7 @@ namespace WMMobileAndriodGUI
         }
 
 
-        public class JScript2CSharp : ServiceProviders.BaseJScript2CSharp
+        public class JScript2CSharp : BaseJScript2CSharp
         {
             Context context;
             WMServicesClient wmService;

@@ -9,6 +9,7 @@ using Android.App;
 using Android.OS;
 using Android.Widget;
 using SelbeRex.RatesService;
+using WMMobileAndriodGUI;
 using Uri = Android.Net.Uri;
 
 namespace SelbeRex.Views
