@@ -27,4 +27,27 @@ namespace RemoveDuplicateItems {
         }
 
     }
+
+    /// <summary>
+    /// Compares two T by the keys keySelector takes from them; a null keyComparer compares the
+    /// keys by TKey's default comparison.
+    /// </summary>
+    public class EqualityComparer<T, TKey> : IEqualityComparer<T> {
+        readonly Func<T, TKey> keySelector;
+        readonly IEqualityComparer<TKey> keyComparer;
+
+        public EqualityComparer(Func<T, TKey> keySelector, IEqualityComparer<TKey> keyComparer) {
+            this.keySelector = keySelector;
+            this.keyComparer = keyComparer ?? System.Collections.Generic.EqualityComparer<TKey>.Default;
+        }
+
+        public bool Equals(T x, T y) {
+            return keyComparer.Equals(keySelector(x), keySelector(y));
+        }
+
+        public int GetHashCode(T obj) {
+            TKey key = keySelector(obj);
+            return key == null ? 0 : keyComparer.GetHashCode(key);
+        }
+    }
 }
