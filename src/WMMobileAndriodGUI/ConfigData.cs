@@ -24,8 +24,6 @@ using Android.Support.V7.Widget;
 using Android.Support.V4.Content;
 using Android.Support.V4.App;
 using Android.Content.Res;
-using ZXing;
-using ZXing.Mobile;
 
 namespace WMMobileAndriodGUI
 {
