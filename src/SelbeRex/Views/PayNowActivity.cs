@@ -8,7 +8,6 @@ using Android.Support.V4.Content;
 using Android.App;
 using Android.OS;
 using Android.Widget;
-using SelbeRex.RatesService;
 using WMMobileAndriodGUI;
 using Uri = Android.Net.Uri;
 
