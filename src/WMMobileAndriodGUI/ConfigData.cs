@@ -15,9 +15,7 @@ using System.Linq;
 using System.ServiceModel;
 using System.Text;
 using System.Xml.Serialization;
-using WMMobileAndriodGUI.AsyncResponse;
 using static Android.Renderscripts.ScriptGroup;
-using WebService;
 using System.Net.Http;
 using Org.Json;
 using Android.Runtime;
@@ -26,8 +24,6 @@ using Android.Support.V7.Widget;
 using Android.Support.V4.Content;
 using Android.Support.V4.App;
 using Android.Content.Res;
-using ZXing;
-using ZXing.Mobile;
 
 namespace WMMobileAndriodGUI
 {
