@@ -1,0 +1,74 @@
+// Stand-in for the Android host (Mono.Android): Android.App activities and application.
+using System;
+using Android.Content;
+using Android.OS;
+using Android.Views;
+
+namespace Android.App
+{
+    public enum Result { Canceled = 0, Ok = -1, FirstUser = 1 }
+
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+    public sealed class ActivityAttribute : Attribute
+    {
+        public string Label { get; set; }
+        public bool MainLauncher { get; set; }
+        public string Icon { get; set; }
+        public string Theme { get; set; }
+        public bool NoHistory { get; set; }
+        public Android.Content.PM.ScreenOrientation ScreenOrientation { get; set; }
+        public Android.Content.PM.ConfigChanges ConfigurationChanges { get; set; }
+        public SoftInput WindowSoftInputMode { get; set; }
+        public Android.Content.PM.LaunchMode LaunchMode { get; set; }
+    }
+
+    public class Application : ContextWrapper
+    {
+        static readonly Application context = new Application();
+        public static Context Context { get { return context; } }
+    }
+
+    public class Activity : ContextWrapper
+    {
+        internal View Content;
+        internal bool Finishing;
+        Window window;
+
+        public Activity() { }
+
+        public virtual Intent Intent { get; set; }
+        public bool IsFinishing { get { return Finishing; } }
+        public virtual Window Window { get { return window ?? (window = new Window(this)); } }
+        public virtual LayoutInflater LayoutInflater { get { return LayoutInflater.From(this); } }
+
+        protected virtual void OnCreate(Bundle savedInstanceState) { }
+        protected virtual void OnStart() { }
+        protected virtual void OnRestart() { }
+        protected virtual void OnResume() { }
+        protected virtual void OnPause() { }
+        protected virtual void OnStop() { }
+        protected virtual void OnDestroy() { }
+        public virtual void OnBackPressed() { Finish(); }
+
+        internal bool Resumed, Stopped;
+        internal void PerformCreate() { OnCreate(null); if (Finishing) Stopped = true; else { OnStart(); PerformResume(); } }
+        internal void PerformResume() { if (Stopped) { OnRestart(); OnStart(); Stopped = false; } OnResume(); Resumed = true; }
+        internal void PerformPause() { if (Resumed) { Resumed = false; OnPause(); } }
+        internal void PerformStop() { PerformPause(); if (!Stopped) { Stopped = true; OnStop(); } }
+        internal void PerformDestroy() { PerformStop(); OnDestroy(); }
+
+        public virtual void Finish() { AndroidHost.Finish(this); }
+
+        public virtual void SetContentView(int layoutResID) { Content = LayoutInflater.Inflate(layoutResID, null); }
+        public virtual void SetContentView(View view) { Content = view; }
+
+        public virtual View FindViewById(int id) { return Content == null ? null : Content.FindViewById(id); }
+        public T FindViewById<T>(int id) where T : View { return (T)FindViewById(id); }
+
+        public void RunOnUiThread(Action action) { if (UiLoop.Main.IsCurrent) action(); else UiLoop.Main.Post(action); }
+        public void RunOnUiThread(Java.Lang.IRunnable action) { RunOnUiThread(action.Run); }
+
+        public void SetResult(Result resultCode) { }
+        public void SetResult(Result resultCode, Intent data) { }
+    }
+}

@@ -1,0 +1,126 @@
+// Stand-in for the Android host (Mono.Android): the main looper thread and the JavaBridge thread.
+using System;
+using System.Collections.Generic;
+using System.Threading;
+
+namespace Android.OS
+{
+    /// <summary>A thread running posted work in due-time order, with its SynchronizationContext.</summary>
+    internal sealed class UiLoop
+    {
+        internal static readonly UiLoop Main = new UiLoop("main");
+        internal static readonly UiLoop Bridge = new UiLoop("JavaBridge");
+        static int inFlight;
+        internal static long LastActivity = DateTime.UtcNow.Ticks;
+        internal static readonly List<Exception> Errors = new List<Exception>();
+
+        readonly object gate = new object();
+        readonly List<KeyValuePair<long, Action>> queue = new List<KeyValuePair<long, Action>>();
+        readonly string name;
+        Thread thread;
+        bool busy;
+
+        UiLoop(string name) { this.name = name; }
+
+        internal static int InFlight { get { return Volatile.Read(ref inFlight); } }
+        internal static void Started() { Interlocked.Increment(ref inFlight); Touch(); }
+        internal static void Completed() { Interlocked.Decrement(ref inFlight); Touch(); }
+        internal static void Touch() { Interlocked.Exchange(ref LastActivity, DateTime.UtcNow.Ticks); }
+
+        internal bool IsCurrent { get { return Thread.CurrentThread == thread; } }
+
+        internal bool Idle { get { lock (gate) return queue.Count == 0 && !busy; } }
+
+        internal void Post(Action action, long delayMillis = 0)
+        {
+            lock (gate)
+            {
+                if (thread == null)
+                {
+                    thread = new Thread(Run) { IsBackground = true, Name = name };
+                    thread.Start();
+                }
+                long due = DateTime.UtcNow.Ticks + Math.Max(0, delayMillis) * TimeSpan.TicksPerMillisecond;
+                int i = queue.Count;
+                while (i > 0 && queue[i - 1].Key > due) i--;
+                queue.Insert(i, new KeyValuePair<long, Action>(due, action));
+                Touch();
+                Monitor.PulseAll(gate);
+            }
+        }
+
+        internal void Send(Action action)
+        {
+            if (IsCurrent) { action(); return; }
+            Exception error = null;
+            using (var done = new ManualResetEventSlim())
+            {
+                Post(() => { try { action(); } catch (Exception e) { error = e; } finally { done.Set(); } });
+                done.Wait();
+            }
+            if (error != null) throw new AggregateException(error);
+        }
+
+        void Run()
+        {
+            SynchronizationContext.SetSynchronizationContext(new LoopContext(this));
+            while (true)
+            {
+                Action action;
+                lock (gate)
+                {
+                    busy = false;
+                    while (true)
+                    {
+                        if (queue.Count > 0)
+                        {
+                            long wait = queue[0].Key - DateTime.UtcNow.Ticks;
+                            if (wait <= 0) break;
+                            Monitor.Wait(gate, TimeSpan.FromTicks(wait));
+                        }
+                        else Monitor.Wait(gate);
+                    }
+                    action = queue[0].Value;
+                    queue.RemoveAt(0);
+                    busy = true;
+                }
+                try { action(); }
+                catch (Exception e)
+                {
+                    lock (Errors) Errors.Add(e);
+                    Console.Error.WriteLine("[android] uncaught on " + name + ": " + e);
+                }
+                Touch();
+            }
+        }
+
+        sealed class LoopContext : SynchronizationContext
+        {
+            readonly UiLoop loop;
+            internal LoopContext(UiLoop loop) { this.loop = loop; }
+            public override void Post(SendOrPostCallback d, object state) { loop.Post(() => d(state)); }
+            public override void Send(SendOrPostCallback d, object state) { loop.Send(() => d(state)); }
+            public override void OperationStarted() { Started(); }
+            public override void OperationCompleted() { Completed(); }
+            public override SynchronizationContext CreateCopy() { return this; }
+        }
+    }
+
+    public class Looper : Java.Lang.Object
+    {
+        static readonly Looper main = new Looper();
+        Looper() { }
+        public static Looper MainLooper { get { return main; } }
+        public static Looper MyLooper() { return UiLoop.Main.IsCurrent ? main : null; }
+    }
+
+    public class Handler : Java.Lang.Object
+    {
+        public Handler() { }
+        public Handler(Looper looper) { }
+        public bool Post(Action action) { UiLoop.Main.Post(action); return true; }
+        public bool Post(Java.Lang.IRunnable r) { UiLoop.Main.Post(r.Run); return true; }
+        public bool PostDelayed(Action action, long delayMillis) { UiLoop.Main.Post(action, delayMillis); return true; }
+        public bool PostDelayed(Java.Lang.IRunnable r, long delayMillis) { UiLoop.Main.Post(r.Run, delayMillis); return true; }
+    }
+}
