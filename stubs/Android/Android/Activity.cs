@@ -22,6 +22,12 @@ namespace Android.App
         public Android.Content.PM.LaunchMode LaunchMode { get; set; }
     }
 
+    public class ActionBar : Java.Lang.Object
+    {
+        internal ActionBar() { }
+        public void Hide() { }
+    }
+
     public class Application : ContextWrapper
     {
         static readonly Application context = new Application();
@@ -40,6 +46,8 @@ namespace Android.App
         public bool IsFinishing { get { return Finishing; } }
         public virtual Window Window { get { return window ?? (window = new Window(this)); } }
         public virtual LayoutInflater LayoutInflater { get { return LayoutInflater.From(this); } }
+        public virtual IWindowManager WindowManager { get { return new Android.Views.WindowManager(); } }
+        public virtual ActionBar ActionBar { get { return new ActionBar(); } }
 
         protected virtual void OnCreate(Bundle savedInstanceState) { }
         protected virtual void OnStart() { }

@@ -24,6 +24,7 @@ namespace Android.Content
         public const string LocationService = "location";
         public const string DownloadService = "download";
         public const string NotificationService = "notification";
+        public const string WindowService = "window";
 
         public virtual void StartActivity(Intent intent) { AndroidHost.StartActivity(this, intent); }
         public virtual void StartActivity(Type type) { StartActivity(new Intent(this, type)); }
@@ -34,6 +35,16 @@ namespace Android.Content
         public virtual Context ApplicationContext { get { return Application.Context; } }
         public virtual string PackageName { get { return "WMMobileAndriodGUI.WMMobileAndriodGUI"; } }
         public virtual Android.Content.PM.PackageManager PackageManager { get { return Android.Content.PM.PackageManager.Instance; } }
+        public virtual Android.Content.PM.ApplicationInfo ApplicationInfo { get { return new Android.Content.PM.ApplicationInfo(); } }
+        public virtual Java.IO.File FilesDir { get { return GetDir("files"); } }
+        public virtual Java.IO.File GetDir(string name, FileCreationMode mode) { return GetDir("app_" + name); }
+
+        static Java.IO.File GetDir(string name)
+        {
+            var dir = new Java.IO.File(System.IO.Path.Combine(SharedPreferences.DataDir, name));
+            dir.Mkdirs();
+            return dir;
+        }
     }
 
     public class ContextWrapper : Context
@@ -82,6 +93,7 @@ namespace Android.Content
         public Intent PutExtra(string name, bool value) { return Put(name, value); }
         public Intent PutExtra(string name, Java.IO.ISerializable value) { return Put(name, value); }
         public Intent PutExtra(string name, Bundle value) { return Put(name, value); }
+        public Intent PutExtra(string name, Android.OS.IParcelable value) { return Put(name, value); }
         public Intent PutExtras(Bundle extras) { if (extras != null) foreach (var kv in extras.Map) Put(kv.Key, kv.Value); return this; }
 
         public string GetStringExtra(string name) { return extras == null ? null : extras.GetString(name); }
@@ -100,6 +112,11 @@ namespace Android.Content
         public Intent SetClass(Context packageContext, Type type) { Component = type; return this; }
 
         public static Intent CreateChooser(Intent target, string title) { return target; }
+    }
+
+    public class ActivityNotFoundException : Java.Lang.RuntimeException
+    {
+        public ActivityNotFoundException() { }
     }
 
     public interface IDialogInterface { void Dismiss(); void Cancel(); }
@@ -138,6 +155,8 @@ namespace Android.Content
 
 namespace Android.OS
 {
+    public interface IParcelable : Android.Runtime.IJavaObject { }
+
     public sealed class Bundle : Java.Lang.Object
     {
         internal readonly Dictionary<string, object> Map = new Dictionary<string, object>();

@@ -58,6 +58,28 @@ namespace Android.Content.Res
             }
         }
 
+        /// <summary>The app assembly's types that load.</summary>
+        internal static Type[] Types
+        {
+            get
+            {
+                try { return Designer.Assembly.GetTypes(); }
+                catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); }
+            }
+        }
+
+        /// <summary>android:&lt;name&gt; of the element (manifest or application) of an embedded AndroidManifest.xml, or null.</summary>
+        internal static string ManifestAttribute(string element, string name)
+        {
+            Assembly app = Designer.Assembly;
+            string res = app.GetManifestResourceNames().FirstOrDefault(n => n.EndsWith("AndroidManifest.xml", StringComparison.OrdinalIgnoreCase));
+            if (res == null) return null;
+            XDocument doc;
+            using (var s = app.GetManifestResourceStream(res)) doc = XDocument.Load(s);
+            var e = doc.Root.Name.LocalName == element ? doc.Root : doc.Root.Element(element);
+            return e == null ? null : (string)e.Attribute(XName.Get(name, "http://schemas.android.com/apk/res/android"));
+        }
+
         static FieldInfo[] Fields(string kind)
         {
             var nested = Designer.GetNestedType(kind);

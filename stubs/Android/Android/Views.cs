@@ -13,6 +13,8 @@ namespace Android.Views
 {
     public enum ViewStates { Visible = 0, Invisible = 4, Gone = 8 }
 
+    public enum ScrollbarStyles { InsideOverlay = 0, InsideInset = 16777216, OutsideOverlay = 33554432, OutsideInset = 50331648 }
+
     [Flags]
     public enum SoftInput { StateUnspecified = 0, AdjustResize = 16, AdjustPan = 32, AdjustNothing = 48, StateHidden = 2, StateAlwaysHidden = 3 }
 
@@ -25,6 +27,13 @@ namespace Android.Views
         public virtual ViewStates Visibility { get; set; }
         public virtual bool Enabled { get; set; } = true;
         public ViewGroup Parent { get; internal set; }
+        public virtual ViewGroup.LayoutParams LayoutParameters { get; set; }
+        public ScrollbarStyles ScrollBarStyle { get; set; }
+        public bool ScrollbarFadingEnabled { get; set; }
+
+        public void RequestLayout() { }
+        public bool RequestFocus() { return true; }
+        public void SetBackgroundDrawable(Android.Graphics.Drawables.Drawable background) { }
 
         public event EventHandler Click;
         public bool PerformClick() { if (Click == null) return false; Click(this, EventArgs.Empty); return true; }
@@ -41,6 +50,21 @@ namespace Android.Views
         internal readonly List<View> Children = new List<View>();
 
         public ViewGroup(Context context) : base(context) { }
+
+        public class LayoutParams : Java.Lang.Object
+        {
+            public const int MatchParent = -1;
+            public const int WrapContent = -2;
+            public LayoutParams(int width, int height) { Width = width; Height = height; }
+            public int Width { get; set; }
+            public int Height { get; set; }
+        }
+
+        public class MarginLayoutParams : LayoutParams
+        {
+            public MarginLayoutParams(int width, int height) : base(width, height) { }
+            public void SetMargins(int left, int top, int right, int bottom) { }
+        }
 
         public int ChildCount { get { return Children.Count; } }
         public View GetChildAt(int index) { return index >= 0 && index < Children.Count ? Children[index] : null; }
@@ -104,6 +128,64 @@ namespace Android.Views
             if (group != null) foreach (var child in e.Elements()) group.AddView(Create(child));
             return view;
         }
+    }
+
+    public enum SurfaceType { Normal = 0, Hardware = 1, Gpu = 2, PushBuffers = 3 }
+
+    public enum SurfaceOrientation { Rotation0 = 0, Rotation90 = 1, Rotation180 = 2, Rotation270 = 3 }
+
+    public class Surface : Java.Lang.Object
+    {
+        internal Surface() { }
+    }
+
+    public interface ISurfaceHolderCallback
+    {
+        void SurfaceChanged(ISurfaceHolder holder, [Android.Runtime.GeneratedEnum] Android.Graphics.Format format, int width, int height);
+        void SurfaceCreated(ISurfaceHolder holder);
+        void SurfaceDestroyed(ISurfaceHolder holder);
+    }
+
+    public interface ISurfaceHolder
+    {
+        Surface Surface { get; }
+        void AddCallback(ISurfaceHolderCallback callback);
+        void SetType(SurfaceType type);
+    }
+
+    /// <summary>No display here: the surface is never created, so its callbacks never run.</summary>
+    public class SurfaceView : View
+    {
+        readonly SurfaceHolder holder = new SurfaceHolder();
+
+        public SurfaceView(Context context) : base(context) { LayoutParameters = new Android.Widget.FrameLayout.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent); }
+
+        public virtual ISurfaceHolder Holder { get { return holder; } }
+
+        sealed class SurfaceHolder : Java.Lang.Object, ISurfaceHolder
+        {
+            readonly Surface surface = new Surface();
+            public Surface Surface { get { return surface; } }
+            public void AddCallback(ISurfaceHolderCallback callback) { }
+            public void SetType(SurfaceType type) { }
+        }
+    }
+
+    public interface IWindowManager : Android.Runtime.IJavaObject
+    {
+        Display DefaultDisplay { get; }
+    }
+
+    public class Display : Java.Lang.Object
+    {
+        internal Display() { }
+        public SurfaceOrientation Rotation { get { return SurfaceOrientation.Rotation0; } }
+    }
+
+    internal sealed class WindowManager : Java.Lang.Object, IWindowManager
+    {
+        readonly Display display = new Display();
+        public Display DefaultDisplay { get { return display; } }
     }
 
     public class Window : Java.Lang.Object

@@ -17,6 +17,7 @@ namespace Android.Webkit
         readonly WebSettings settings = new WebSettings();
         internal readonly Dictionary<string, object> JavascriptInterfaces = new Dictionary<string, object>();
         internal string Html;
+        readonly List<KeyValuePair<string, string>> history = new List<KeyValuePair<string, string>>();
         WebViewClient client;
         WebChromeClient chrome;
 
@@ -24,6 +25,8 @@ namespace Android.Webkit
 
         public virtual WebSettings Settings { get { return settings; } }
         public virtual string Url { get; private set; }
+
+        public static void SetWebContentsDebuggingEnabled(bool enabled) { }
 
         public virtual void AddJavascriptInterface(Java.Lang.Object obj, string interfaceName) { JavascriptInterfaces[interfaceName] = obj; }
         public virtual void SetWebViewClient(WebViewClient client) { this.client = client; }
@@ -49,9 +52,24 @@ namespace Android.Webkit
             Loaded(url);
         }
 
+        public virtual void EvaluateJavascript(string script, IValueCallback resultCallback) { AndroidHost.Opened("javascript:" + script); }
+
+        public virtual bool CanGoBack() { return history.Count > 1; }
+
+        public virtual void GoBack()
+        {
+            if (!CanGoBack()) return;
+            history.RemoveAt(history.Count - 1);
+            var entry = history[history.Count - 1];
+            history.RemoveAt(history.Count - 1);
+            Html = entry.Value;
+            Loaded(entry.Key);
+        }
+
         void Loaded(string url)
         {
             Url = url;
+            history.Add(new KeyValuePair<string, string>(url, Html));
             UiLoop.Main.Post(() =>
             {
                 if (client != null) client.OnPageStarted(this, url, null);
@@ -72,7 +90,18 @@ namespace Android.Webkit
     {
         internal WebSettings() { }
         public virtual bool JavaScriptEnabled { get; set; }
+        public virtual bool BuiltInZoomControls { get; set; }
+        public virtual bool UseWideViewPort { get; set; }
+        public virtual bool LoadWithOverviewMode { get; set; }
+        public virtual bool JavaScriptCanOpenWindowsAutomatically { get; set; }
+        public virtual void SetSupportZoom(bool support) { }
     }
+
+    public interface IValueCallback { void OnReceiveValue(Java.Lang.Object value); }
+
+    public interface IDownloadListener { }
+
+    public class WebResourceResponse : Java.Lang.Object { }
 
     public interface IWebResourceRequest
     {

@@ -23,6 +23,21 @@ namespace Android.Widget
     public class ImageView : View
     {
         public ImageView(Context context) : base(context) { }
+        public void SetImageURI(Android.Net.Uri uri) { }
+    }
+
+    public class VideoView : View
+    {
+        public VideoView(Context context) : base(context) { }
+        public void SetMediaController(MediaController controller) { }
+        public void SetVideoURI(Android.Net.Uri uri) { }
+        public void Start() { }
+    }
+
+    public class MediaController : FrameLayout
+    {
+        public MediaController(Context context) : base(context) { }
+        public void SetAnchorView(View view) { }
     }
 
     public class ProgressBar : View
@@ -33,6 +48,11 @@ namespace Android.Widget
     public class FrameLayout : ViewGroup
     {
         public FrameLayout(Context context) : base(context) { }
+
+        public new class LayoutParams : MarginLayoutParams
+        {
+            public LayoutParams(int width, int height) : base(width, height) { }
+        }
     }
 
     public class LinearLayout : ViewGroup

@@ -3,7 +3,7 @@ using System;
 
 namespace Java.Lang
 {
-    public class Object : IDisposable
+    public class Object : Android.Runtime.IJavaObject, IDisposable
     {
         public Object() { }
         public virtual void Dispose() { }
@@ -66,6 +66,7 @@ namespace Java.Lang
     {
         readonly int value;
         public Integer(int value) { this.value = value; }
+        public Integer(string s) { value = ParseInt(s); }
         public static Integer ValueOf(int i) { return new Integer(i); }
         public static Integer ValueOf(string s) { return new Integer(ParseInt(s)); }
         public static int ParseInt(string s)
@@ -129,5 +130,14 @@ namespace Java.Lang
     public class ClassCastException : RuntimeException
     {
         public ClassCastException(string message) : base(message) { }
+    }
+}
+
+namespace Java.Lang
+{
+    public class Thread : Object
+    {
+        Thread() { }
+        public static void Sleep(long millis) { System.Threading.Thread.Sleep((int)millis); }
     }
 }
