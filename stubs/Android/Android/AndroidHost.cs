@@ -21,7 +21,7 @@ namespace Android.App
         static readonly List<string> toasts = new List<string>();
         static readonly List<string> urls = new List<string>();
 
-        /// <summary>Starts the activity (class name or full name) with these extras, and returns it once its OnCreate/OnStart/OnResume ran.</summary>
+        /// <summary>Starts the activity (class name or full name) with these extras (int, string, bool ... as the app reads them), and returns it once its OnCreate/OnStart/OnResume ran (an exception there is uncaught: see Errors).</summary>
         public static Activity Start(string className, IDictionary<string, object> extras = null)
         {
             var types = AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic).SelectMany(a =>
@@ -37,7 +37,9 @@ namespace Android.App
         {
             var intent = new Intent(Application.Context, activityType);
             if (extras != null) foreach (var kv in extras) intent.PutExtras(BundleOf(kv.Key, kv.Value));
-            return Run(() => Launch(intent));
+            var created = new Activity[1];
+            UiLoop.Main.Dispatch(() => Launch(intent, created));
+            return created[0];
         }
 
         static Bundle BundleOf(string key, object value)
@@ -70,12 +72,11 @@ namespace Android.App
 
         public static void Run(Action action) { Run<object>(() => { action(); return null; }); }
 
-        public static T Run<T>(Func<T> func) { return OnThread(UiLoop.Main, func); }
-
-        static T OnThread<T>(UiLoop loop, Func<T> func)
+        /// <summary>Runs the host's own code on the looper and returns its result; its exception is thrown here.</summary>
+        public static T Run<T>(Func<T> func)
         {
             T result = default(T);
-            try { loop.Send(() => result = func()); }
+            try { UiLoop.Main.Send(() => result = func()); }
             catch (AggregateException e) { ExceptionDispatchInfo.Capture(e.InnerException).Throw(); }
             return result;
         }
@@ -83,7 +84,7 @@ namespace Android.App
         /// <summary>The back key: cancels the open cancelable dialog, else the top activity's OnBackPressed.</summary>
         public static void Back()
         {
-            Run(() =>
+            UiLoop.Main.Dispatch(() =>
             {
                 Dialog d;
                 lock (dialogs) d = dialogs.LastOrDefault();
@@ -93,14 +94,20 @@ namespace Android.App
             });
         }
 
-        /// <summary>Closes every activity and dialog and clears what was recorded (for tests).</summary>
+        /// <summary>Drops queued looper work, closes every activity and dialog, clears what was recorded and rereads preferences from their files (for tests).</summary>
         public static void Reset()
         {
+            UiLoop.Main.Clear();
             Run(() =>
             {
                 List<Activity> all;
                 lock (stack) { all = stack.ToList(); stack.Clear(); }
-                for (int i = all.Count - 1; i >= 0; i--) { all[i].Finishing = true; all[i].PerformDestroy(); }
+                for (int i = all.Count - 1; i >= 0; i--)
+                {
+                    all[i].Finishing = true;
+                    try { all[i].PerformDestroy(); } catch (Exception) { }
+                }
+                SharedPreferences.Forget();
                 lock (dialogs) dialogs.Clear();
                 lock (toasts) toasts.Clear();
                 lock (urls) urls.Clear();
@@ -130,9 +137,9 @@ namespace Android.App
         public static string PageHtml(WebView view) { return view.Html; }
 
         /// <summary>The user follows a link in the page: the WebViewClient may take it, else the WebView loads it.</summary>
-        public static void Navigate(WebView view, string url) { Run(() => view.Navigate(url)); }
+        public static void Navigate(WebView view, string url) { UiLoop.Main.Dispatch(() => view.Navigate(url)); }
 
-        /// <summary>The page calls an exported method of a bridge object, on the JavaBridge thread as on a device; returns its result as text.</summary>
+        /// <summary>The page calls an exported method of a bridge object, on the JavaBridge thread as on a device; returns its result as text (null if it threw: see Errors).</summary>
         public static string Call(WebView view, string interfaceName, string method, params string[] args)
         {
             object target;
@@ -147,7 +154,8 @@ namespace Android.App
             var ps = m.GetParameters();
             var values = new object[args.Length];
             for (int i = 0; i < args.Length; i++) values[i] = FromJs(args[i], ps[i].ParameterType);
-            object r = OnThread(UiLoop.Bridge, () => m.Invoke(target, values));
+            object r = null;
+            UiLoop.Bridge.Dispatch(() => r = m.Invoke(target, values));
             return r == null ? null : r.ToString();
         }
 
@@ -167,10 +175,10 @@ namespace Android.App
                 Opened(intent.Data != null ? intent.Data.ToString() : intent.Action);
                 return;
             }
-            UiLoop.Main.Post(() => Launch(intent));
+            UiLoop.Main.Post(() => Launch(intent, null));
         }
 
-        static Activity Launch(Intent intent)
+        static void Launch(Intent intent, Activity[] created)
         {
             var gone = new List<Activity>();
             List<Activity> kept;
@@ -191,10 +199,10 @@ namespace Android.App
             var activity = (Activity)Activator.CreateInstance(intent.Component);
             activity.Intent = intent;
             lock (stack) stack.Add(activity);
+            if (created != null) created[0] = activity;
             activity.PerformCreate();
             foreach (var a in gone) a.PerformDestroy();
             foreach (var a in kept) a.PerformStop();
-            return activity;
         }
 
         static bool NoHistory(Activity a)
@@ -242,7 +250,7 @@ namespace Android.App
         {
             var button = Dialog.ButtonList.FirstOrDefault(b => b.Text == text);
             if (button == null) throw new ArgumentException("No button " + text);
-            AndroidHost.Run(() =>
+            UiLoop.Main.Dispatch(() =>
             {
                 if (button.Handler != null) button.Handler(Dialog, new DialogClickEventArgs(button.Which));
                 Dialog.Dismiss();

@@ -1,6 +1,7 @@
 // Stand-in for the Android host (Mono.Android): the main looper thread and the JavaBridge thread.
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Threading;
 
 namespace Android.OS
@@ -22,6 +23,21 @@ namespace Android.OS
 
         UiLoop(string name) { this.name = name; }
 
+        static UiLoop() { DiagnosticListener.AllListeners.Subscribe(new HttpWatch()); }
+
+        /// <summary>Counts HTTP requests in flight (any thread) among the operations the host waits for.</summary>
+        sealed class HttpWatch : IObserver<DiagnosticListener>, IObserver<KeyValuePair<string, object>>
+        {
+            public void OnNext(DiagnosticListener listener) { if (listener.Name == "HttpHandlerDiagnosticListener") listener.Subscribe(this); }
+            public void OnNext(KeyValuePair<string, object> e)
+            {
+                if (e.Key == "System.Net.Http.HttpRequestOut.Start") Started();
+                else if (e.Key == "System.Net.Http.HttpRequestOut.Stop") Completed();
+            }
+            public void OnCompleted() { }
+            public void OnError(Exception error) { }
+        }
+
         internal static int InFlight { get { return Volatile.Read(ref inFlight); } }
         internal static void Started() { Interlocked.Increment(ref inFlight); Touch(); }
         internal static void Completed() { Interlocked.Decrement(ref inFlight); Touch(); }
@@ -30,6 +46,8 @@ namespace Android.OS
         internal bool IsCurrent { get { return Thread.CurrentThread == thread; } }
 
         internal bool Idle { get { lock (gate) return queue.Count == 0 && !busy; } }
+
+        internal void Clear() { lock (gate) queue.Clear(); }
 
         internal void Post(Action action, long delayMillis = 0)
         {
@@ -49,6 +67,7 @@ namespace Android.OS
             }
         }
 
+        /// <summary>Runs the action on this thread and waits; its exception is thrown here.</summary>
         internal void Send(Action action)
         {
             if (IsCurrent) { action(); return; }
@@ -59,6 +78,29 @@ namespace Android.OS
                 done.Wait();
             }
             if (error != null) throw new AggregateException(error);
+        }
+
+        /// <summary>Runs the app's code on this thread and waits; an exception it throws is uncaught, as on a device.</summary>
+        internal void Dispatch(Action action)
+        {
+            if (IsCurrent) { Execute(action); return; }
+            using (var done = new ManualResetEventSlim())
+            {
+                Post(() => { try { Execute(action); } finally { done.Set(); } });
+                done.Wait();
+            }
+        }
+
+        void Execute(Action action)
+        {
+            try { action(); }
+            catch (Exception e)
+            {
+                if (e is System.Reflection.TargetInvocationException && e.InnerException != null) e = e.InnerException;
+                lock (Errors) Errors.Add(e);
+                Console.Error.WriteLine("[android] uncaught on " + name + ": " + e);
+            }
+            Touch();
         }
 
         void Run()
@@ -84,13 +126,7 @@ namespace Android.OS
                     queue.RemoveAt(0);
                     busy = true;
                 }
-                try { action(); }
-                catch (Exception e)
-                {
-                    lock (Errors) Errors.Add(e);
-                    Console.Error.WriteLine("[android] uncaught on " + name + ": " + e);
-                }
-                Touch();
+                Execute(action);
             }
         }
 

@@ -33,6 +33,8 @@ namespace Android.Content
             }
         }
 
+        internal static void Forget() { lock (open) open.Clear(); }
+
         SharedPreferences(string path)
         {
             this.path = path;
