@@ -1,26 +1,19 @@
 // Stand-in for the Android host (Mono.Android): namespaces the app imports with nothing used from them; one internal marker each makes the import resolve.
 namespace Android.Gms.Gcm { internal sealed class Marker { } }
-namespace Android.Graphics.Drawables { internal sealed class Marker { } }
-namespace Android.Hardware { internal sealed class Marker { } }
 namespace Android.Icu.Text { internal sealed class Marker { } }
 namespace Android.Locations { internal sealed class Marker { } }
-namespace Android.Media { internal sealed class Marker { } }
 namespace Android.Net.Http { internal sealed class Marker { } }
 namespace Android.Preferences { internal sealed class Marker { } }
 namespace Android.Provider { internal sealed class Marker { } }
 namespace Android.Speech { internal sealed class Marker { } }
 namespace Android.Support.CustomTabs { internal sealed class Marker { } }
 namespace Android.Support.V4.App { internal sealed class Marker { } }
-namespace Android.Support.V4.Content { internal sealed class Marker { } }
 namespace Android.Support.V4.View { internal sealed class Marker { } }
 namespace Android.Support.V4.Widget { internal sealed class Marker { } }
-namespace Android.Support.V7.App { internal sealed class Marker { } }
 namespace Android.Support.V7.View { internal sealed class Marker { } }
-namespace Android.Support.V7.Widget { internal sealed class Marker { } }
 namespace Android.Telephony { internal sealed class Marker { } }
 namespace Android.Text { internal sealed class Marker { } }
 namespace Android.Text.Style { internal sealed class Marker { } }
-namespace Android.Util { internal sealed class Marker { } }
 namespace Android.Views.Animations { internal sealed class Marker { } }
 namespace Android.Views.InputMethods { internal sealed class Marker { } }
 namespace Java.Net { internal sealed class Marker { } }

@@ -6,20 +6,17 @@ using Android.Views;
 
 namespace Android.App
 {
-    public enum Result { Canceled = 0, Ok = -1, FirstUser = 1 }
+    public enum Result { Canceled = 0 }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
     public sealed class ActivityAttribute : Attribute
     {
         public string Label { get; set; }
         public bool MainLauncher { get; set; }
-        public string Icon { get; set; }
         public string Theme { get; set; }
         public bool NoHistory { get; set; }
         public Android.Content.PM.ScreenOrientation ScreenOrientation { get; set; }
-        public Android.Content.PM.ConfigChanges ConfigurationChanges { get; set; }
         public SoftInput WindowSoftInputMode { get; set; }
-        public Android.Content.PM.LaunchMode LaunchMode { get; set; }
     }
 
     public class ActionBar : Java.Lang.Object
@@ -28,24 +25,18 @@ namespace Android.App
         public void Hide() { }
     }
 
-    public class Application : ContextWrapper
+    public class Application : Context
     {
         static readonly Application context = new Application();
         public static Context Context { get { return context; } }
     }
 
-    public class Activity : ContextWrapper
+    public class Activity : Context
     {
         internal View Content;
-        internal bool Finishing;
-        Window window;
-
-        public Activity() { }
+        internal bool Finishing, Resumed, Stopped;
 
         public virtual Intent Intent { get; set; }
-        public bool IsFinishing { get { return Finishing; } }
-        public virtual Window Window { get { return window ?? (window = new Window(this)); } }
-        public virtual LayoutInflater LayoutInflater { get { return LayoutInflater.From(this); } }
         public virtual IWindowManager WindowManager { get { return new Android.Views.WindowManager(); } }
         public virtual ActionBar ActionBar { get { return new ActionBar(); } }
 
@@ -58,25 +49,22 @@ namespace Android.App
         protected virtual void OnDestroy() { }
         public virtual void OnBackPressed() { Finish(); }
 
-        internal bool Resumed, Stopped;
         internal void PerformCreate() { OnCreate(null); if (Finishing) Stopped = true; else { OnStart(); PerformResume(); } }
         internal void PerformResume() { if (Stopped) { OnRestart(); OnStart(); Stopped = false; } OnResume(); Resumed = true; }
         internal void PerformPause() { if (Resumed) { Resumed = false; OnPause(); } }
         internal void PerformStop() { PerformPause(); if (!Stopped) { Stopped = true; OnStop(); } }
-        internal void PerformDestroy() { PerformStop(); OnDestroy(); }
+        internal void PerformDestroy() { PerformStop(); OnDestroy(); AndroidHost.WindowsGone(this); }
 
         public virtual void Finish() { AndroidHost.Finish(this); }
 
-        public virtual void SetContentView(int layoutResID) { Content = LayoutInflater.Inflate(layoutResID, null); }
-        public virtual void SetContentView(View view) { Content = view; }
+        public virtual void SetContentView(int layoutResID) { Content = Inflater.Inflate(this, layoutResID); }
 
-        public virtual View FindViewById(int id) { return Content == null ? null : Content.FindViewById(id); }
+        public virtual View FindViewById(int id) { return Content == null ? null : Content.Find(id); }
         public T FindViewById<T>(int id) where T : View { return (T)FindViewById(id); }
 
         public void RunOnUiThread(Action action) { if (UiLoop.Main.IsCurrent) action(); else UiLoop.Main.Post(action); }
         public void RunOnUiThread(Java.Lang.IRunnable action) { RunOnUiThread(action.Run); }
 
         public void SetResult(Result resultCode) { }
-        public void SetResult(Result resultCode, Intent data) { }
     }
 }

@@ -9,11 +9,15 @@ using Android.Content;
 using Android.OS;
 using Android.Views;
 using Android.Webkit;
-using Android.Widget;
 
 namespace Android.App
 {
-    /// <summary>The host's controls: start activities (like `am start`), wait, look and tap.</summary>
+    /// <summary>
+    /// The host's controls: start an activity (like `am start`), wait until the app is idle, look at
+    /// the screen (top activity, its WebView, dialogs, toasts, URLs opened) and act as the user (follow
+    /// a link, call a bridge export, press a dialog button, back). An exception the app's code leaves
+    /// uncaught is recorded in Errors (a crash on a device). Call these from a host thread, not from the looper.
+    /// </summary>
     public static class AndroidHost
     {
         static readonly List<Activity> stack = new List<Activity>();
@@ -21,13 +25,13 @@ namespace Android.App
         static readonly List<string> toasts = new List<string>();
         static readonly List<string> urls = new List<string>();
 
-        /// <summary>Starts the activity (class name or full name) with these extras (int, string, bool ... as the app reads them), and returns it once its OnCreate/OnStart/OnResume ran (an exception there is uncaught: see Errors).</summary>
+        /// <summary>Starts the activity named (class name or full name) with these extras, typed as the app reads them (int, string, bool ...), and returns it once its OnCreate/OnStart/OnResume ran.</summary>
         public static Activity Start(string className, IDictionary<string, object> extras = null)
         {
             var types = AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic).SelectMany(a =>
             {
                 try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); }
-            }).Where(t => typeof(Activity).IsAssignableFrom(t) && !t.IsAbstract);
+            }).Where(t => typeof(Activity).IsAssignableFrom(t) && !t.IsAbstract).ToList();
             Type type = types.FirstOrDefault(t => t.FullName == className) ?? types.FirstOrDefault(t => t.Name == className);
             if (type == null) throw new ArgumentException("No activity named " + className);
             return Start(type, extras);
@@ -36,27 +40,21 @@ namespace Android.App
         public static Activity Start(Type activityType, IDictionary<string, object> extras = null)
         {
             var intent = new Intent(Application.Context, activityType);
-            if (extras != null) foreach (var kv in extras) intent.PutExtras(BundleOf(kv.Key, kv.Value));
+            if (extras != null) foreach (var kv in extras) intent.Extras.Map[kv.Key] = kv.Value;
             var created = new Activity[1];
             UiLoop.Main.Dispatch(() => Launch(intent, created));
             return created[0];
         }
 
-        static Bundle BundleOf(string key, object value)
-        {
-            var b = new Bundle();
-            b.Put(key, value);
-            return b;
-        }
-
         public static Activity Top { get { lock (stack) return stack.LastOrDefault(a => !a.Finishing); } }
         public static IReadOnlyList<Activity> Activities { get { lock (stack) return stack.Where(a => !a.Finishing).ToList(); } }
+        public static IReadOnlyList<ShownDialog> Dialogs { get { lock (dialogs) return dialogs.Select(d => new ShownDialog(d)).ToList(); } }
         public static IReadOnlyList<string> Toasts { get { lock (toasts) return toasts.ToList(); } }
+        /// <summary>URLs loaded in WebViews (javascript: ones included, not run), followed with no WebViewClient, opened by intents (ACTION_VIEW, DIAL ...; the action when there is no data) or downloaded.</summary>
         public static IReadOnlyList<string> UrlsOpened { get { lock (urls) return urls.ToList(); } }
         public static IReadOnlyList<Exception> Errors { get { lock (UiLoop.Errors) return UiLoop.Errors.ToList(); } }
-        public static IReadOnlyList<ShownDialog> Dialogs { get { lock (dialogs) return dialogs.Select(d => new ShownDialog(d)).ToList(); } }
 
-        /// <summary>True once the looper and the JavaBridge thread have nothing queued, no service call or HTTP request is in flight, and nothing happened for the settle time.</summary>
+        /// <summary>True once the looper and the JavaBridge thread have nothing queued, no async operation (WCF XxxAsync, await) or HTTP request is in flight, and nothing happened for settleMillis; false on timeout.</summary>
         public static bool WaitIdle(TimeSpan timeout, int settleMillis = 200)
         {
             var end = DateTime.UtcNow + timeout;
@@ -70,9 +68,9 @@ namespace Android.App
             return false;
         }
 
+        /// <summary>Runs the host's own code on the looper; its exception is thrown here.</summary>
         public static void Run(Action action) { Run<object>(() => { action(); return null; }); }
 
-        /// <summary>Runs the host's own code on the looper and returns its result; its exception is thrown here.</summary>
         public static T Run<T>(Func<T> func)
         {
             T result = default(T);
@@ -81,7 +79,7 @@ namespace Android.App
             return result;
         }
 
-        /// <summary>The back key: cancels the open cancelable dialog, else the top activity's OnBackPressed.</summary>
+        /// <summary>The back key: cancels the open dialog if it is cancelable, else calls the top activity's OnBackPressed.</summary>
         public static void Back()
         {
             UiLoop.Main.Dispatch(() =>
@@ -115,7 +113,7 @@ namespace Android.App
             });
         }
 
-        /// <summary>The first WebView in the activity's content view.</summary>
+        /// <summary>The first WebView in the activity's content view, or null.</summary>
         public static WebView FindWebView(Activity activity)
         {
             return activity == null ? null : Run(() => First<WebView>(activity.Content));
@@ -133,13 +131,13 @@ namespace Android.App
             return null;
         }
 
-        /// <summary>The HTML the WebView was last given (null after LoadUrl of a page).</summary>
+        /// <summary>The HTML the WebView was last given by LoadDataWithBaseURL (null after LoadUrl of a page); its URL is WebView.Url.</summary>
         public static string PageHtml(WebView view) { return view.Html; }
 
-        /// <summary>The user follows a link in the page: the WebViewClient may take it, else the WebView loads it.</summary>
+        /// <summary>The user follows a link in the page: the WebViewClient's ShouldOverrideUrlLoading may take it, else the WebView loads it.</summary>
         public static void Navigate(WebView view, string url) { UiLoop.Main.Dispatch(() => view.Navigate(url)); }
 
-        /// <summary>The page calls an exported method of a bridge object, on the JavaBridge thread as on a device; returns its result as text (null if it threw: see Errors).</summary>
+        /// <summary>The page calls method (its [Export] name) of the bridge object added as interfaceName, on the JavaBridge thread as on a device; returns its result as text (null if void or it threw).</summary>
         public static string Call(WebView view, string interfaceName, string method, params string[] args)
         {
             object target;
@@ -148,9 +146,9 @@ namespace Android.App
             var m = target.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance).FirstOrDefault(x =>
             {
                 var export = x.GetCustomAttribute<Java.Interop.ExportAttribute>();
-                return export != null && (export.Name ?? x.Name) == method && x.GetParameters().Length == args.Length;
+                return export != null && export.Name == method && x.GetParameters().Length == args.Length;
             });
-            if (m == null) throw new ArgumentException(interfaceName + " exports no " + method + " with " + args.Length + " arguments");
+            if (m == null) throw new ArgumentException(interfaceName + " exports no " + method + " taking " + args.Length + " arguments");
             var ps = m.GetParameters();
             var values = new object[args.Length];
             for (int i = 0; i < args.Length; i++) values[i] = FromJs(args[i], ps[i].ParameterType);
@@ -168,14 +166,10 @@ namespace Android.App
 
         // ---- what the stand-in's types report here ----
 
-        internal static void StartActivity(Context from, Intent intent)
+        internal static void StartActivity(Intent intent)
         {
-            if (intent.Component == null)
-            {
-                Opened(intent.Data != null ? intent.Data.ToString() : intent.Action);
-                return;
-            }
-            UiLoop.Main.Post(() => Launch(intent, null));
+            if (intent.Component == null) Opened(intent.Data != null ? intent.Data.ToString() : intent.Action);
+            else UiLoop.Main.Post(() => Launch(intent, null));
         }
 
         static void Launch(Intent intent, Activity[] created)
@@ -225,6 +219,7 @@ namespace Android.App
 
         internal static void Shown(Dialog d) { lock (dialogs) if (!dialogs.Contains(d)) dialogs.Add(d); UiLoop.Touch(); }
         internal static void Dismissed(Dialog d) { lock (dialogs) dialogs.Remove(d); UiLoop.Touch(); }
+        internal static void WindowsGone(Activity a) { lock (dialogs) dialogs.RemoveAll(d => d.Context == a); }
         internal static void Toasted(string text) { lock (toasts) toasts.Add(text); UiLoop.Touch(); }
         internal static void Opened(string url) { lock (urls) urls.Add(url); UiLoop.Touch(); }
     }
@@ -232,15 +227,16 @@ namespace Android.App
     /// <summary>A dialog on screen as the user sees it.</summary>
     public sealed class ShownDialog
     {
+        readonly Dialog dialog;
+
         internal ShownDialog(Dialog dialog)
         {
-            Dialog = dialog;
+            this.dialog = dialog;
             Title = dialog.TitleText;
             Message = dialog.MessageText;
             Buttons = dialog.ButtonList.Select(b => b.Text).ToList();
         }
 
-        public Dialog Dialog { get; private set; }
         public string Title { get; private set; }
         public string Message { get; private set; }
         public IReadOnlyList<string> Buttons { get; private set; }
@@ -248,12 +244,12 @@ namespace Android.App
         /// <summary>Taps the button with this text: runs its handler on the looper, then dismisses the dialog.</summary>
         public void Press(string text)
         {
-            var button = Dialog.ButtonList.FirstOrDefault(b => b.Text == text);
+            var button = dialog.ButtonList.FirstOrDefault(b => b.Text == text);
             if (button == null) throw new ArgumentException("No button " + text);
             UiLoop.Main.Dispatch(() =>
             {
-                if (button.Handler != null) button.Handler(Dialog, new DialogClickEventArgs(button.Which));
-                Dialog.Dismiss();
+                if (button.Handler != null) button.Handler(dialog, new DialogClickEventArgs());
+                dialog.Dismiss();
             });
         }
     }

@@ -3,15 +3,14 @@ using System.IO;
 
 namespace Android.Graphics
 {
-    public enum Format { Unknown = 0, Rgba8888 = 1, Rgbx8888 = 2, Rgb888 = 3, Rgb565 = 4 }
+    public enum Format { }
 
-    public enum ImageFormatType { Unknown = 0, Rgb565 = 4, Nv21 = 17, Jpeg = 256 }
+    public enum ImageFormatType { Jpeg = 256 }
 
     public struct Color
     {
-        readonly int argb;
-        public Color(int argb) { this.argb = argb; }
-        public int ToArgb() { return argb; }
+        internal readonly int Value;
+        Color(int argb) { Value = argb; }
         public static Color Argb(int alpha, int red, int green, int blue) { return new Color((alpha << 24) | ((red & 255) << 16) | ((green & 255) << 8) | (blue & 255)); }
         public static int GetAlphaComponent(int color) { return (color >> 24) & 255; }
         public static int GetRedComponent(int color) { return (color >> 16) & 255; }
@@ -36,7 +35,7 @@ namespace Android.Graphics
         public int Height { get; private set; }
         public Config GetConfig() { return config; }
         public int GetPixel(int x, int y) { return pixels[y * Width + x]; }
-        public void SetPixel(int x, int y, Color color) { pixels[y * Width + x] = color.ToArgb(); }
+        public void SetPixel(int x, int y, Color color) { pixels[y * Width + x] = color.Value; }
 
         public static Bitmap CreateBitmap(int width, int height, Config config) { return new Bitmap(width, height, config); }
 
@@ -55,24 +54,27 @@ namespace Android.Graphics
         public sealed class Config : Java.Lang.Object
         {
             Config() { }
-            public static readonly Config Argb8888 = new Config();
         }
 
         public sealed class CompressFormat : Java.Lang.Object
         {
             CompressFormat() { }
             public static readonly CompressFormat Jpeg = new CompressFormat();
-            public static readonly CompressFormat Png = new CompressFormat();
         }
     }
 
     public class BitmapFactory : Java.Lang.Object
     {
+        BitmapFactory() { }
+
         /// <summary>No decoder here: answers null, as Android does for data it cannot decode.</summary>
         public static Bitmap DecodeByteArray(byte[] data, int offset, int length) { return null; }
     }
 
-    public class Camera : Java.Lang.Object { }
+    public class Camera : Java.Lang.Object
+    {
+        Camera() { }
+    }
 }
 
 namespace Android.Graphics.Drawables

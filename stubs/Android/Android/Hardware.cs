@@ -1,10 +1,10 @@
-// Stand-in for the Android host (Mono.Android): Android.Hardware and Android.Media. No camera or recorder here: plain no-ops.
+// Stand-in for the Android host (Mono.Android): Android.Hardware and Android.Media. A camera that shows and records nothing: plain no-ops.
 using System.Collections.Generic;
 using Android.Views;
 
 namespace Android.Hardware
 {
-    public enum CameraFacing { Back = 0, Front = 1 }
+    public enum CameraFacing { Front = 1 }
 
     public class Camera : Java.Lang.Object
     {
@@ -59,11 +59,11 @@ namespace Android.Hardware
 
 namespace Android.Media
 {
-    public enum VideoSource { Default = 0, Camera = 1 }
-    public enum AudioSource { Default = 0, Mic = 1 }
-    public enum OutputFormat { Default = 0, ThreeGpp = 1, Mpeg4 = 2 }
-    public enum VideoEncoder { Default = 0, H263 = 1, H264 = 2 }
-    public enum AudioEncoder { Default = 0, AmrNb = 1, Aac = 3 }
+    public enum VideoSource { Camera = 1 }
+    public enum AudioSource { Mic = 1 }
+    public enum OutputFormat { Mpeg4 = 2 }
+    public enum VideoEncoder { H264 = 2 }
+    public enum AudioEncoder { Aac = 3 }
 
     public class MediaRecorder : Java.Lang.Object
     {
@@ -81,7 +81,6 @@ namespace Android.Media
         public void SetOutputFile(string path) { }
         public void Prepare() { }
         public void Start() { }
-        public void Stop() { }
         public void Reset() { }
         public void Release() { }
     }

@@ -6,7 +6,7 @@ using System.Threading;
 
 namespace Android.OS
 {
-    /// <summary>A thread running posted work in due-time order, with its SynchronizationContext.</summary>
+    /// <summary>A thread running posted work in order, with its SynchronizationContext (which counts async operations in flight).</summary>
     internal sealed class UiLoop
     {
         internal static readonly UiLoop Main = new UiLoop("main");
@@ -16,7 +16,7 @@ namespace Android.OS
         internal static readonly List<Exception> Errors = new List<Exception>();
 
         readonly object gate = new object();
-        readonly List<KeyValuePair<long, Action>> queue = new List<KeyValuePair<long, Action>>();
+        readonly Queue<Action> queue = new Queue<Action>();
         readonly string name;
         Thread thread;
         bool busy;
@@ -25,31 +25,16 @@ namespace Android.OS
 
         static UiLoop() { DiagnosticListener.AllListeners.Subscribe(new HttpWatch()); }
 
-        /// <summary>Counts HTTP requests in flight (any thread) among the operations the host waits for.</summary>
-        sealed class HttpWatch : IObserver<DiagnosticListener>, IObserver<KeyValuePair<string, object>>
-        {
-            public void OnNext(DiagnosticListener listener) { if (listener.Name == "HttpHandlerDiagnosticListener") listener.Subscribe(this); }
-            public void OnNext(KeyValuePair<string, object> e)
-            {
-                if (e.Key == "System.Net.Http.HttpRequestOut.Start") Started();
-                else if (e.Key == "System.Net.Http.HttpRequestOut.Stop") Completed();
-            }
-            public void OnCompleted() { }
-            public void OnError(Exception error) { }
-        }
-
         internal static int InFlight { get { return Volatile.Read(ref inFlight); } }
         internal static void Started() { Interlocked.Increment(ref inFlight); Touch(); }
         internal static void Completed() { Interlocked.Decrement(ref inFlight); Touch(); }
         internal static void Touch() { Interlocked.Exchange(ref LastActivity, DateTime.UtcNow.Ticks); }
 
         internal bool IsCurrent { get { return Thread.CurrentThread == thread; } }
-
         internal bool Idle { get { lock (gate) return queue.Count == 0 && !busy; } }
-
         internal void Clear() { lock (gate) queue.Clear(); }
 
-        internal void Post(Action action, long delayMillis = 0)
+        internal void Post(Action action)
         {
             lock (gate)
             {
@@ -58,10 +43,7 @@ namespace Android.OS
                     thread = new Thread(Run) { IsBackground = true, Name = name };
                     thread.Start();
                 }
-                long due = DateTime.UtcNow.Ticks + Math.Max(0, delayMillis) * TimeSpan.TicksPerMillisecond;
-                int i = queue.Count;
-                while (i > 0 && queue[i - 1].Key > due) i--;
-                queue.Insert(i, new KeyValuePair<long, Action>(due, action));
+                queue.Enqueue(action);
                 Touch();
                 Monitor.PulseAll(gate);
             }
@@ -80,7 +62,7 @@ namespace Android.OS
             if (error != null) throw new AggregateException(error);
         }
 
-        /// <summary>Runs the app's code on this thread and waits; an exception it throws is uncaught, as on a device.</summary>
+        /// <summary>Runs the app's code on this thread and waits; an exception it throws is uncaught, as on a device (see Errors).</summary>
         internal void Dispatch(Action action)
         {
             if (IsCurrent) { Execute(action); return; }
@@ -112,18 +94,8 @@ namespace Android.OS
                 lock (gate)
                 {
                     busy = false;
-                    while (true)
-                    {
-                        if (queue.Count > 0)
-                        {
-                            long wait = queue[0].Key - DateTime.UtcNow.Ticks;
-                            if (wait <= 0) break;
-                            Monitor.Wait(gate, TimeSpan.FromTicks(wait));
-                        }
-                        else Monitor.Wait(gate);
-                    }
-                    action = queue[0].Value;
-                    queue.RemoveAt(0);
+                    while (queue.Count == 0) Monitor.Wait(gate);
+                    action = queue.Dequeue();
                     busy = true;
                 }
                 Execute(action);
@@ -140,23 +112,21 @@ namespace Android.OS
             public override void OperationCompleted() { Completed(); }
             public override SynchronizationContext CreateCopy() { return this; }
         }
+
+        /// <summary>Counts HTTP requests in flight (any thread) among the operations the host waits for.</summary>
+        sealed class HttpWatch : IObserver<DiagnosticListener>, IObserver<KeyValuePair<string, object>>
+        {
+            public void OnNext(DiagnosticListener listener) { if (listener.Name == "HttpHandlerDiagnosticListener") listener.Subscribe(this); }
+            public void OnNext(KeyValuePair<string, object> e)
+            {
+                if (e.Key == "System.Net.Http.HttpRequestOut.Start") Started();
+                else if (e.Key == "System.Net.Http.HttpRequestOut.Stop") Completed();
+            }
+            public void OnCompleted() { }
+            public void OnError(Exception error) { }
+        }
     }
 
-    public class Looper : Java.Lang.Object
-    {
-        static readonly Looper main = new Looper();
-        Looper() { }
-        public static Looper MainLooper { get { return main; } }
-        public static Looper MyLooper() { return UiLoop.Main.IsCurrent ? main : null; }
-    }
-
-    public class Handler : Java.Lang.Object
-    {
-        public Handler() { }
-        public Handler(Looper looper) { }
-        public bool Post(Action action) { UiLoop.Main.Post(action); return true; }
-        public bool Post(Java.Lang.IRunnable r) { UiLoop.Main.Post(r.Run); return true; }
-        public bool PostDelayed(Action action, long delayMillis) { UiLoop.Main.Post(action, delayMillis); return true; }
-        public bool PostDelayed(Java.Lang.IRunnable r, long delayMillis) { UiLoop.Main.Post(r.Run, delayMillis); return true; }
-    }
+    /// <summary>Nothing posts to it here.</summary>
+    public class Handler : Java.Lang.Object { }
 }

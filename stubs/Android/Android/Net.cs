@@ -1,4 +1,4 @@
-// Stand-in for the Android host (Mono.Android): Android.Net.
+// Stand-in for the Android host (Mono.Android): Android.Net; the network reports connected.
 namespace Android.Net
 {
     public abstract class Uri : Java.Lang.Object, Android.OS.IParcelable
@@ -23,5 +23,17 @@ namespace Android.Net
             internal StringUri(string text) { this.text = text; }
             public override string ToString() { return text; }
         }
+    }
+
+    public class ConnectivityManager : Java.Lang.Object
+    {
+        internal ConnectivityManager() { }
+        public virtual NetworkInfo ActiveNetworkInfo { get { return new NetworkInfo(); } }
+    }
+
+    public class NetworkInfo : Java.Lang.Object
+    {
+        internal NetworkInfo() { }
+        public virtual bool IsConnected { get { return true; } }
     }
 }

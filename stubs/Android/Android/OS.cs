@@ -1,7 +1,7 @@
 // Stand-in for the Android host (Mono.Android): Android.OS (Build, Environment), Android.Util.Log.
 namespace Android.OS
 {
-    public enum BuildVersionCodes { Lollipop = 21, M = 23, N = 24, O = 26, P = 28, Q = 29 }
+    public enum BuildVersionCodes { P = 28 }
 
     public static class Build
     {
@@ -13,6 +13,8 @@ namespace Android.OS
 
     public class Environment : Java.Lang.Object
     {
+        Environment() { }
+
         public const string DirectoryDownloads = "Download";
 
         /// <summary>The "sdcard" folder under the host's data folder (see ANDROID_DATA_DIR).</summary>
@@ -25,8 +27,10 @@ namespace Android.OS
 
 namespace Android.Util
 {
+    /// <summary>Logs nowhere.</summary>
     public sealed class Log
     {
+        Log() { }
         public static int Debug(string tag, string msg) { return 0; }
     }
 }

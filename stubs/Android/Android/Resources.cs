@@ -18,28 +18,7 @@ namespace Android.Runtime
 
 namespace Android.Content.Res
 {
-    public class Resources : Java.Lang.Object
-    {
-        static readonly Resources system = new Resources();
-        public static Resources System { get { return system; } }
-
-        public string GetString(int id)
-        {
-            string name = AppResources.NameOf("String", id);
-            XDocument strings = AppResources.Read("values/strings.xml");
-            var e = name == null || strings == null ? null
-                : strings.Root.Elements("string").FirstOrDefault(x => (string)x.Attribute("name") == name);
-            if (e == null) throw new NotFoundException("String resource ID #0x" + id.ToString("x"));
-            return e.Value;
-        }
-
-        public class NotFoundException : Java.Lang.RuntimeException
-        {
-            public NotFoundException(string message) : base(message) { }
-        }
-    }
-
-    /// <summary>The app's Resource class (named by its ResourceDesignerAttribute) and its embedded Resources/** files.</summary>
+    /// <summary>The app's Resource class (named by its assembly's ResourceDesignerAttribute), its ids, and the Resources/** files that assembly embeds.</summary>
     internal static class AppResources
     {
         static Type designer;
@@ -54,11 +33,10 @@ namespace Android.Content.Res
                     var attr = a.GetCustomAttribute<Android.Runtime.ResourceDesignerAttribute>();
                     if (attr != null && a.GetType(attr.FullName) != null) return designer = a.GetType(attr.FullName);
                 }
-                throw new InvalidOperationException("No assembly carries [assembly: Android.Runtime.ResourceDesigner(...)]");
+                throw new InvalidOperationException("No loaded assembly carries [assembly: Android.Runtime.ResourceDesigner(...)]");
             }
         }
 
-        /// <summary>The app assembly's types that load.</summary>
         internal static Type[] Types
         {
             get
@@ -66,18 +44,6 @@ namespace Android.Content.Res
                 try { return Designer.Assembly.GetTypes(); }
                 catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); }
             }
-        }
-
-        /// <summary>android:&lt;name&gt; of the element (manifest or application) of an embedded AndroidManifest.xml, or null.</summary>
-        internal static string ManifestAttribute(string element, string name)
-        {
-            Assembly app = Designer.Assembly;
-            string res = app.GetManifestResourceNames().FirstOrDefault(n => n.EndsWith("AndroidManifest.xml", StringComparison.OrdinalIgnoreCase));
-            if (res == null) return null;
-            XDocument doc;
-            using (var s = app.GetManifestResourceStream(res)) doc = XDocument.Load(s);
-            var e = doc.Root.Name.LocalName == element ? doc.Root : doc.Root.Element(element);
-            return e == null ? null : (string)e.Attribute(XName.Get(name, "http://schemas.android.com/apk/res/android"));
         }
 
         static FieldInfo[] Fields(string kind)
@@ -98,16 +64,38 @@ namespace Android.Content.Res
             return f == null ? 0 : (int)f.GetValue(null);
         }
 
-        /// <summary>Reads Resources/&lt;path&gt; (file name matched case-insensitively, .axml or .xml) from the app assembly.</summary>
+        /// <summary>Reads Resources/&lt;path&gt; (name matched case-insensitively, .axml or .xml) from the app assembly, or null.</summary>
         internal static XDocument Read(string path)
         {
-            Assembly app = Designer.Assembly;
             string stem = "Resources/" + Path.ChangeExtension(path, null);
-            string name = app.GetManifestResourceNames().FirstOrDefault(n =>
-                string.Equals(Path.ChangeExtension(n, null), stem, StringComparison.OrdinalIgnoreCase)
+            return Load(n => string.Equals(Path.ChangeExtension(n, null), stem, StringComparison.OrdinalIgnoreCase)
                 && (n.EndsWith(".axml", StringComparison.OrdinalIgnoreCase) || n.EndsWith(".xml", StringComparison.OrdinalIgnoreCase)));
+        }
+
+        static XDocument Load(Func<string, bool> match)
+        {
+            Assembly app = Designer.Assembly;
+            string name = app.GetManifestResourceNames().FirstOrDefault(match);
             if (name == null) return null;
             using (var s = app.GetManifestResourceStream(name)) return XDocument.Load(s);
+        }
+
+        /// <summary>The value of strings.xml's &lt;string name="NAME"&gt;.</summary>
+        internal static string String(string name)
+        {
+            XDocument strings = Read("values/strings.xml");
+            var e = strings == null ? null : strings.Root.Elements("string").FirstOrDefault(x => (string)x.Attribute("name") == name);
+            if (e == null) throw new Java.Lang.Exception("No string resource " + name);
+            return e.Value;
+        }
+
+        /// <summary>android:NAME of the manifest or application element of an AndroidManifest.xml the app assembly embeds, else null.</summary>
+        internal static string ManifestAttribute(string element, string name)
+        {
+            XDocument doc = Load(n => n.EndsWith("AndroidManifest.xml", StringComparison.OrdinalIgnoreCase));
+            if (doc == null) return null;
+            var e = doc.Root.Name.LocalName == element ? doc.Root : doc.Root.Element(element);
+            return e == null ? null : (string)e.Attribute(XName.Get(name, "http://schemas.android.com/apk/res/android"));
         }
     }
 }

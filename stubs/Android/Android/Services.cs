@@ -1,6 +1,4 @@
-// Stand-in for the Android host (Mono.Android): system services (Context.GetSystemService); the network reports connected.
-using Android.Net;
-
+// Stand-in for the Android host (Mono.Android): system services (Context.GetSystemService), the download manager.
 namespace Android.Content
 {
     internal static class SystemServices
@@ -9,7 +7,7 @@ namespace Android.Content
         {
             switch (name)
             {
-                case Context.ConnectivityService: return new ConnectivityManager();
+                case Context.ConnectivityService: return new Android.Net.ConnectivityManager();
                 case Context.WindowService: return new Android.Views.WindowManager();
                 case Context.DownloadService: return new Android.App.DownloadManager();
                 default: return null;
@@ -18,26 +16,9 @@ namespace Android.Content
     }
 }
 
-namespace Android.Net
-{
-    public class ConnectivityManager : Java.Lang.Object
-    {
-        internal ConnectivityManager() { }
-        public virtual NetworkInfo ActiveNetworkInfo { get { return new NetworkInfo(); } }
-    }
-
-    public class NetworkInfo : Java.Lang.Object
-    {
-        internal NetworkInfo() { }
-        public virtual bool IsConnected { get { return true; } }
-        public virtual bool IsConnectedOrConnecting { get { return true; } }
-        public virtual bool IsAvailable { get { return true; } }
-    }
-}
-
 namespace Android.App
 {
-    public enum DownloadVisibility { Visible = 0, VisibleNotifyCompleted = 1, Hidden = 2, VisibleNotifyOnlyCompletion = 3 }
+    public enum DownloadVisibility { VisibleNotifyCompleted = 1 }
 
     /// <summary>A download is recorded as a URL opened (AndroidHost.UrlsOpened); nothing is fetched.</summary>
     public class DownloadManager : Java.Lang.Object

@@ -47,8 +47,6 @@ namespace Android.Content
                 switch (kv.Value[0])
                 {
                     case "int": values[kv.Key] = int.Parse(v, CultureInfo.InvariantCulture); break;
-                    case "long": values[kv.Key] = long.Parse(v, CultureInfo.InvariantCulture); break;
-                    case "float": values[kv.Key] = float.Parse(v, CultureInfo.InvariantCulture); break;
                     case "boolean": values[kv.Key] = v == "true"; break;
                     default: values[kv.Key] = v; break;
                 }
@@ -68,11 +66,7 @@ namespace Android.Content
 
         public string GetString(string key, string defValue) { return Get(key, defValue); }
         public int GetInt(string key, int defValue) { return Get(key, defValue); }
-        public long GetLong(string key, long defValue) { return Get(key, defValue); }
-        public float GetFloat(string key, float defValue) { return Get(key, defValue); }
         public bool GetBoolean(string key, bool defValue) { return Get(key, defValue); }
-        public bool Contains(string key) { lock (values) return values.ContainsKey(key); }
-        public IDictionary<string, object> All { get { lock (values) return new Dictionary<string, object>(values); } }
         public ISharedPreferencesEditor Edit() { return new Editor(this); }
 
         void Save()
@@ -80,7 +74,7 @@ namespace Android.Content
             var stored = new Dictionary<string, string[]>();
             foreach (var kv in values)
             {
-                string type = kv.Value is int ? "int" : kv.Value is long ? "long" : kv.Value is float ? "float" : kv.Value is bool ? "boolean" : "string";
+                string type = kv.Value is int ? "int" : kv.Value is bool ? "boolean" : "string";
                 string v = kv.Value is bool b ? (b ? "true" : "false") : Convert.ToString(kv.Value, CultureInfo.InvariantCulture);
                 stored[kv.Key] = new[] { type, v };
             }
@@ -92,34 +86,25 @@ namespace Android.Content
         {
             readonly SharedPreferences prefs;
             readonly Dictionary<string, object> changes = new Dictionary<string, object>();
-            bool clear;
             internal Editor(SharedPreferences prefs) { this.prefs = prefs; }
 
             ISharedPreferencesEditor Put(string key, object value) { lock (changes) changes[key] = value; return this; }
             public ISharedPreferencesEditor PutString(string key, string value) { return Put(key, value); }
             public ISharedPreferencesEditor PutInt(string key, int value) { return Put(key, value); }
-            public ISharedPreferencesEditor PutLong(string key, long value) { return Put(key, value); }
-            public ISharedPreferencesEditor PutFloat(string key, float value) { return Put(key, value); }
             public ISharedPreferencesEditor PutBoolean(string key, bool value) { return Put(key, value); }
-            public ISharedPreferencesEditor Remove(string key) { return Put(key, null); }
-            public ISharedPreferencesEditor Clear() { clear = true; return this; }
 
             public bool Commit()
             {
                 lock (prefs.values)
                 {
-                    if (clear) prefs.values.Clear();
                     lock (changes)
                         foreach (var kv in changes)
                             if (kv.Value == null) prefs.values.Remove(kv.Key); else prefs.values[kv.Key] = kv.Value;
                     changes.Clear();
-                    clear = false;
                     prefs.Save();
                 }
                 return true;
             }
-
-            public void Apply() { Commit(); }
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the Android host (Mono.Android): the Android support libraries, Android.Runtime helpers, and namespaces imported with `using static`.
+// Stand-in for the Android host (Mono.Android): the Android support libraries, Android.Runtime helpers, and types imported with `using static` only.
 using System;
 using Android.Content;
 
@@ -17,18 +17,15 @@ namespace Android.Support.V7.Widget
 
 namespace Android.Support.V4.Content
 {
-    public class FileProvider : ContentProvider
+    public class FileProvider : Java.Lang.Object
     {
+        FileProvider() { }
+
         public static Android.Net.Uri GetUriForFile(Context context, string authority, Java.IO.File file)
         {
-            return Android.Net.Uri.Parse("content://" + authority + "/" + Uri.EscapeDataString(file.Path.TrimStart('/')));
+            return Android.Net.Uri.Parse("content://" + authority + "/" + Uri.EscapeDataString(file.ToString().TrimStart('/')));
         }
     }
-}
-
-namespace Android.Content
-{
-    public abstract class ContentProvider : Java.Lang.Object { }
 }
 
 namespace Android.Runtime

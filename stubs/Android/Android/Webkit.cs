@@ -19,18 +19,17 @@ namespace Android.Webkit
         internal string Html;
         readonly List<KeyValuePair<string, string>> history = new List<KeyValuePair<string, string>>();
         WebViewClient client;
-        WebChromeClient chrome;
 
         public WebView(Context context) : base(context) { }
+
+        public static void SetWebContentsDebuggingEnabled(bool enabled) { }
 
         public virtual WebSettings Settings { get { return settings; } }
         public virtual string Url { get; private set; }
 
-        public static void SetWebContentsDebuggingEnabled(bool enabled) { }
-
         public virtual void AddJavascriptInterface(Java.Lang.Object obj, string interfaceName) { JavascriptInterfaces[interfaceName] = obj; }
         public virtual void SetWebViewClient(WebViewClient client) { this.client = client; }
-        public virtual void SetWebChromeClient(WebChromeClient client) { chrome = client; }
+        public virtual void SetWebChromeClient(WebChromeClient client) { }
 
         public virtual void LoadDataWithBaseURL(string baseUrl, string data, string mimeType, string encoding, string historyUrl)
         {
@@ -38,12 +37,7 @@ namespace Android.Webkit
             Loaded(baseUrl ?? "about:blank");
         }
 
-        public virtual void LoadData(string data, string mimeType, string encoding)
-        {
-            Html = data;
-            Loaded("data:" + (mimeType ?? "text/html") + "," + data);
-        }
-
+        /// <summary>Recorded (AndroidHost.UrlsOpened); a "javascript:" URL is not run, a page is not fetched.</summary>
         public virtual void LoadUrl(string url)
         {
             AndroidHost.Opened(url);
@@ -72,17 +66,17 @@ namespace Android.Webkit
             history.Add(new KeyValuePair<string, string>(url, Html));
             UiLoop.Main.Post(() =>
             {
-                if (client != null) client.OnPageStarted(this, url, null);
-                if (chrome != null) chrome.OnProgressChanged(this, 100);
-                if (client != null) client.OnPageFinished(this, url);
+                if (client == null) return;
+                client.OnPageStarted(this, url, null);
+                client.OnPageFinished(this, url);
             });
         }
 
-        /// <summary>A link followed in the page: the client may take it, else it is loaded here.</summary>
+        /// <summary>A link followed in the page: the client may take it, else it is loaded here (with no client, the system opens it).</summary>
         internal void Navigate(string url)
         {
-            if (client == null) { AndroidHost.Opened(url); return; }
-            if (!client.ShouldOverrideUrlLoading(this, new WebResourceRequest(url))) LoadUrl(url);
+            if (client == null) AndroidHost.Opened(url);
+            else if (!client.ShouldOverrideUrlLoading(this, url)) LoadUrl(url);
         }
     }
 
@@ -97,37 +91,18 @@ namespace Android.Webkit
         public virtual void SetSupportZoom(bool support) { }
     }
 
-    public interface IValueCallback { void OnReceiveValue(Java.Lang.Object value); }
+    public interface IValueCallback { }
 
     public interface IDownloadListener { }
 
     public class WebResourceResponse : Java.Lang.Object { }
 
-    public interface IWebResourceRequest
-    {
-        Android.Net.Uri Url { get; }
-        bool IsForMainFrame { get; }
-        string Method { get; }
-    }
-
-    internal sealed class WebResourceRequest : Java.Lang.Object, IWebResourceRequest
-    {
-        internal WebResourceRequest(string url) { Url = Android.Net.Uri.Parse(url); }
-        public Android.Net.Uri Url { get; private set; }
-        public bool IsForMainFrame { get { return true; } }
-        public string Method { get { return "GET"; } }
-    }
-
     public class WebViewClient : Java.Lang.Object
     {
         public virtual bool ShouldOverrideUrlLoading(WebView view, string url) { return false; }
-        public virtual bool ShouldOverrideUrlLoading(WebView view, IWebResourceRequest request) { return ShouldOverrideUrlLoading(view, request.Url.ToString()); }
         public virtual void OnPageStarted(WebView view, string url, Bitmap favicon) { }
         public virtual void OnPageFinished(WebView view, string url) { }
     }
 
-    public class WebChromeClient : Java.Lang.Object
-    {
-        public virtual void OnProgressChanged(WebView view, int newProgress) { }
-    }
+    public class WebChromeClient : Java.Lang.Object { }
 }

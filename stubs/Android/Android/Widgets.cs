@@ -1,4 +1,4 @@
-// Stand-in for the Android host (Mono.Android): Android.Widget views.
+// Stand-in for the Android host (Mono.Android): Android.Widget views (a layout element of another name inflates as a plain View/ViewGroup).
 using Android.Content;
 using Android.Views;
 
@@ -8,11 +8,6 @@ namespace Android.Widget
     {
         public TextView(Context context) : base(context) { }
         public virtual string Text { get; set; }
-    }
-
-    public class EditText : TextView
-    {
-        public EditText(Context context) : base(context) { }
     }
 
     public class Button : TextView
@@ -26,6 +21,12 @@ namespace Android.Widget
         public void SetImageURI(Android.Net.Uri uri) { }
     }
 
+    public class ProgressBar : View
+    {
+        public ProgressBar(Context context) : base(context) { }
+    }
+
+    /// <summary>Plays nothing here.</summary>
     public class VideoView : View
     {
         public VideoView(Context context) : base(context) { }
@@ -34,25 +35,20 @@ namespace Android.Widget
         public void Start() { }
     }
 
-    public class MediaController : FrameLayout
-    {
-        public MediaController(Context context) : base(context) { }
-        public void SetAnchorView(View view) { }
-    }
-
-    public class ProgressBar : View
-    {
-        public ProgressBar(Context context) : base(context) { }
-    }
-
     public class FrameLayout : ViewGroup
     {
         public FrameLayout(Context context) : base(context) { }
 
         public new class LayoutParams : MarginLayoutParams
         {
-            public LayoutParams(int width, int height) : base(width, height) { }
+            internal LayoutParams() { }
         }
+    }
+
+    public class MediaController : FrameLayout
+    {
+        public MediaController(Context context) : base(context) { }
+        public void SetAnchorView(View view) { }
     }
 
     public class LinearLayout : ViewGroup
@@ -63,10 +59,5 @@ namespace Android.Widget
     public class RelativeLayout : ViewGroup
     {
         public RelativeLayout(Context context) : base(context) { }
-    }
-
-    public class ScrollView : FrameLayout
-    {
-        public ScrollView(Context context) : base(context) { }
     }
 }

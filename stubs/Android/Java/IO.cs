@@ -5,33 +5,26 @@ namespace Java.IO
 {
     public interface ISerializable { }
 
-    public class IOException : Java.Lang.Exception
-    {
-        public IOException() { }
-        public IOException(string message) : base(message) { }
-    }
+    public class IOException : Java.Lang.Exception { }
 
     public class File : Java.Lang.Object, ISerializable
     {
-        readonly string path;
+        internal readonly string Path;
 
-        public File(string pathname) { path = pathname; }
-        public File(string parent, string child) { path = string.IsNullOrEmpty(child) ? parent : System.IO.Path.Combine(parent, child); }
-        public File(File parent, string child) : this(parent.path, child) { }
+        public File(string pathname) { Path = pathname; }
+        public File(string parent, string child) { Path = string.IsNullOrEmpty(child) ? parent : System.IO.Path.Combine(parent, child); }
+        public File(File parent, string child) : this(parent.Path, child) { }
 
-        public string Path { get { return path; } }
-        public string AbsolutePath { get { return System.IO.Path.GetFullPath(path); } }
-        public bool Exists() { return System.IO.File.Exists(path) || System.IO.Directory.Exists(path); }
-        public bool Mkdirs() { if (Exists()) return false; System.IO.Directory.CreateDirectory(path); return true; }
+        public string AbsolutePath { get { return System.IO.Path.GetFullPath(Path); } }
+        public bool Exists() { return System.IO.File.Exists(Path) || System.IO.Directory.Exists(Path); }
+        public bool Mkdirs() { if (Exists()) return false; System.IO.Directory.CreateDirectory(Path); return true; }
         public bool SetReadable(bool readable) { return Exists(); }
-        public override string ToString() { return path; }
+        public override string ToString() { return Path; }
     }
 
     public abstract class OutputStream : Java.Lang.Object
     {
         public abstract void Write(byte[] buffer);
-        public virtual void Flush() { }
-        public virtual void Close() { }
     }
 
     public class FileOutputStream : OutputStream
@@ -56,7 +49,6 @@ namespace Java.Interop
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor, AllowMultiple = false)]
     public sealed class ExportAttribute : Attribute
     {
-        public ExportAttribute() { }
         public ExportAttribute(string name) { Name = name; }
         public string Name { get; private set; }
     }
