@@ -25,9 +25,11 @@ namespace Android.App
         static readonly List<string> toasts = new List<string>();
         static readonly List<string> urls = new List<string>();
 
-        /// <summary>Starts the activity named (class name or full name) with these extras, typed as the app reads them (int, string, bool ...), and returns it once its OnCreate/OnStart/OnResume ran.</summary>
+        /// <summary>Starts the activity named (class name or full name, from the assemblies beside the host) with these extras, typed as the app reads them (int, string, bool ...), and returns it once its OnCreate/OnStart/OnResume ran.</summary>
         public static Activity Start(string className, IDictionary<string, object> extras = null)
         {
+            foreach (var dll in System.IO.Directory.GetFiles(AppContext.BaseDirectory, "*.dll"))
+                try { Assembly.Load(AssemblyName.GetAssemblyName(dll)); } catch (Exception) { }
             var types = AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic).SelectMany(a =>
             {
                 try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); }

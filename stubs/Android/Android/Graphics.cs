@@ -70,11 +70,6 @@ namespace Android.Graphics
         /// <summary>No decoder here: answers null, as Android does for data it cannot decode.</summary>
         public static Bitmap DecodeByteArray(byte[] data, int offset, int length) { return null; }
     }
-
-    public class Camera : Java.Lang.Object
-    {
-        Camera() { }
-    }
 }
 
 namespace Android.Graphics.Drawables

@@ -42,6 +42,8 @@ namespace Android.Views
 
         public ViewGroup(Context context) : base(context) { }
 
+        public virtual void RemoveAllViews() { Children.Clear(); }
+
         internal override View Find(int id)
         {
             if (Id == id) return this;
