@@ -18,7 +18,6 @@ using WMMobileAndriodGUI.Class;
 using WMMobileAndriodGUI.Models;
 using WMMobileAndriodGUI.Views;
 using AlertDialog = Android.App.AlertDialog;
-using Camera = Android.Graphics.Camera;
 using Console = System.Console;
 
 namespace WMMobileAndriodGUI

@@ -16,11 +16,8 @@ using Android.Webkit;
 using Android.Content.PM;
 using Android.Graphics;
 
-using Bralerio.AppServices.DataServices.WM;
 using Bralerio.AppServices.Info.JalmeVia.WM;
 using WMMobileAndriodGUI.Views;
-using Bralerio.AppServices.Info.JalmeVia.Customer;
-using WMMobileAndriodGUI.Controls;
 using Java.IO;
 using Java.Interop;
 using System.Threading;

@@ -17,11 +17,7 @@ using WMMobileAndriodGUI.Views;
 using System.Threading;
 using Android.Graphics;
 
-using Bralerio.AppServices.DataServices.Customer;
 
-using Bralerio.AppServices.DataServices.RIA;
-using Bralerio.AppServices.DataServices.WM;
-using WMMobileAndriodGUI.Controls;
 using Java.IO;
 using Android.Runtime;
 using Android.Views;

@@ -12,7 +12,6 @@ using WMMobileAndriodGUI.Class;
 using System.Threading;
 
 using Bralerio.AppServices.Info.JalmeVia.WM;
-using WMMobileAndriodGUI.WMServices;
 using Newtonsoft.Json;
 using static WMMobileAndriodGUI.Class.CommonFunctions;
 using Android.Content.PM;

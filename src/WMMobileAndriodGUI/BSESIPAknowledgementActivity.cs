@@ -9,7 +9,6 @@ using Android.Webkit;
 using Android.Widget;
 using WMMobileAndriodGUI.Views;
 using WMMobileAndriodGUI.Class;
-using BraleRio.SecureCategory;
 using System.Text.RegularExpressions;
 using System.Web;
 

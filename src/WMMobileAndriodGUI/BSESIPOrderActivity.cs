@@ -14,8 +14,6 @@ using Android.Views;
 using Android.Graphics;
 using System.Web;
 using Java.Interop;
-using WMMobileAndriodGUI.Mutual_Fund.BSE_SIP;
-using Bralerio.AppServices.Config;
 
 namespace WMMobileAndriodGUI
 {

@@ -7,8 +7,6 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using Android.Webkit;
-using WMMobileAndriodGUI.Model;
-using WMMobileAndriodGUI.Core;
 using WMMobileAndriodGUI.Views;
 using System.Threading;
 using System.Net;

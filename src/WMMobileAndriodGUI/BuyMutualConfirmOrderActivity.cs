@@ -11,7 +11,6 @@ using System.Net;
 using System.Web;
 using WMMobileAndriodGUI.Class;
 using Bralerio.AppServices.Info.JalmeVia.WM;
-using WMMobileAndriodGUI.HelperClasses;
 
 namespace WMMobileAndriodGUI
 {

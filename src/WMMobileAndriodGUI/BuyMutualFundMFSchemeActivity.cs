@@ -13,18 +13,12 @@ using Android.Widget;
 
 using Java.Interop;
 
-using Bralerio.AppServices.Portfolio.Data;
 using Bralerio.AppServices.Info.JalmeVia.WM;
 
 using WMMobileAndriodGUI;
 using WMMobileAndriodGUI.Class;
-using WMMobileAndriodGUI.ControlHelpers;
 
-using WMMobileAndriodGUI.Adapters;
-using WMMobileAndriodGUI.Controls;
-using WMMobileAndriodGUI.DBAccess;
 using WMMobileAndriodGUI.Models;
-using WMMobileAndriodGUI.Utility;
 using WMMobileAndriodGUI.Views;
 
 using static WMMobileAndriodGUI.Views.BuyMutualFundMFScheme;

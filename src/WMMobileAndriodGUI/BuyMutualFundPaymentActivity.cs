@@ -17,15 +17,11 @@ using WMMobileAndriodGUI.Class;
 using Newtonsoft.Json;
 using System.Net;
 using Bralerio.AppServices.Info;
-using Bralerio.AppServices.Info.FA;
 using Bralerio.AppServices.Info.JalmeVia;
 using Bralerio.AppServices.Info.JalmeVia.WM;
-using WMMobileAndriodGUI.Model;
 using System.Linq;
 using System.Net.Http;
-using WMMobileAndriodGUI.Model.ClientClasses;
 using Android.Gms.Gcm;
-using WMMobileAndriodGUI.Utilities;
 
 
 namespace WMMobileAndriodGUI

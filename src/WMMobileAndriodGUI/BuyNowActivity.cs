@@ -8,14 +8,11 @@ using Android.Widget;
 using Android.Views;
 using static WMMobileAndriodGUI.Model.ClientClasses.CommonValues;
 using WMMobileAndriodGUI.Views;
-using WMMobileAndriodGUI.Model;
 using Android.Runtime;
 using System.Web;
 
-using WMMobileAndriodGUI.Utilities;
 using WMMobileAndriodGUI.Class;
 using Bralerio.AppServices.Info.JalmeVia.WM;
-using WMMobileAndriodGUI.Model.ClientClasses;
 using Bralerio.AppServices.Info.JalmeVia;
 using Newtonsoft.Json;
 

@@ -19,16 +19,13 @@ using Android.Widget;
 
 using Bralerio.AppServices.Info.JalmeVia.WM;
 
-using WMMobileAndriod.Adapter;
 
 using WMMobileAndriodGUI.Views;
-using Bralerio.AppServices.Info.WLProduct;
 using System.Net.NetworkInformation;
 using WMMobileAndriodGUI.Class;
 using System.ServiceModel.Description;
 using Java.Interop;
 using Newtonsoft.Json;
-using WMMobileAndriodGUI.ServiceDefinition;
 
 
 namespace WMMobileAndriodGUI

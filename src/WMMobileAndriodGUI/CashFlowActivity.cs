@@ -15,12 +15,9 @@ using Android.Webkit;
 using Android.Widget;
 
 using Bralerio.AppServices.Info.JalmeVia.WM;
-using WMMobileAndriod.Adapter;
 
 using WMMobileAndriodGUI.Class;
 using WMMobileAndriodGUI.Views;
-using WMMobileAndriodGUI.ServiceDefinition;
-using WMMobileAndriodGUI.BaseClasses;
 using System.Net.NetworkInformation;
 using Java.Interop;
 using Newtonsoft.Json;

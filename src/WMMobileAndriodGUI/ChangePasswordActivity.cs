@@ -11,7 +11,6 @@ using System.Net;
 using System.Threading;
 using System.Web;
 using WMMobileAndriodGUI.Class;
-using WMMobileAndriodGUI.MFServ;
 using WMMobileAndriodGUI.Views;
 
 namespace WMMobileAndriodGUI

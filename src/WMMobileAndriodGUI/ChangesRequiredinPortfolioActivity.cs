@@ -11,9 +11,6 @@ using System.Net;
 using System.Reflection;
 using System.Web;
 using WMMobileAndriodGUI.Class;
-using WMMobileAndriodGUI.Fragments;
-using WMMobileAndriodGUI.Model;
-using WMMobileAndriodGUI.MFServ;
 
 using WMMobileAndriodGUI.Views;
 using Bralerio.AppServices.Info.JalmeVia.WM;

@@ -10,7 +10,6 @@ using System.Net;
 using System.Numeric;
 using System.Web;
 using WMMobileAndriodGUI.Class;
-using WMMobileAndriodGUI.MFServ;
 using WMMobileAndriodGUI.Views;
 
 namespace WMMobileAndriodGUI

@@ -7,8 +7,6 @@ using Android.Util;
 using Android.Webkit;
 using Android.Widget;
 using Java.Interop;
-using WMMobileAndriodGUI.Adapters;
-using WMMobileAndriodGUI.Service;
 using WMMobileAndriodGUI.Views;
 using System;
 using System.Collections.Generic;

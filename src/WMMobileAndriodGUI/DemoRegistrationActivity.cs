@@ -17,8 +17,6 @@ using Java.Interop;
 using Exception = System.Exception;
 using String = System.String;
 using WMMobileAndriodGUI.Class;
-using WMMobileAndriodGUI.Common;
-using WMMobileAndriodGUI.Model;
 
 
 namespace WMMobileAndriodGUI

@@ -11,9 +11,7 @@ using System.Net;
 using System.Web;
 using Java.Interop;
 using Bralerio.AppServices.Info.JalmeVia.WM;
-using WMMobileAndriodGUI.Output;
 using System.Collections.Specialized;
-using WMMobileAndriodGUI.Network;
 using WMMobileAndriodGUI.Class;
 using WMMobileAndriodGUI.Views;
 

@@ -13,7 +13,6 @@ using Android.Widget;
 using WMMobileAndriodGUI.Views;
 using Java.Interop;
 using System.Threading;
-using Bralerio.AppServices.Info.JalmeVia.SPServices;
 using Bralerio.AppServices.Info.JalmeVia.WM;
 using System.Net;
 

@@ -11,7 +11,6 @@ using Android.Webkit;
 using Bralerio.AppServices.Info.JalmeVia.WM;
 using System.Web;
 using WMMobileAndriodGUI.Views;
-using BaseView;
 
 namespace WMMobileAndriodGUI
 {

@@ -14,8 +14,6 @@ using Android.Webkit;
 using Android.Widget;
 
 using WMMobileAndriodGUI.Views.Insurance;
-using WMMobileAndriodGUI.Models.Login;
-using WMMobileAndriodGUI.Sales_Globals;
 using WMMobileAndriodGUI.Activities.Insurance;
 
 using Java.Interop;

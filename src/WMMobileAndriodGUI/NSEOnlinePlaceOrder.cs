@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Web;
-using System.Web.Services;
 using Android.App;
 using Android.Content;
 using Android.Graphics;

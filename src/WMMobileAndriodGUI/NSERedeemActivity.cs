@@ -12,7 +12,6 @@ using Android.Webkit;
 using Android.Widget;
 using Android.Net;
 using System.Net;
-using WMMobileAndriodGUI.Common;
 using Bralerio.AppServices.Info.JalmeVia.WM;
 using Java.Interop;
 using Java.Util;

@@ -7,7 +7,6 @@ using Android.OS;
 using Android.Webkit;
 using WMMobileAndriodGUI.Class;
 using Bralerio.AppServices.Info.JalmeVia.WM;
-using Bralerio.AppServices.Info.Base;
 using System.Net;
 using System.Collections.Generic;
 using System.Threading;

@@ -14,7 +14,6 @@ using Java.Interop;
 using System.Web;
 using WMMobileAndriodGUI.Views;
 using Bralerio.AppServices.Info;
-using ZXing.Mobile;
 using WMMobileAndriodGUI.Class;
 using WMMobileAndriodGUI;
 using Bralerio.AppServices.Info.JalmeVia.WM;

@@ -15,8 +15,6 @@ using System.Web;
 using System.Threading;
 using System.Xml.Serialization;
 
-using Bralerio.AppProducts.MobileAppCore.NativeDataAccess;
-using Bralerio.AppServices.Info.JalmeVia.IF;
 using Bralerio.AppServices.Info.JalmeVia.WM;
 
 using Java.Interop;

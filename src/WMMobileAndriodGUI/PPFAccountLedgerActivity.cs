@@ -13,8 +13,6 @@ using Android.Widget;
 using Java.Lang;
 using WMMobileAndriodGUI.Class;
 
-using Bralerio.AppProducts.MobileAppCore.NativeDataAccess;
-using Bralerio.AppServices.Info.JalmeVia.IF;
 using Bralerio.AppServices.Info.JalmeVia.WM;
 
 

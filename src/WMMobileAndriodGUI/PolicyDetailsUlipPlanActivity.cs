@@ -12,7 +12,6 @@ using System.Net;
 using System.Threading;
 using System.Web;
 using WMMobileAndriodGUI.Views;
-using WMDataService;
 using Bralerio.AppServices.Info.JalmeVia.WM;
 using System.ServiceModel;
 using Newtonsoft.Json;

@@ -9,7 +9,6 @@ using WMMobileAndriodGUI.Views;
 using System.Collections.Specialized;
 using WMMobileAndriodGUI.Class;
 using System.Threading;
-using WMMobileAndriodGUI.LoadData;
 using System.Linq;
 using System.Collections.Generic;
 using Android.Graphics;

@@ -17,7 +17,6 @@ using System.Web;
 using Java.IO;
 using System.Net.Http;
 using Java.Net;
-using WMMobileAndriodGUI.ServiceReference;
 using Bralerio.AppServices.Info;
 
 namespace WMMobileAndriodGUI

@@ -1,7 +1,6 @@
 using Android.App;
 using Android.Content.PM;
 using Android.Webkit;
-using ClassProjectLibreary.WMMobileAndriodGUI;
 using Java.Interop;
 using System;
 using System.Linq;
@@ -11,7 +10,6 @@ using WMMobileAndriodGUI.Class;
 using WMMobileAndriodGUI.Models;
 using WMMobileAndriodGUI.Views;
 using static Android.Webkit.WebView;
-using ZCommon;
 
 namespace WMMobileAndriodGUI
 {

@@ -2,7 +2,6 @@ using Android.App;
 using Android.Content;
 using Android.Content.PM;
 using Android.Webkit;
-using ClassProjectLibreary.WMMobileAndriodGUI;
 using Bralerio.AppServices.Info.JalmeVia.WM;
 using Java.Interop;
 using System;
@@ -10,12 +9,9 @@ using System.Collections.Generic;
 using System.Net;
 using System.Web;
 using WMMobileAndriodGUI.Class;
-using WMMobileAndriodGUI.Constants;
-using WMMobileAndriodGUI.Eenum;
 using WMMobileAndriodGUI.Models;
 using WMMobileAndriodGUI.Views;
 using static Android.Webkit.WebView;
-using ZCommon;
 
 namespace WMMobileAndriodGUI
 {

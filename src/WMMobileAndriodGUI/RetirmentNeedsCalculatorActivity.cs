@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Net;
 using System.Web;
 using WMMobileAndriodGUI.Class;
-using WMMobileAndriodGUI.Model;
 using WMMobileAndriodGUI.Views;
 using System.Numeric;
 

@@ -8,7 +8,6 @@ using Android.Widget;
 using System;
 using System.Numeric;
 using WMMobileAndriodGUI.Class;
-using WMMobileAndriodGUI.Model;
 using WMMobileAndriodGUI.Views;
 using System.Web;
 

@@ -20,7 +20,6 @@ using Java.Interop;
 using Java.IO;
 using Java.Lang;
 using Newtonsoft.Json;
-using WMMobileAndriodGUI.Views.Templates.MemberPersonal.Life;
 using String = Java.Lang.String;
 using Object = Java.Lang.Object;
 using WMMobileAndriodGUI.Class;

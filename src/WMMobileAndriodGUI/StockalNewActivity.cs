@@ -11,7 +11,6 @@ using System.Collections.Specialized;
 using System.Net;
 using System.Web;
 using SupportToolbar = Android.Support.V7.Widget.Toolbar;
-using WMMobileAndriodGUI.Model;
 using WMMobileAndriodGUI.Class;
 using WMMobileAndriodGUI.Views;
 

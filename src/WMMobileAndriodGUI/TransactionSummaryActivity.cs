@@ -8,19 +8,16 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using Bralerio.AppServices.Info.JalmeVia.WM;
-using WMMobileAndriodGUI.Model;
 using System.Threading;
 using Android.Webkit;
 using System.Net;
 using WMMobileAndriodGUI.Class;
-using Bralerio.AppServices.Info.VM;
 using System.Web;
 using System.Collections.Specialized;
 using Newtonsoft.Json;
 using System.IO;
 using System.Net.Http;
 using RemoveDuplicateItems;
-using Bralerio.AppServices.Info.WM;
 using WMMobileAndriodGUI.Views;
 
 namespace WMMobileAndriodGUI

@@ -12,7 +12,6 @@ using System.Collections.Specialized;
 using Android.Graphics;
 using Android.Content;
 using System.Xml.Serialization;
-using WMMobileAndriodGUI.WMDataService;
 using System.ServiceModel;
 using System.Threading;
 using Newtonsoft.Json;

@@ -10,7 +10,6 @@ using System.Collections.Generic;
 using System.Net;
 using System.Threading;
 using System.Web;
-using WMMobileAndriodGUI.Common;
 using WMMobileAndriodGUI.Views.Insurance;
 
 namespace WMMobileAndriodGUI.Activities.Insurance

@@ -14,13 +14,10 @@ using Android.Graphics;
 using System.Collections.Generic;
 using WMMobileAndriodGUI.Views.Insurance;
 using Bralerio.AppServices.Info.JalmeVia.WM;
-using WMMobileAndriodGUI.Services.Http;
-using WMMobileAndriodGUI.Exceptions;
 using WMMobileAndriodGUI.Views;
 
 using System.Threading;
 using System.Collections.Specialized;
-using WMMobileAndriodGUI.Views.Profile;
 using Android.Support.V4.Widget;
 using Android.Support.V4.View;
 using Android.Support.V7.Widget;

@@ -14,7 +14,6 @@ using Android.Webkit;
 using Android.Widget;
 using Bralerio.AppServices.Info.JalmeVia.WM;
 using WMMobileAndriodGUI.Class;
-using WMMobileAndriodGUI.Model;
 using WMMobileAndriodGUI.Views.Insurance;
 
 namespace WMMobileAndriodGUI.Activities.Insurance

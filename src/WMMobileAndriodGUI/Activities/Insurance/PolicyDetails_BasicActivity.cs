@@ -13,9 +13,7 @@ using System.Threading;
 using System.Collections.Specialized;
 using System.Web;
 using System.Net;
-using WMMobileAndriodGUI.Views.Mobile;
 using WMMobileAndriodGUI.Class;
-using WMMobileAndriodGUI.Model;
 using Bralerio.AppServices.Info.JalmeVia.WM;
 using System.Net.Http;
 
