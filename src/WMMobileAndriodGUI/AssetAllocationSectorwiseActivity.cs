@@ -13,7 +13,7 @@ using System.Threading;
 
 using Bralerio.AppServices.Info.JalmeVia.WM;
 using Newtonsoft.Json;
-using static WMMobileAndriodGUI.Class.CommonFunctions;
+using static WMMobileAndriodGUI.CommonFunctions;
 using Android.Content.PM;
 
 namespace WMMobileAndriodGUI

@@ -6,7 +6,7 @@ using Android.OS;
 using Android.Support.V4.App;
 using Android.Widget;
 using Android.Views;
-using static WMMobileAndriodGUI.Model.ClientClasses.CommonValues;
+using static WMMobileAndriodGUI.CommonValues;
 using WMMobileAndriodGUI.Views;
 using Android.Runtime;
 using System.Web;

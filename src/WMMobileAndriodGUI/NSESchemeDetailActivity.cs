@@ -21,7 +21,7 @@ namespace WMMobileAndriodGUI
     /// NoHistory means this screen is not kept on the back stack, so leaving it for confirmation or
     /// a fresh copy of itself does not return to this instance.
     /// </summary>
-    [Activity(Label = "NSESchemeDetailActivity", Theme = "@style/Theme.Common", NoHistory = true, ScreenOrientation = Android.Content.PM.ScreenOrientation.Portrait, WindowSoftInputMode = SoftInput.AdjustResize)]            
+    [Activity(Label = "NSESchemeDetailActivity", Theme = "@style/Theme.Common", NoHistory = true, ScreenOrientation = Android.Content.PM.ScreenOrientation.Portrait, WindowSoftInputMode = Android.Views.SoftInput.AdjustResize)]            
     public class NSESchemeDetailActivity : Activity
     {
         NSESchemeModel nseSchemeModel;

@@ -418,7 +418,7 @@ namespace WMMobileAndriodGUI
 
         public class JScript2CSharp : BaseJScript2CSharp
         {
-            WMMobileAndriodGUI.WMServices.WMServicesClient wmService;
+            WMServicesClient wmService;
             WMDataServiceFactory wmDataService;
             Context context;
 

@@ -22,7 +22,6 @@ using Android.Support.V4.Content;
 using Android.Support.V4.App;
 using Android.Runtime;
 using Android.Gms.Gcm;
-using static WMMobileAndriodGUI.Views.Templates.MemberPersonalMenu;
 using WMMobileAndriodGUI;
 using System.Collections.Specialized;
 using System.Web;
