@@ -90,7 +90,7 @@ namespace WMMobileAndriodGUI
                 // AMC choice only once this line has run.
                 webViewClient.onMemberIndexChanged += GetBSEAmcListForAMC;
 
-                BSESIPOrde BsesipOrde1 = new BSESIPOrde { Model = bsesipOrderModel };
+                BSESIPOrder BsesipOrde1 = new BSESIPOrder { Model = bsesipOrderModel };
                 string page = WebUtility.HtmlDecode(BsesipOrde1.GenerateString());
 
                 // A SIPType of "2" shows the SIP caption. Every other value, including null, shows
@@ -225,7 +225,7 @@ namespace WMMobileAndriodGUI
 
 
 
-                BSESIPOrde BsesipOrde1 = new BSESIPOrde { Model = bsesipOrderModel };
+                BSESIPOrder BsesipOrde1 = new BSESIPOrder { Model = bsesipOrderModel };
                 string page = WebUtility.HtmlDecode(BsesipOrde1.GenerateString());
                 if (CommonValues.SIPType == "2")
                 {
@@ -392,7 +392,7 @@ namespace WMMobileAndriodGUI
                     bsesipOrderModel.LookUpFolino = new List<LookUpItemInfo>(_lookupOutputInfo.LookUpResult);
 
                 }
-                BSESIPOrde BsesipOrde1 = new BSESIPOrde { Model = bsesipOrderModel };
+                BSESIPOrder BsesipOrde1 = new BSESIPOrder { Model = bsesipOrderModel };
                 string page = WebUtility.HtmlDecode(BsesipOrde1.GenerateString());
                 if (CommonValues.SIPType == "2")
                 {
@@ -584,7 +584,7 @@ namespace WMMobileAndriodGUI
                     bsesipOrderModel.LookUpSIPDays = CommonValues.LookUpSipDays;
                     bsesipOrderModel.LookUpSIPYear = CommonValues.LookUpSipYear;
                 }
-                BSESIPOrde BsesipOrde1 = new BSESIPOrde() { Model = bsesipOrderModel };
+                BSESIPOrder BsesipOrde1 = new BSESIPOrder() { Model = bsesipOrderModel };
                 string page = WebUtility.HtmlDecode(BsesipOrde1.GenerateString());
                 if (CommonValues.SIPType == "2")
                 {
@@ -697,7 +697,7 @@ namespace WMMobileAndriodGUI
                     bsesipOrderModel.LookUpSIPYear = new List<LookUpItemInfo>(_lookupOutputInfo.LookUpResult);
                     CommonValues.LookUpSipYear = bsesipOrderModel.LookUpSIPYear;
                 }
-                BSESIPOrde BsesipOrde1 = new BSESIPOrde { Model = bsesipOrderModel };
+                BSESIPOrder BsesipOrde1 = new BSESIPOrder { Model = bsesipOrderModel };
                 string page = WebUtility.HtmlDecode(BsesipOrde1.GenerateString());
                 if (CommonValues.SIPType == "2")
                 {

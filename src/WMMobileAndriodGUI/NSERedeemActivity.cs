@@ -110,7 +110,7 @@ namespace WMMobileAndriodGUI
             try
             {
                 lookUpInputInfo = new LookUpInputInfo();
-                lookUpInputInfo.LookUpType = (int)LookUpType.NSEAMC;
+                lookUpInputInfo.LookUpType = (int)CommonValues.LookUpType.NSEAMC;
                 lookUpInputInfo.Filters = new ParameterInfo[1];
                 lookUpInputInfo.Filters[0] = new ParameterInfo();
                 lookUpInputInfo.Filters[0].ParamName = "GroupID";
@@ -186,7 +186,7 @@ namespace WMMobileAndriodGUI
             try
             {
                 lookUpInputInfo = new LookUpInputInfo();
-                lookUpInputInfo.LookUpType = (int)LookUpType.NSEAMCFOLIOCUST;
+                lookUpInputInfo.LookUpType = (int)CommonValues.LookUpType.NSEAMCFOLIOCUST;
                 // All five filters must be filled. A null slot in the array would be sent as is.
                 lookUpInputInfo.Filters = new ParameterInfo[5];
                 lookUpInputInfo.Filters[0] = new ParameterInfo();
@@ -276,7 +276,7 @@ namespace WMMobileAndriodGUI
             try
             {
                 lookUpInputInfo = new LookUpInputInfo();
-                lookUpInputInfo.LookUpType = (int)LookUpType.NSEAMCFOLIOCUST;
+                lookUpInputInfo.LookUpType = (int)CommonValues.LookUpType.NSEAMCFOLIOCUST;
                 lookUpInputInfo.Filters = new ParameterInfo[5];
                 lookUpInputInfo.Filters[0] = new ParameterInfo();
                 lookUpInputInfo.Filters[0].ParamName = "AMCID";
@@ -360,7 +360,7 @@ namespace WMMobileAndriodGUI
             try
             {
                 lookUpInputInfo = new LookUpInputInfo();
-                lookUpInputInfo.LookUpType = (int)LookUpType.NSEAMCFUND;
+                lookUpInputInfo.LookUpType = (int)CommonValues.LookUpType.NSEAMCFUND;
                 lookUpInputInfo.Filters = new ParameterInfo[3];
                 lookUpInputInfo.Filters[0] = new ParameterInfo();
                 lookUpInputInfo.Filters[0].ParamName = "AMCID";
