@@ -34,6 +34,13 @@ namespace Java.Lang
         readonly string value;
         public String(string value) { this.value = value ?? ""; }
         public override string ToString() { return value; }
+        /// <summary>Java's split: the regex splits the text, trailing empty strings are dropped.</summary>
+        public string[] Split(string regex)
+        {
+            var parts = new System.Collections.Generic.List<string>(System.Text.RegularExpressions.Regex.Split(value, regex));
+            while (parts.Count > 1 && parts[parts.Count - 1].Length == 0) parts.RemoveAt(parts.Count - 1);
+            return parts.ToArray();
+        }
         public static string ValueOf(Object obj) { return obj == null ? "null" : obj.ToString(); }
         public static string ValueOf(int i) { return i.ToString(CultureInfo.InvariantCulture); }
         public static string ValueOf(double d) { return d.ToString(CultureInfo.InvariantCulture); }
