@@ -13,6 +13,7 @@ using Bralerio.AppServices.Info.JalmeVia.WM;
 using Java.Interop;
 using System.Net;
 using WMMobileAndriodGUI.Class;
+using SelbeRex;
 
 namespace WMMobileAndriodGUI
 {

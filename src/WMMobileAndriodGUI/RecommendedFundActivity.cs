@@ -9,6 +9,7 @@ using System.Web;
 using WMMobileAndriodGUI.Class;
 using WMMobileAndriodGUI.Models;
 using WMMobileAndriodGUI.Views;
+using SelbeRex.Views;
 using static Android.Webkit.WebView;
 
 namespace WMMobileAndriodGUI
