@@ -181,8 +181,8 @@ namespace WMMobileAndriodGUI
                     InfoData.amcCodeID = temp[1];
                     InfoData.fundName = temp[2];
                     InfoData.Investment = temp[3];
-                    InfoData.amcName = temp[4];
-                    InfoData.amcID = temp[5];
+                    InfoData.amcName = temp[5];
+                    InfoData.amcID = temp[4];
                     InfoData.amcCode = temp[8];
                     InfoData.OrderID = i.ToString();
                     InfoList.Add(InfoData);
