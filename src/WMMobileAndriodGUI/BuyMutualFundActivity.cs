@@ -58,9 +58,7 @@ namespace WMMobileAndriodGUI
                 }
                 webViewClient.onMemberIndexChanged += GetAccountData;
 
-                var buymutfund = new BuyMutualFund { Model = buymutualfundmodel };
-                string page = WebUtility.HtmlDecode(buymutfund.GenerateString());
-                webView.LoadDataWithBaseURL("file:///android_asset/", page, "text/html", "UTF-8", null);
+                webView.LoadDataWithBaseURL("file:///android_asset/", RenderPage(), "text/html", "UTF-8", null);
             }
             catch (Exception ex)
             {
@@ -68,6 +66,13 @@ namespace WMMobileAndriodGUI
                 RunOnUiThread(() => comfun.ShowAlert("My Wealth", comfun.ExceptionMsg(), this));
                 if (progressDialog != null) progressDialog.Dismiss();
             }
+        }
+
+        string RenderPage()
+        {
+            var buymutfund = new BuyMutualFund { Model = buymutualfundmodel };
+            string page = WebUtility.HtmlDecode(buymutfund.GenerateString());
+            return page.Replace("[Caption]", CommonValues.SIPType == "2" ? "SIP Mutual Fund" : "Buy Mutual Fund");
         }
 
         /// <summary>
@@ -265,8 +270,7 @@ namespace WMMobileAndriodGUI
                     buymutualfundmodel.BSEResult = new List<BSEAccountInfo>(accountOutput.BSEAccountData);
                 }
 
-                var buymutfund = new BuyMutualFund { Model = buymutualfundmodel };
-                string page = WebUtility.HtmlDecode(buymutfund.GenerateString());
+                string page = RenderPage();
                 RunOnUiThread(() =>
                 {
                     webstr.LoadDataWithBaseURL("file:///android_asset/", page, "text/html", "UTF-8", null);
