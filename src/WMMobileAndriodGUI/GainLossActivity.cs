@@ -101,7 +101,7 @@ namespace WMMobileAndriodGUI
             try
             {
                 lookupInput = new LookUpInputInfo();
-                lookupInput.LookUpType = (int)LookUpType.ViewMemberCode;
+                lookupInput.LookUpType = (int)CommonValues.LookUpType.ViewMemberCode;
                 // The group ID is sent as the "GroupID" filter with an empty group code and
                 // "IsHeadMemb" set to "1".
                 lookupInput.Filters = new ParameterInfo[] { new ParameterInfo() { ParamName = "GroupID", ParamValue = groupMembID.ToString() },
