@@ -137,6 +137,7 @@ namespace WMMobileAndriodGUI
             try
             {
                 lookUpOuputInfo = e.Result;
+                CommonValues.LookUpOutput = lookUpOuputInfo;
                 homeModel.LookUpResult = new List<LookUpItemInfo>(lookUpOuputInfo.LookUpResult);
                 // Group-wise first load. membID_M is never assigned here, so it passes 0, which
                 // GetHomeData overrides anyway.
