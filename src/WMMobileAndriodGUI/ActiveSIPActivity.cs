@@ -69,6 +69,7 @@ namespace WMMobileAndriodGUI
                     Model = activeSIPModel
                 };
                 string page = WebUtility.HtmlDecode(view.GenerateString());
+                page = page.Replace("[Caption]", "Active SIPs");
                 webStr.LoadDataWithBaseURL("file:///android_asset/", page, "text/html", "UTF-8", null);
             }
             catch
@@ -190,6 +191,7 @@ namespace WMMobileAndriodGUI
                     Model = activeSIPModel
                 };
                 string page = WebUtility.HtmlDecode(view.GenerateString());
+                page = page.Replace("[Caption]", "Active SIPs");
                 RunOnUiThread(() =>
                 {
                     webstr.LoadDataWithBaseURL("file:///android_asset/", page, "text/html", "UTF-8", null);
