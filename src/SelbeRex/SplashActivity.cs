@@ -1254,7 +1254,7 @@ namespace SelbeRex
 
                 Bralerio.AppServices.Info.JalmeVia.WM.ValidateOnbordingInputInfo objmob = new Bralerio.AppServices.Info.JalmeVia.WM.ValidateOnbordingInputInfo();
 
-                objmob.IFAID = IFAID.ToString();
+                objmob.IFAID1 = IFAID;
                 objmob.IFADetails = CommonValues.IFADetails;
                 WMDataServiceFactory wmDataService = new WMDataServiceFactory();
                 wmService = wmDataService.GetWMDataService(this);

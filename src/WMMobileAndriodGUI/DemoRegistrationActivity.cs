@@ -51,7 +51,7 @@ namespace WMMobileAndriodGUI
 
             demoregistrationmodel = new DemoRegistrationModel();
                       demoregistrationmodel.ThemeType = CommonValues.ThemeType;
-            WMMobileAndriodGUI.Views.DemoRegistration obj = new WMMobileAndriodGUI.Views.DemoRegistration() { Model = demoregistrationmodel };
+            SelbeRex.Views.DemoRegistration obj = new SelbeRex.Views.DemoRegistration() { Model = demoregistrationmodel };
             string page = WebUtility.HtmlDecode(obj.GenerateString());
             page = page.Replace("[Caption]", "Demo Registration");
             webView.LoadDataWithBaseURL("file:///android_asset/", page, "text/html", "UTF-8", null);
@@ -94,7 +94,7 @@ namespace WMMobileAndriodGUI
             {
                 if (e.Result.IsValidOTP)
                 {
-                    WMMobileAndriodGUI.Views.DemoRegistration demoRegistration = new WMMobileAndriodGUI.Views.DemoRegistration() { Model = demoregistrationmodel };
+                    SelbeRex.Views.DemoRegistration demoRegistration = new SelbeRex.Views.DemoRegistration() { Model = demoregistrationmodel };
 
                     demoregistrationmodel.OTPflag = "Y";
                     string page = WebUtility.HtmlDecode(demoRegistration.GenerateString());
@@ -106,7 +106,7 @@ namespace WMMobileAndriodGUI
                 }
                 else
                 {
-                    WMMobileAndriodGUI.Views.DemoRegistration demoRegistration = new WMMobileAndriodGUI.Views.DemoRegistration() { Model = demoregistrationmodel };
+                    SelbeRex.Views.DemoRegistration demoRegistration = new SelbeRex.Views.DemoRegistration() { Model = demoregistrationmodel };
                     demoregistrationmodel.OTPflag = "N";
                     string page = WebUtility.HtmlDecode(demoRegistration.GenerateString());
                     page = page.Replace("[Caption]", "Buy Mutual Fund");
