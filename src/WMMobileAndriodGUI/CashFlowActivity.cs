@@ -76,9 +76,9 @@ namespace WMMobileAndriodGUI
                 // If the group lookup was already fetched and cached in CommonValues, it is reused
                 // and cash flows are requested at once. Otherwise the lookup runs first on a
                 // worker thread and its completion handler makes the request.
-                if (WMMobileAndriodGUI.Class.CommonValues.LookUpOutput != null)
+                if (CommonValues.LookUpOutput != null)
                 {
-                    cashFlowModel.LookUpResult = new List<LookUpItemInfo>(WMMobileAndriodGUI.Class.CommonValues.LookUpOutput.LookUpResult);
+                    cashFlowModel.LookUpResult = new List<LookUpItemInfo>(CommonValues.LookUpOutput.LookUpResult);
                     GetCashFlowData(Convert.ToBoolean(isGroupWise), isGroupWise ? CommonValues.GroupID : CommonValues.MemberID);
                 }
                 else
@@ -86,7 +86,7 @@ namespace WMMobileAndriodGUI
                     progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
                     ThreadStart threadStart = new ThreadStart(delegate
                     {                   
-                        GetGroupMembers(WMMobileAndriodGUI.Class.CommonValues.GroupID);                        
+                        GetGroupMembers(CommonValues.GroupID);                        
                     });
                     new Thread(threadStart).Start();
                 }

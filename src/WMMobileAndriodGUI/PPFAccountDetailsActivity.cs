@@ -20,7 +20,6 @@ using Bralerio.AppServices.Info.JalmeVia.WM;
 using Java.Interop;
 using Java.Lang;
 using System.Net;
-using System.Reflection;
 using WMMobileAndriodGUI.Views;
 using WMMobileAndriodGUI.Class;
 

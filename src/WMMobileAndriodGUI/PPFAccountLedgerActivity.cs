@@ -18,7 +18,6 @@ using Bralerio.AppServices.Info.JalmeVia.WM;
 
 using Java.Interop;
 using System.Net;
-using System.Reflection;
 using WMMobileAndriodGUI.Views;
 using System.Threading;
 using System.Web;
