@@ -150,6 +150,7 @@ namespace WMMobileAndriodGUI
         public string EventType_Insurance_Model { get; set; }
         public EventListInfo EventResult { get; set; }
         public PolicyBasicInfo PolicyBasicDetails { get; set; }
+        public List<PremiumDueInfo> PremiumDueResult { get; set; }
         public string DueDate { get; set; }
         public string InvestmentDate { get; set; }
         public string MaturityDate { get; set; }
