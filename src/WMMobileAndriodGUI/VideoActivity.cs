@@ -10,6 +10,7 @@ using Java.Lang;
 using Android.Media;
 using Android.Webkit;
 using Xamarin.Android;
+using Android.Runtime;
 using Android.Net;
 using System.IO;
 using Android.Graphics.Drawables;
