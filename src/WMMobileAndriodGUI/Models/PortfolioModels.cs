@@ -219,6 +219,20 @@ namespace WMMobileAndriodGUI
         public string IsNegXirr { get; set; }
     }
 
+    public class GoalWisePortfolioModel
+    {
+        public GoalWisePortfolioModel()
+        {
+            PageHeader = CommonValues.getPageHeader();
+            Marquee = CommonValues.MarqueeText;
+        }
+
+        public string ThemeType { get; set; }
+        public string PageHeader { get; set; }
+        public string Marquee { get; set; }
+        public List<Models.GoalWiseModels> GoalWiseResult { get; set; }
+    }
+
     public class GainLossModel
     {
         public GainLossModel()

@@ -108,6 +108,20 @@ namespace WMMobileAndriodGUI
         public string OTPflag { get; set; }
     }
 
+    public class MessagesModel
+    {
+        public MessagesModel()
+        {
+            PageHeader = CommonValues.getPageHeader();
+            Marquee = CommonValues.MarqueeText;
+        }
+
+        public string ThemeType { get; set; }
+        public string PageHeader { get; set; }
+        public string Marquee { get; set; }
+        public System.Collections.Generic.List<string> Notifications { get; set; }
+    }
+
     public class OtherServicesModel
     {
         public OtherServicesModel()
@@ -124,6 +138,19 @@ namespace WMMobileAndriodGUI
     public class ReportaIssueModel
     {
         public ReportaIssueModel()
+        {
+            PageHeader = CommonValues.getPageHeader();
+            Marquee = CommonValues.MarqueeText;
+        }
+
+        public string ThemeType { get; set; }
+        public string PageHeader { get; set; }
+        public string Marquee { get; set; }
+    }
+
+    public class RequestServiceModel
+    {
+        public RequestServiceModel()
         {
             PageHeader = CommonValues.getPageHeader();
             Marquee = CommonValues.MarqueeText;
