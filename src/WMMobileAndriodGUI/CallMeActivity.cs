@@ -97,7 +97,7 @@ namespace WMMobileAndriodGUI
                 objServiceRequest = new Bralerio.AppServices.Info.JalmeVia.WM.ServiceRequestInputInfo();
                 objServiceRequest.RequestID = 0;
                 objServiceRequest.GroupID = CommonValues.GroupID;
-                objServiceRequest.RequestType = Convert.ToInt32(WMMobileAndriodGUI.Model.ClientClasses.CommonValues.ReportRequestType.CallMeBack);
+                objServiceRequest.RequestType = Convert.ToInt32(CommonValues.ReportRequestType.CallMeBack);
                 objServiceRequest.RequestDate = date;
                 objServiceRequest.RequestTimeSlot = timezone;
                 objServiceRequest.RequestTypeofIDs = reportselection;

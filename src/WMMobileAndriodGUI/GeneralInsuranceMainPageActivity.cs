@@ -158,7 +158,7 @@ namespace WMMobileAndriodGUI
 
                 portValModel.IsDataLoaded = true;
 
-                var htmlString = new WMMobileAndriodGUI.Views.Insurance.GeneralInsuranceMainPage
+                var htmlString = new WMMobileAndriodGUI.Views.NonLifePortfolio
                 {
                     Model = portValModel
                 };

@@ -75,7 +75,7 @@ namespace WMMobileAndriodGUI
                 // Stored as "poliKey~prodID", e.g. "1042~7"; OnPageFinished sends it to the page
                 // to select the current policy.
                 CommonValues.PoliKeyProdID = poliKey.ToString()+"~"+prodID.ToString();
-                var policyDetailsPage = new PolicyDetails { Model = policyDetailsModel };
+                var policyDetailsPage = new PolicyDetailsUlipPlan { Model = policyDetailsModel };
                 string page = WebUtility.HtmlDecode(policyDetailsPage.GenerateString());
                 page=page.Replace("[Caption]", "Policy Details");
 

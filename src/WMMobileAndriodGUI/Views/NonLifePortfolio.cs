@@ -28,9 +28,9 @@ WriteLiteral("<html>\r\n<head>\r\n    <meta charset=\"utf-8\" />\r\n    <meta na
 "       isGroupWise = 1;\r\n            }\r\n            else {\r\n                isG" +
 "roupWise = 0;\r\n            }\r\n            var parameters = isGroupWise + \'~\' + " +
 "groupMembID;\r\n            location.href = \"hybrid:\" + \"GetLifePortfolio\" + \"?\"" +
-" + parameters;\r\n\r\n        }\r\n\r\n        function GetPolicyDetails(PoliKey, Pr" +
-"oductID, MemberID) {\r\n            JScript2CSharp.getpolicydetails(PoliKey, Pro" +
-"ductID, MemberID);\r\n        }\r\n        function SetValues(id) {\r\n            " +
+" + parameters;\r\n\r\n        }\r\n\r\n        function GetPolicyDetails(PoliKey, Me" +
+"mberID, NLPoliType, ProdType, Plan) {\r\n            JScript2CSharp.GetPolicyDetails(PoliKey, Me" +
+"mberID, NLPoliType, ProdType, Plan);\r\n        }\r\n        function SetValues(id) {\r\n            " +
 "document.getElementById(\'selectGroupMembers\').value = id;\r\n\r\n            var " +
 "isDataLoaded = \'");
             
@@ -166,7 +166,7 @@ WriteLiteral("</td>\r\n                </tr>\r\n");
 
 WriteLiteral("                <tr");
 
-WriteAttribute("onclick", " onclick=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", ("GetPolicyDetails(\'"), true), System.Tuple.Create<string, object, bool>("", (item.PoliKey), false), System.Tuple.Create<string, object, bool>("", ("\',\'"), true), System.Tuple.Create<string, object, bool>("", (item.ProductID), false), System.Tuple.Create<string, object, bool>("", ("\',\'"), true), System.Tuple.Create<string, object, bool>("", (item.MemberID), false), System.Tuple.Create<string, object, bool>("", ("\')"), true)});
+WriteAttribute("onclick", " onclick=\"", "\"", new System.Tuple<string, object, bool>[]{System.Tuple.Create<string, object, bool>("", ("GetPolicyDetails(\'"), true), System.Tuple.Create<string, object, bool>("", (item.PoliKey), false), System.Tuple.Create<string, object, bool>("", ("\',"), true), System.Tuple.Create<string, object, bool>("", (item.MemberID), false), System.Tuple.Create<string, object, bool>("", (",\'"), true), System.Tuple.Create<string, object, bool>("", (item.NLPoliType), false), System.Tuple.Create<string, object, bool>("", ("\',\'"), true), System.Tuple.Create<string, object, bool>("", (item.ProdType), false), System.Tuple.Create<string, object, bool>("", ("\',\'"), true), System.Tuple.Create<string, object, bool>("", (item.Plan), false), System.Tuple.Create<string, object, bool>("", ("\')"), true)});
 
 WriteLiteral(">\r\n                    <td align=\"left\">");
 

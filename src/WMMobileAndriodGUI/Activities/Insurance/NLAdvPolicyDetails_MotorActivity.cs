@@ -66,7 +66,7 @@ namespace WMMobileAndriodGUI.Activities.Insurance
             // A "GetPolicyDetails" link with an empty or "F" type reloads details for the chosen
             // key in this screen through this event.
             webViewClient.onPoliKeyIndexChanged += GetPolicyDetailsData;
-            WMMobileAndriodGUI.Views.Insurance.NLAdvMotorPolicyDetails view = new WMMobileAndriodGUI.Views.Insurance.NLAdvMotorPolicyDetails { Model = policyDetailsModel };
+            WMMobileAndriodGUI.Views.Insurance.NLPolicyDetails_Basic view = new WMMobileAndriodGUI.Views.Insurance.NLPolicyDetails_Basic { Model = policyDetailsModel };
             // This first render has IsDataLoaded false, so the page shows while the service calls
             // are still running. The page is rendered again once the details arrive.
             string page = WebUtility.HtmlDecode(view.GenerateString());
@@ -238,7 +238,7 @@ namespace WMMobileAndriodGUI.Activities.Insurance
                 // model with null sections.
                 policyDetailsModel.IsDataLoaded = true;
 
-                WMMobileAndriodGUI.Views.Insurance.NLAdvMotorPolicyDetails view = new WMMobileAndriodGUI.Views.Insurance.NLAdvMotorPolicyDetails { Model = policyDetailsModel };
+                WMMobileAndriodGUI.Views.Insurance.NLPolicyDetails_Basic view = new WMMobileAndriodGUI.Views.Insurance.NLPolicyDetails_Basic { Model = policyDetailsModel };
                 // The HTML is generated on this thread; only the WebView call goes through
                 // RunOnUiThread.
                 string page = WebUtility.HtmlDecode(view.GenerateString());

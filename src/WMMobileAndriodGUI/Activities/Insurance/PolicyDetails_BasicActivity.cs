@@ -386,7 +386,7 @@ namespace WMMobileAndriodGUI.Activities.Insurance
             [Java.Interop.Export("lifeportfolio")]
             public void LifePortfolio(Java.Lang.String groupMembID, Java.Lang.String isGroupWise)
             {
-                var Screen = new Intent(context, typeof(Activities.LifePortfolioActivity));
+                var Screen = new Intent(context, typeof(LifePortfolioActivity));
                 Screen.PutExtra("IsGroupWise", Java.Lang.Integer.ValueOf(isGroupWise.ToString()));
                 Screen.PutExtra("GroupMembID", Java.Lang.Integer.ValueOf(groupMembID.ToString()));
                 context.StartActivity(Screen);
