@@ -76,6 +76,36 @@ namespace WMMobileAndriodGUI
         public double TotalPrem { get; set; }
     }
 
+    public class PremiumDueModel
+    {
+        public PremiumDueModel()
+        {
+            PageHeader = CommonValues.getPageHeader();
+            Marquee = CommonValues.MarqueeText;
+        }
+
+        public string ThemeType { get; set; }
+        public string PageHeader { get; set; }
+        public string Marquee { get; set; }
+        public List<PremiumDueInfo> PremiumDueResult { get; set; }
+        public List<PremiumDueInfo> PremiumDueMemberwiseResult { get; set; }
+        public double TotalPrem { get; set; }
+    }
+
+    public class InsuranceSummaryModel
+    {
+        public InsuranceSummaryModel()
+        {
+            PageHeader = CommonValues.getPageHeader();
+            Marquee = CommonValues.MarqueeText;
+        }
+
+        public string ThemeType { get; set; }
+        public string PageHeader { get; set; }
+        public string Marquee { get; set; }
+        public InsuranceSummaryInfo InsuranceSummaryData { get; set; }
+    }
+
     public class InsuranceCoverModel
     {
         public InsuranceCoverModel()
