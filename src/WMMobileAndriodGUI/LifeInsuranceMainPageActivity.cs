@@ -462,7 +462,7 @@ namespace WMMobileAndriodGUI
             }
 
             [JavascriptInterface]
-            [Export("general")]
+            [Export("openGeneralInsurance")]
             public void General()
             {
                 var general = new Intent(context, typeof(GeneralInsuranceMainPageActivity));

@@ -219,18 +219,8 @@ WriteLiteral("</td>\r\n                  </tr>\r\n");
 
 WriteLiteral("\r\n            </table>\r\n\r\n        </div>\r\n\r\n        <div id=\"bottomBlueCon" +
 "tainerSmall\">\r\n            <a class=\"button_001\" style=\"display: block;\" onclic" +
-"k=\"GetInsuranceSummary()\"><i class=\"fa fa-pencil-square-o bigT_01\"></i><span>In" +
-"surance Summary</span></a>\r\n            <a class=\"button_001\" style=\"display: " +
-"block;\" onclick=\"GetPremiumCalenderData()\"><i class=\"fa fa-calendar\"></i><spa" +
-"n>Premium Calendar</span></a>\r\n            <a class=\"button_001\" style=\"display" +
-": block;\" onclick=\"GetCashFlowData()\"><i class=\"fa fa-bar-chart\"></i><span>Cash" +
-" flow Chart</span></a>\r\n\r\n            <a class=\"button_001\" style=\"display: bl" +
-"ock;\" onclick=\"GetEventData()\"><i class=\"fa fa-clock-o bigT_01\"></i> <span>Upco" +
-"ming Event List</span></a>\r\n            <a class=\"button_001\" style=\"display: b" +
-"lock;\" onclick=\"GetOutstandingEventData()\"><i class=\"fa fa-clock-o bigT_01\"></i" +
-"> <span>Outstanding Event List</span></a>\r\n            <a class=\"button_001\" s" +
-"tyle=\"display: block;\" onclick=\"GetUlipPlanData()\"><i class=\"fa fa-bar-chart\"></i" +
-"><span>Your ULIP Policies</span></a>\r\n\r\n        </div>\r\n        <!-- bottomBl" +
+"k=\"JScript2CSharp.openLifeInsurance()\"><i class=\"fa fa-folder-open-o bigT_01\"></i><span>Li" +
+"fe Insurance</span></a>\r\n\r\n        </div>\r\n        <!-- bottomBl" +
 "ueContainerSmall div end -->\r\n\r\n\r\n\r\n             </div>\r\n        <div class" +
 "=\"footer fixed\">\r\n            <span class=\"marquee\">");
 
