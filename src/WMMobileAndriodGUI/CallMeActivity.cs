@@ -134,7 +134,7 @@ namespace WMMobileAndriodGUI
                     if (objM.Status == "1")
                     {
                         Intent intent = new Intent(this, typeof(RequestServiceActivity));
-                        intent.PutExtra("ShowComeSoonMessage", 1);
+                        intent.PutExtra("ShowComeSoonMessage", "1");
                         this.StartActivity(intent);
                     }
                 }

@@ -146,7 +146,7 @@ namespace WMMobileAndriodGUI
                     if (results.Status == "1")
                     {
                         Intent webView = new Intent(this, typeof(WMMobileAndriodGUI.RequestServiceActivity));
-                        webView.PutExtra("ShowComeSoonMessage", 1);
+                        webView.PutExtra("ShowComeSoonMessage", "1");
                         StartActivity(webView);
                     }
                 }
