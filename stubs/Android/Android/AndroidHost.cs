@@ -118,16 +118,16 @@ namespace Android.App
         /// <summary>The first WebView in the activity's content view, or null.</summary>
         public static WebView FindWebView(Activity activity)
         {
-            return activity == null ? null : Run(() => First<WebView>(activity.Content));
+            return activity == null ? null : Run(() => First<WebView>(activity.Content, v => v.Html != null || v.Url != null) ?? First<WebView>(activity.Content, v => true));
         }
 
-        static T First<T>(View view) where T : View
+        static T First<T>(View view, Func<T, bool> shown) where T : View
         {
-            if (view is T found) return found;
+            if (view is T found && shown(found)) return found;
             if (view is ViewGroup group)
                 foreach (var child in group.Children)
                 {
-                    var t = First<T>(child);
+                    var t = First<T>(child, shown);
                     if (t != null) return t;
                 }
             return null;
