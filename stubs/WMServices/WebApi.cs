@@ -1,0 +1,103 @@
+// Stands in for the WM back end's JSON web APIs that the app posts to (CommonFunctions.CallWebAPI:
+// POST {base}/api/{controller}/{action}, a JSON body, a JSON answer) and for the e-docket file links.
+using System;
+using System.IO;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
+using System.Threading.Tasks;
+using Microsoft.AspNetCore.Http;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace WMServices.StandIn
+{
+    public static class WebApi
+    {
+        // The key texts the app encrypts the adviser id with, one per screen that posts it.
+        static readonly string[] Keys = { "APP_KEY_PLACEHOLDER", "<ENCRYPTION_KEY>", "YOUR_ENCRYPTION_KEY", "ENCRYPTION_KEY_PLACEHOLDER" };
+
+        public static async Task<IResult> Answer(HttpContext ctx, string controller, string action)
+        {
+            string body;
+            using (var reader = new StreamReader(ctx.Request.Body)) body = await reader.ReadToEndAsync();
+            JObject input = string.IsNullOrWhiteSpace(body) ? new JObject() : JObject.Parse(body);
+            Adviser a = Store.Data.Adviser;
+            bool adviserKnown = AdviserID((string)input["IFAID"]) == a.IFAID;
+            switch (controller + "/" + action)
+            {
+                case "Customer/GetIFADetail":
+                    if (!adviserKnown) return Results.NotFound();
+                    return Json(new { IFAID = a.IFAID.ToString(), EmaiID = a.Email, SplashLogo = (string)null, MobiNo = a.Mobile, ThemeType = a.ThemeType, WEDomaNameFull = "https://" + a.Domain });
+                case "FundData/GetRecommendedFund":
+                    if (!adviserKnown) return Results.NotFound();
+                    return Json(RecommendedFunds((int?)input["FundCategory"] ?? 0, (string)input["RankingBasis"], (int?)input["TopX"] ?? 10));
+                case "BSEMFData/GetBSEPaymentStatus":
+                    if (!adviserKnown) return Results.NotFound();
+                    long orderID;
+                    SavedOrder o = long.TryParse((string)input["OrderID"], out orderID)
+                        ? Store.Locked(() => Store.Orders.FirstOrDefault(x => x.OrderID == orderID && x.ClientCode == ((string)input["ClientCode"] ?? "").Trim())) : null;
+                    if (o == null) return Json(new { Status = "0", ResponseError = "Order not found", PaymentStatus = "" });
+                    return Json(new { Status = "1", ResponseError = "", PaymentStatus = o.PaymentRef != null ? "Payment Approved" : "Awaiting Payment" });
+            }
+            return Results.NotFound();
+        }
+
+        public static IResult Document(string fileID)
+        {
+            Document d = Store.Data.Documents.FirstOrDefault(x => x.FileID == fileID.Split('.')[0]);
+            if (d == null) return Results.NotFound();
+            return Results.Text(d.Category + " - " + d.Ref + "\n" + d.Description + "\n" + Store.NameOf(d.MembID) + "\n", "text/plain");
+        }
+
+        /// <summary>The adviser id the app sends: plain, or AES-256-CBC under one of its key texts (IV first, Base64).</summary>
+        public static int AdviserID(string sent)
+        {
+            int id;
+            if (string.IsNullOrEmpty(sent)) return 0;
+            if (int.TryParse(sent.Split('~')[0], out id)) return id;
+            byte[] all;
+            try { all = Convert.FromBase64String(sent); } catch (FormatException) { return 0; }
+            if (all.Length < 32) return 0;
+            foreach (string key in Keys)
+            {
+                try
+                {
+                    using (Aes aes = Aes.Create())
+                    {
+                        aes.Key = SHA256.HashData(Encoding.UTF8.GetBytes(key));
+                        byte[] plain = aes.DecryptCbc(all.Skip(16).ToArray(), all.Take(16).ToArray(), PaddingMode.PKCS7);
+                        if (int.TryParse(Encoding.UTF8.GetString(plain), out id)) return id;
+                    }
+                }
+                catch (CryptographicException) { }
+            }
+            return 0;
+        }
+
+        static object RecommendedFunds(int category, string rankingBasis, int top)
+        {
+            var funds = Store.Data.Funds.Where(f => category <= 0 || f.CateID == category).ToList();
+            Func<Fund, double> rank = f => Store.PeriodReturn(f, rankingBasis, true);
+            Func<Fund, string, string> r = (f, basis) => Store.PeriodReturn(f, basis, true).ToString("0.00");
+            return new
+            {
+                FundPerformance = funds.OrderByDescending(rank).Take(top <= 0 ? 10 : top).Select(f => new
+                {
+                    FundID = f.FundID.ToString(), AMCName = Store.AmcOf(f.AMCID).Name, AMCID = f.AMCID.ToString(), RegiFundCode = f.SchemeCode,
+                    DividendFlag = "G", FundShortName = f.Short, FundFullName = f.Name, FundCategory = Store.CategoryName(f.CateID), FundClass = f.Class,
+                    ClassRank = (funds.Where(y => y.Class == f.Class).OrderByDescending(rank).ToList().IndexOf(f) + 1).ToString(),
+                    OneWeek = r(f, "W~1"), OneMonth = r(f, "M~1"), ThreeMonths = r(f, "M~3"), OneYear = r(f, "Y~1"), ThreeYears = r(f, "Y~3"),
+                    FiveYears = r(f, "Y~5"), Inception = r(f, "I~0"), ExpenRati = f.Expense.ToString("0.00"),
+                    SharpeRatio = ((Store.PeriodReturn(f, "Y~3", true) - 6.5) / (f.CateID == 2 ? 1.2 : 14)).ToString("0.00"),
+                    StandardDeviation = f.CateID == 2 ? "1.20" : "14.00", Beta = f.CateID == 2 ? "0.10" : "0.95",
+                    AlphaRatio = (Store.PeriodReturn(f, "Y~3", true) - funds.Where(y => y.CateID == f.CateID).Average(y => Store.PeriodReturn(y, "Y~3", true))).ToString("0.00"),
+                    VRRank = "0"
+                }).ToList(),
+                FundSubCategory = funds.Select(f => f.Class).Distinct().Select(c => new { FundSubCateId = Store.FundClasses.IndexOf(c) + 1 + "", FundSubCateName = c }).ToList()
+            };
+        }
+
+        static IResult Json(object o) { return Results.Text(JsonConvert.SerializeObject(o), "application/json"); }
+    }
+}
