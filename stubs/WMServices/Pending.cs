@@ -16,32 +16,18 @@ namespace WMServices.StandIn
         public string GetFundSnapShotInfoJson(string InputInfo) { throw new NotImplementedException("GetFundSnapShotInfoJson is not answered by the stand-in yet"); }
         public string GetGrowthCalculatorDataJson(string InputInfo) { throw new NotImplementedException("GetGrowthCalculatorDataJson is not answered by the stand-in yet"); }
         public string GetIncrementalSIPCalculatorDataJson(string InputInfo) { throw new NotImplementedException("GetIncrementalSIPCalculatorDataJson is not answered by the stand-in yet"); }
-        public InsuranceCoverOutputInfo GetInsuranceCover(InsuranceCoverInputInfo insuranceCoverInputInfo) { throw new NotImplementedException("GetInsuranceCover is not answered by the stand-in yet"); }
-        public string GetInsuranceSummaryJson(string InputInfo) { throw new NotImplementedException("GetInsuranceSummaryJson is not answered by the stand-in yet"); }
         public string GetISINDetailsJson(string InputInfo) { throw new NotImplementedException("GetISINDetailsJson is not answered by the stand-in yet"); }
-        public string GetLIPortFolioValuationJson(string InputInfo) { throw new NotImplementedException("GetLIPortFolioValuationJson is not answered by the stand-in yet"); }
         public string GetMandateIDJson(string InputInfo) { throw new NotImplementedException("GetMandateIDJson is not answered by the stand-in yet"); }
         public string GetNetPaymentGatewayJson(string InputInfo) { throw new NotImplementedException("GetNetPaymentGatewayJson is not answered by the stand-in yet"); }
-        public NLClaimIntimateOutputInfo GetNLClaimIntemateDetails(NLClaimIntimateInputInfo inputInfo) { throw new NotImplementedException("GetNLClaimIntemateDetails is not answered by the stand-in yet"); }
-        public NLClaimIntimateMailOutputInfo GetNLClaimIntemateMailDetails(NLClaimIntimateMailInputInfo inputInfo) { throw new NotImplementedException("GetNLClaimIntemateMailDetails is not answered by the stand-in yet"); }
-        public LookUpOutputInfo GetNLLookUp(LookUpInputInfo lookUpInputInfo) { throw new NotImplementedException("GetNLLookUp is not answered by the stand-in yet"); }
-        public string GetNLLookUpJson(string InputInfo) { throw new NotImplementedException("GetNLLookUpJson is not answered by the stand-in yet"); }
-        public string GetNLPolicyDetailsJson(string InputInfo) { throw new NotImplementedException("GetNLPolicyDetailsJson is not answered by the stand-in yet"); }
-        public string GetNLPolicyMotorDetailsJson(string InputInfo) { throw new NotImplementedException("GetNLPolicyMotorDetailsJson is not answered by the stand-in yet"); }
-        public string GetNLPortFolioValuationJson(string InputInfo) { throw new NotImplementedException("GetNLPortFolioValuationJson is not answered by the stand-in yet"); }
         public string GetNSEMarketValueJson(string InputInfo) { throw new NotImplementedException("GetNSEMarketValueJson is not answered by the stand-in yet"); }
         public string GetNSEMinAmtJson(string InputInfo) { throw new NotImplementedException("GetNSEMinAmtJson is not answered by the stand-in yet"); }
         public string GetNSEOrderDetailsJson(string InputInfo) { throw new NotImplementedException("GetNSEOrderDetailsJson is not answered by the stand-in yet"); }
         public GetNSEValidateOutPutData GetNSEValidateOPT(GetNSEValidInputdata inputInfo) { throw new NotImplementedException("GetNSEValidateOPT is not answered by the stand-in yet"); }
-        public string GetPolicyDetailsJson(string InputInfo) { throw new NotImplementedException("GetPolicyDetailsJson is not answered by the stand-in yet"); }
-        public string GetPremiumCalendarJson(string InputInfo) { throw new NotImplementedException("GetPremiumCalendarJson is not answered by the stand-in yet"); }
-        public string GetPremiumDueJson(string InputInfo) { throw new NotImplementedException("GetPremiumDueJson is not answered by the stand-in yet"); }
         public string GetSearchMutualFundInfoJson(string searchMutualFundInputInfo) { throw new NotImplementedException("GetSearchMutualFundInfoJson is not answered by the stand-in yet"); }
         public string GetSIPComparisonDataJson(string InputInfo) { throw new NotImplementedException("GetSIPComparisonDataJson is not answered by the stand-in yet"); }
         public string GetSIPDelayCalculatorDataJson(string InputInfo) { throw new NotImplementedException("GetSIPDelayCalculatorDataJson is not answered by the stand-in yet"); }
         public string GetSIPPerformanceDataJson(string InputInfo) { throw new NotImplementedException("GetSIPPerformanceDataJson is not answered by the stand-in yet"); }
         public string GetTrnPreferNSEBSEJson(string InputInfo) { throw new NotImplementedException("GetTrnPreferNSEBSEJson is not answered by the stand-in yet"); }
-        public string GetUlipPolicyDetailsJson(string InputInfo) { throw new NotImplementedException("GetUlipPolicyDetailsJson is not answered by the stand-in yet"); }
         public string SaveBSEOrderJson(string InputInfo) { throw new NotImplementedException("SaveBSEOrderJson is not answered by the stand-in yet"); }
         public string SaveBSESIPOrderJson(string InputInfo) { throw new NotImplementedException("SaveBSESIPOrderJson is not answered by the stand-in yet"); }
         public string SaveNSEOrderJson(string InputInfo) { throw new NotImplementedException("SaveNSEOrderJson is not answered by the stand-in yet"); }

@@ -10,6 +10,7 @@ using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Routing;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging;
 using SoapCore;
 
 namespace WMServices.StandIn
@@ -37,6 +38,7 @@ namespace WMServices.StandIn
             string url = builder.Configuration["urls"] ?? DefaultUrl;
             Uri uri = new Uri(url.Split(';')[0].Replace("://*", "://127.0.0.1").Replace("://+", "://127.0.0.1"));
             builder.WebHost.UseUrls(uri.Scheme + "://127.0.0.1:" + uri.Port);
+            builder.Logging.AddFilter("Microsoft", LogLevel.Warning).AddFilter("Microsoft.Hosting.Lifetime", LogLevel.Information);
             builder.Services.AddSoapCore();
             builder.Services.AddHttpContextAccessor();
             builder.Services.AddSingleton<IWMServices, WMService>();

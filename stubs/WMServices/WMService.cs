@@ -249,6 +249,12 @@ namespace WMServices.StandIn
                     return Items(Store.FundClasses.Select((c, i) => Item(i + 1, c)));
                 case 9: // SIP frequencies
                     return Items(new[] { Item("M", "Monthly"), Item("Q", "Quarterly"), Item("W", "Weekly") });
+                case 34: // ULIP policies of a member (or a group) as "PoliKey~ProductID"
+                    {
+                        int grp = FilterInt(input, "GroupID");
+                        List<int> who = grp != 0 ? Store.Who(grp, true) : Store.Who(FilterInt(input, "MembID"), false);
+                        return Items(D.LifePolicies.Where(p => p.Type == "ULIP" && who.Contains(p.MembID)).Select(p => Item(p.PoliKey + "~" + p.ProductID, p.Plan + " - " + p.No)));
+                    }
                 case 10: // funds, by name and AMC
                     {
                         int fundID = FilterInt(input, "FundID");
