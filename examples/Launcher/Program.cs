@@ -44,7 +44,7 @@ namespace Launcher
                     Console.WriteLine("step failed: " + e.GetBaseException().Message);
                     return 1;
                 }
-                if (!AndroidHost.WaitIdle(TimeSpan.FromSeconds(60))) Console.WriteLine("(still busy after 60 s)");
+                if (!AndroidHost.WaitIdle(TimeSpan.FromSeconds(60), 1500)) Console.WriteLine("(still busy after 60 s)");
                 var top = AndroidHost.Top;
                 Console.WriteLine("activity: " + (top == null ? "(none)" : top.GetType().Name));
                 var web = top == null ? null : AndroidHost.FindWebView(top);
