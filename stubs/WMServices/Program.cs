@@ -38,7 +38,7 @@ namespace WMServices.StandIn
             string url = builder.Configuration["urls"] ?? DefaultUrl;
             Uri uri = new Uri(url.Split(';')[0].Replace("://*", "://127.0.0.1").Replace("://+", "://127.0.0.1"));
             builder.WebHost.UseUrls(uri.Scheme + "://127.0.0.1:" + uri.Port);
-            builder.Logging.AddFilter("Microsoft", LogLevel.Warning).AddFilter("Microsoft.Hosting.Lifetime", LogLevel.Information);
+            builder.Logging.AddFilter("Microsoft", LogLevel.Warning).AddFilter("SoapCore", LogLevel.Warning).AddFilter("Microsoft.Hosting.Lifetime", LogLevel.Information);
             builder.Services.AddSoapCore();
             builder.Services.AddHttpContextAccessor();
             builder.Services.AddSingleton<IWMServices, WMService>();
@@ -54,6 +54,8 @@ namespace WMServices.StandIn
             });
             app.MapPost("/api/{controller}/{action}", (Func<HttpContext, string, string, Task<IResult>>)WebApi.Answer);
             app.MapGet("/EDocket/{fileID}", (Func<string, IResult>)WebApi.Document);
+            app.MapGet("/BSEPayment/{client}/{orders}", (string client, string orders) => WebApi.PaymentPage("BSE", client, orders));
+            app.MapGet("/NSEPayment/{client}/{orders}", (string client, string orders) => WebApi.PaymentPage("NSE", client, orders));
             return app;
         }
     }

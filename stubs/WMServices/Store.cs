@@ -93,11 +93,12 @@ namespace WMServices.StandIn
         public double Xirr { get { return Store.XirrOf(new[] { this }); } }
     }
 
+    /// <summary>An order the app placed (BSE or NSE purchase, redemption, switch, SIP registration).</summary>
     public class SavedOrder
     {
-        public long OrderID; public string Exchange, Type, Status, ClientCode, Scheme, SchemeCode, FolioNo, Remark, PaymentRef;
-        public int MembID, GroupID, FundID, AMCID; public double Amount, Units; public DateTime Date; public string Frequency; public int SipDay, Installments;
-        public string Mandate; public DateTime SipStart;
+        public long OrderID; public string Exchange, Type, Status, ClientCode, FolioNo, Remark, PaymentRef, Mandate, PaymentMode;
+        public int MembID, FundID, ToFundID, SipDay, Installments; public double Amount, Units; public DateTime Date, SipStart; public bool OtpPending;
+        public bool Invested { get { return Status == "Success" || Status == "Placed"; } }
     }
 
     public static class Store
@@ -227,8 +228,11 @@ namespace WMServices.StandIn
                     list.Add(MakeTxn(f, d, s.Type == "SWP" ? "SWP" : "SIP", s.Amount));
             lock (Gate)
             {
-                foreach (SavedOrder o in Orders.Where(o => o.FundID == fo.FundID && o.MembID == fo.MembID && o.FolioNo == fo.FolioNo && o.Status == "Allotted"))
-                    list.Add(MakeTxn(f, o.Date, o.Type == "Purchase" ? "Purchase" : "Redemption", o.Amount));
+                foreach (SavedOrder o in Orders.Where(o => o.Invested && o.MembID == fo.MembID && o.FolioNo == fo.FolioNo && o.Type != "SIP"))
+                {
+                    if (o.FundID == fo.FundID) list.Add(MakeTxn(f, o.Date, o.Type == "Purchase" ? "Purchase" : o.Type == "Switch" ? "Switch Out" : "Redemption", o.Amount));
+                    if (o.Type == "Switch" && o.ToFundID == fo.FundID) list.Add(MakeTxn(f, o.Date, "Switch In", o.Amount));
+                }
             }
             return list.OrderBy(t => t.Date).ToList();
         }
@@ -273,6 +277,26 @@ namespace WMServices.StandIn
             h.Since = h.Txns.Count > 0 ? h.Txns[0].Date : Data.MarketAsOn;
             return h;
         }
+
+        /// <summary>The member's folio of a fund under a folio number, opened when the first order for it goes through.</summary>
+        public static Folio FolioFor(int membID, int fundID, string folioNo)
+        {
+            lock (Gate)
+            {
+                Folio f = Data.Folios.FirstOrDefault(x => x.MembID == membID && x.FundID == fundID && (string.IsNullOrEmpty(folioNo) || x.FolioNo == folioNo));
+                if (f != null) return f;
+                if (string.IsNullOrEmpty(folioNo))
+                {
+                    Folio same = Data.Folios.FirstOrDefault(x => x.MembID == membID && FundOf(x.FundID).AMCID == FundOf(fundID).AMCID);
+                    folioNo = same != null ? same.FolioNo : (9000000 + Data.Folios.Count * 37 + membID % 1000).ToString();
+                }
+                f = new Folio { FolioID = Data.Folios.Max(x => x.FolioID) + 1, FolioNo = folioNo, MembID = membID, FundID = fundID, Txns = new List<object[]>() };
+                Data.Folios = new List<Folio>(Data.Folios) { f };
+                return f;
+            }
+        }
+
+        public static void AddSip(Sip s) { lock (Gate) { s.SIPID = Data.SIPs.Max(x => x.SIPID) + 1; Data.SIPs = new List<Sip>(Data.SIPs) { s }; } }
 
         public static List<Holding> Holdings(IEnumerable<int> members, int fundCateID = 0)
         {

@@ -50,6 +50,16 @@ namespace WMServices.StandIn
             return Results.Text(d.Category + " - " + d.Ref + "\n" + d.Description + "\n" + Store.NameOf(d.MembID) + "\n", "text/plain");
         }
 
+        /// <summary>The exchange's payment page for an investor's orders awaiting payment (read only; paying goes through the net banking gateway).</summary>
+        public static IResult PaymentPage(string exchange, string client, string orders)
+        {
+            var ids = orders.Split('-').Select(o => { long v; return long.TryParse(o, out v) ? v : 0; }).ToList();
+            var list = Store.Locked(() => Store.Orders.Where(o => o.Exchange == exchange && o.ClientCode == client && ids.Contains(o.OrderID)).ToList());
+            if (list.Count == 0) return Results.NotFound();
+            string rows = string.Join("", list.Select(o => "<tr><td>" + o.OrderID + "</td><td>" + Store.FundOf(o.FundID).Name + "</td><td>" + o.Amount.ToString("0.00") + "</td><td>" + o.Status + "</td></tr>"));
+            return Results.Content("<html><body><h3>" + exchange + " payment - " + client + "</h3><table>" + rows + "</table><p>Total " + list.Sum(o => o.Amount).ToString("0.00") + "</p></body></html>", "text/html");
+        }
+
         /// <summary>The adviser id the app sends: plain, or AES-256-CBC under one of its key texts (IV first, Base64).</summary>
         public static int AdviserID(string sent)
         {
