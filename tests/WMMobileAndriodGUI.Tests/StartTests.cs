@@ -62,5 +62,16 @@ namespace WMMobileAndriodGUI.Tests
             Assert.Contains("Rajesh Mehta", page);
             Assert.Contains("Arjun Mehta", page);
         }
+
+        [Fact]
+        public void WealthPortfolioMenuShowsTheHoldingsByAssetClass()
+        {
+            AppHost.Start("HomePageActivity");
+            string page = AppHost.Call("J2CMenu", "getWealthPortfolio");
+            Assert.Equal("HomeActivity", AppHost.TopName);
+            Assert.Contains("Mutual Funds", page);
+            Assert.Contains("PPF", page);
+            Assert.Contains("Total", page);
+        }
     }
 }
