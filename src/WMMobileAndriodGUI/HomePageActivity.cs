@@ -207,6 +207,7 @@ namespace WMMobileAndriodGUI
                 else
                 {
                     homeModel.HomeResult = new List<HomeItemInfo>(homeOuputInfo.HomeResult);
+                    homeModel.HomeResultData = homeModel.HomeResult.Select(r => new Homeitem { AssetClassID = r.AssetClassID, AsOn = r.AsOn, Amount = r.Amount, AssetClassDesc = r.AssetClassDesc }).ToList();
                 }
                 var webView = new Views.Home() { Model = homeModel };
                 strHome = webView.GenerateString();

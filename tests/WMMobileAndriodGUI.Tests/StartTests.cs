@@ -61,6 +61,7 @@ namespace WMMobileAndriodGUI.Tests
             string page = AppHost.Start("HomePageActivity");
             Assert.Contains("Rajesh Mehta", page);
             Assert.Contains("Arjun Mehta", page);
+            Assert.Contains("Mutual Funds", page);
         }
 
         [Fact]
