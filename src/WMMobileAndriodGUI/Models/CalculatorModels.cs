@@ -3,33 +3,15 @@ using Bralerio.AppServices.Info.JalmeVia.WM;
 
 namespace WMMobileAndriodGUI
 {
-    public class ChildEducationCalculatorModel
+    public class ChildEducationCalculatorModel : PageModel
     {
-        public ChildEducationCalculatorModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public string totalcost { get; set; }
         public string sipcorpus { get; set; }
         public string ttlcostinv { get; set; }
     }
 
-    public class GrowthCalculatorModel
+    public class GrowthCalculatorModel : PageModel
     {
-        public GrowthCalculatorModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public bool IsDataLoaded { get; set; }
         public double InstallmentAmount { get; set; }
         public string RetType { get; set; }
@@ -38,17 +20,8 @@ namespace WMMobileAndriodGUI
         public List<GrowthCalculatorInfo> GrowthCalculatorResult { get; set; }
     }
 
-    public class IncrementalSIPCalculatorModel
+    public class IncrementalSIPCalculatorModel : PageModel
     {
-        public IncrementalSIPCalculatorModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public double corpus { get; set; }
         public double existingSIP { get; set; }
         public double AdditionalSIP { get; set; }
@@ -59,50 +32,23 @@ namespace WMMobileAndriodGUI
         public double finalcorpus { get; set; }
     }
 
-    public class LumsumCalculatorModel
+    public class LumsumCalculatorModel : PageModel
     {
-        public LumsumCalculatorModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public double InvestmentAmt { get; set; }
         public double MaturityAmt { get; set; }
         public string MaturityDate { get; set; }
     }
 
-    public class RetirementNeedsCalculatorModel
+    public class RetirementNeedsCalculatorModel : PageModel
     {
-        public RetirementNeedsCalculatorModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public List<Infotable> InfoData { get; set; }
         public List<InfoPayoutDetails> InfoPayoutData { get; set; }
         public string Corpus { get; set; }
         public string SipCorpus { get; set; }
     }
 
-    public class SipCalculatorModel
+    public class SipCalculatorModel : PageModel
     {
-        public SipCalculatorModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public double PresentValue { get; set; }
         public double AscertainValue { get; set; }
         public double RateofInterest { get; set; }
@@ -110,17 +56,8 @@ namespace WMMobileAndriodGUI
         public double FutureValue { get; set; }
     }
 
-    public class SIPComparisonModel
+    public class SIPComparisonModel : PageModel
     {
-        public SIPComparisonModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public bool IsDataLoaded { get; set; }
         public string SelectedAMCIDs { get; set; }
         public string SelectedAMCNames { get; set; }
@@ -133,17 +70,8 @@ namespace WMMobileAndriodGUI
         public List<SIPComparisonInfo> SIPComparisonResult { get; set; }
     }
 
-    public class SIPDelayCalculatorModel
+    public class SIPDelayCalculatorModel : PageModel
     {
-        public SIPDelayCalculatorModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public double MonthlyInvestment { get; set; }
         public int InvestmentHorizon { get; set; }
         public int InvestmentHorizonmonth { get; set; }
@@ -156,17 +84,8 @@ namespace WMMobileAndriodGUI
         public double TotalCostOfDelay { get; set; }
     }
 
-    public class SIPPerformanceChartModel
+    public class SIPPerformanceChartModel : PageModel
     {
-        public SIPPerformanceChartModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public List<LookUpItemInfo> LookUpAMCResult { get; set; }
         public List<LookUpItemInfo> LookUpFundResult { get; set; }
         public List<LookUpItemInfo> LookUpFolino { get; set; }

@@ -3,17 +3,8 @@ using Bralerio.AppServices.Info.JalmeVia.WM;
 
 namespace WMMobileAndriodGUI
 {
-    public class LifePortfolioModel
+    public class LifePortfolioModel : PageModel
     {
-        public LifePortfolioModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public bool IsDataLoaded { get; set; }
         public string Iscashflow { get; set; }
         public List<LookUpItemInfo> LookUpResult { get; set; }
@@ -22,17 +13,8 @@ namespace WMMobileAndriodGUI
         public string IsRecordFound { get; set; }
     }
 
-    public class PolicyDetailsModel
+    public class PolicyDetailsModel : PageModel
     {
-        public PolicyDetailsModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public bool IsDataLoaded { get; set; }
         public string Type { get; set; }
         public List<LookUpItemInfo> LookUpResult { get; set; }
@@ -56,17 +38,8 @@ namespace WMMobileAndriodGUI
         public List<LookUpItemInfo> PoliTPADetailsData { get; set; }
     }
 
-    public class PremiumCalendarModel
+    public class PremiumCalendarModel : PageModel
     {
-        public PremiumCalendarModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public List<LookUpItemInfo> LookUpResult { get; set; }
         public List<PremiumCalenderInfo> premiumCalendarResult { get; set; }
         public string XValues { get; set; }
@@ -76,62 +49,26 @@ namespace WMMobileAndriodGUI
         public double TotalPrem { get; set; }
     }
 
-    public class PremiumDueModel
+    public class PremiumDueModel : PageModel
     {
-        public PremiumDueModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public List<PremiumDueInfo> PremiumDueResult { get; set; }
         public List<PremiumDueInfo> PremiumDueMemberwiseResult { get; set; }
         public double TotalPrem { get; set; }
     }
 
-    public class InsuranceSummaryModel
+    public class InsuranceSummaryModel : PageModel
     {
-        public InsuranceSummaryModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public InsuranceSummaryInfo InsuranceSummaryData { get; set; }
     }
 
-    public class InsuranceCoverModel
+    public class InsuranceCoverModel : PageModel
     {
-        public InsuranceCoverModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public bool IsDataLoaded { get; set; }
         public List<InsuranceCoverInfo> InsuranceCoverResult { get; set; }
         public string IsRecordFound { get; set; }
     }
 
-    public class InsuranceGapCalModel
+    public class InsuranceGapCalModel : PageModel
     {
-        public InsuranceGapCalModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
     }
 }

@@ -5,34 +5,16 @@ using WMMobileAndriodGUI.Models;
 
 namespace WMMobileAndriodGUI
 {
-    public class AMCFundSelectionModel
+    public class AMCFundSelectionModel : PageModel
     {
-        public AMCFundSelectionModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public List<LookUpItemInfo> LookUpAMCResult { get; set; }
         public List<LookUpItemInfo> LookUpFolino { get; set; }
         public int AMCID { get; set; }
         public string FundNamesList { get; set; }
     }
 
-    public class BestMutualFundToBuyModel
+    public class BestMutualFundToBuyModel : PageModel
     {
-        public BestMutualFundToBuyModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public int ShowTop { get; set; }
         public string RankingBasis { get; set; }
         public string FundType { get; set; }
@@ -42,17 +24,8 @@ namespace WMMobileAndriodGUI
         public List<FundPerformanceInfo> FundPerformanceResult { get; set; }
     }
 
-    public class BSESIPOrderModel
+    public class BSESIPOrderModel : PageModel
     {
-        public BSESIPOrderModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public string AccountDetail { get; set; }
         public string CustRegiID { get; set; }
         public string CountCart { get; set; }
@@ -69,17 +42,8 @@ namespace WMMobileAndriodGUI
         public string PaymentResponse { get; set; }
     }
 
-    public class BuyMutualConfirmOrderModel
+    public class BuyMutualConfirmOrderModel : PageModel
     {
-        public BuyMutualConfirmOrderModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public string Parameter { get; set; }
         public List<string> AddtoCarts { get; set; }
         public string BuyNow { get; set; }
@@ -114,17 +78,8 @@ namespace WMMobileAndriodGUI
         public List<BSESIPInfo> BSESIPResult { get; set; }
     }
 
-    public class BuyMutualFundMFSchemeModel
+    public class BuyMutualFundMFSchemeModel : PageModel
     {
-        public BuyMutualFundMFSchemeModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public string AccountDetail { get; set; }
         public string CustRegiID { get; set; }
         public string CountCart { get; set; }
@@ -139,17 +94,8 @@ namespace WMMobileAndriodGUI
         public List<string> AddtoCarts { get; set; }
     }
 
-    public class BuyMutualFundModel
+    public class BuyMutualFundModel : PageModel
     {
-        public BuyMutualFundModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public int Ordertype { get; set; }
         public List<LookUpItemInfo> LookUpResult { get; set; }
         public string IsRecordFound { get; set; }
@@ -160,17 +106,8 @@ namespace WMMobileAndriodGUI
         public List<BSEAccountInfo> BSEResult { get; set; }
     }
 
-    public class FundSnapShotModel
+    public class FundSnapShotModel : PageModel
     {
-        public FundSnapShotModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public bool IsDataLoaded { get; set; }
         public int DataCount { get; set; }
         public int FundSnapShotType { get; set; }
@@ -213,17 +150,8 @@ namespace WMMobileAndriodGUI
         public string AssetAllocSectYValues { get; set; }
     }
 
-    public class NSEConfirmationModel
+    public class NSEConfirmationModel : PageModel
     {
-        public NSEConfirmationModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public string Parameter { get; set; }
         public List<string> AddtoCarts { get; set; }
         public string BuyNow { get; set; }
@@ -252,17 +180,8 @@ namespace WMMobileAndriodGUI
         public string IsRecordFound { get; set; }
     }
 
-    public class NSEOnlinePaymentModel
+    public class NSEOnlinePaymentModel : PageModel
     {
-        public NSEOnlinePaymentModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public string OrderType { get; set; }
         public int OrderStatus { get; set; }
         public List<LookUpItemInfo> LookUpResult { get; set; }
@@ -270,17 +189,8 @@ namespace WMMobileAndriodGUI
         public string IsRecordFound { get; set; }
     }
 
-    public class NSERedeemModel
+    public class NSERedeemModel : PageModel
     {
-        public NSERedeemModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public string AccountDetail { get; set; }
         public List<LookUpItemInfo> AMCLookUpResult { get; set; }
         public List<LookUpItemInfo> AMCFolioLookUpResult { get; set; }
@@ -288,17 +198,8 @@ namespace WMMobileAndriodGUI
         public List<LookUpItemInfo> AMCFundLookUpResult { get; set; }
     }
 
-    public class NSESchemeModel
+    public class NSESchemeModel : PageModel
     {
-        public NSESchemeModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public string AccountDetail { get; set; }
         public string CustRegiID { get; set; }
         public string CountCart { get; set; }
@@ -317,17 +218,8 @@ namespace WMMobileAndriodGUI
         public List<string> AddtoCarts { get; set; }
     }
 
-    public class OnlineOrderStatusModel
+    public class OnlineOrderStatusModel : PageModel
     {
-        public OnlineOrderStatusModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public string CustThemeType { get; set; }
         public string BSEType { get; set; }
         public string OrderType { get; set; }
@@ -337,17 +229,8 @@ namespace WMMobileAndriodGUI
         public string IsRecordFound { get; set; }
     }
 
-    public class OrderAknowledgementModel
+    public class OrderAknowledgementModel : PageModel
     {
-        public OrderAknowledgementModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public string ThemeTypeId { get; set; }
         public string BankName { get; set; }
         public string BankAccountNo { get; set; }
@@ -379,17 +262,8 @@ namespace WMMobileAndriodGUI
         public List<Info1> InfoData { get; set; }
     }
 
-    public class ReedemMutualDetailsModel
+    public class ReedemMutualDetailsModel : PageModel
     {
-        public ReedemMutualDetailsModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public bool IsDataLoaded { get; set; }
         public int Ordertype { get; set; }
         public int FoliID { get; set; }
@@ -410,17 +284,8 @@ namespace WMMobileAndriodGUI
         public List<FolioSummary> FolioDetailData { get; set; }
     }
 
-    public class ReedemMutualFundModel
+    public class ReedemMutualFundModel : PageModel
     {
-        public ReedemMutualFundModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public string AccountDetail { get; set; }
         public int AMCID { get; set; }
         public List<LookUpItemInfo> AMCLookUpResult { get; set; }
@@ -428,17 +293,8 @@ namespace WMMobileAndriodGUI
         public List<LookUpItemInfo> LookUpFundResult { get; set; }
     }
 
-    public class SearchMutualFundModel
+    public class SearchMutualFundModel : PageModel
     {
-        public SearchMutualFundModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public int IsCat { get; set; }
         public int AMCID { get; set; }
         public string Scheme { get; set; }

@@ -3,49 +3,22 @@ using Bralerio.AppServices.Info.JalmeVia.WM;
 
 namespace WMMobileAndriodGUI
 {
-    public class ActiveSIPModel
+    public class ActiveSIPModel : PageModel
     {
-        public ActiveSIPModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public List<LookUpItemInfo> LookUpResult { get; set; }
         public List<ActiveSIPInfo> ActiveSIPResult { get; set; }
     }
 
-    public class AssetAllocationModel
+    public class AssetAllocationModel : PageModel
     {
-        public AssetAllocationModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public List<LookUpItemInfo> LookUpResult { get; set; }
         public List<AssetAllocationInfo> AssetAllocationResult { get; set; }
         public string GraphXValues { get; set; }
         public string GraphYValues { get; set; }
     }
 
-    public class NewAssetAllocationModel
+    public class NewAssetAllocationModel : PageModel
     {
-        public NewAssetAllocationModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public List<LookUpItemInfo> LookUpResult { get; set; }
         public bool IsRecord { get; set; }
         public List<NewAssetAllocationSummaryOutputInfo> lstAssetAllocationSummaryOutputInfo { get; set; }
@@ -62,17 +35,8 @@ namespace WMMobileAndriodGUI
         public int MktValueTotal { get; set; }
     }
 
-    public class BullionValuationModel
+    public class BullionValuationModel : PageModel
     {
-        public BullionValuationModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public bool IsDataLoaded { get; set; }
         public List<LookUpItemInfo> LookUpResult { get; set; }
         public string GroupName { get; set; }
@@ -80,51 +44,24 @@ namespace WMMobileAndriodGUI
         public string IsRecordFound { get; set; }
     }
 
-    public class CapitalGainsModel
+    public class CapitalGainsModel : PageModel
     {
-        public CapitalGainsModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public List<LookUpItemInfo> LookUpResult { get; set; }
         public List<LookUpItemInfo> FinancialYear { get; set; }
         public string GainType { get; set; }
         public List<ShortLongTermGainsInfo> ShortLongTermGainsResult { get; set; }
     }
 
-    public class CashFlowModel
+    public class CashFlowModel : PageModel
     {
-        public CashFlowModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public bool IsDataLoaded { get; set; }
         public List<LookUpItemInfo> LookUpResult { get; set; }
         public List<ExpectedCashFlowInfo> CashFlowResult { get; set; }
         public string IsRecordFound { get; set; }
     }
 
-    public class EDocketsModel
+    public class EDocketsModel : PageModel
     {
-        public EDocketsModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public List<LookUpItemInfo> LookUpResult { get; set; }
         public string GroupName { get; set; }
         public List<DocumentInfo> DocuResults { get; set; }
@@ -135,17 +72,8 @@ namespace WMMobileAndriodGUI
     /// One event of an event list; the activity fills EventResult (or PolicyBasicDetails for policy
     /// events) and the dates and amounts from the event's text.
     /// </summary>
-    public class EventListModel
+    public class EventListModel : PageModel
     {
-        public EventListModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public string Eventtype { get; set; }
         public string EventType_Insurance_Model { get; set; }
         public EventListInfo EventResult { get; set; }
@@ -163,17 +91,8 @@ namespace WMMobileAndriodGUI
         public string CreditAccountNo { get; set; }
     }
 
-    public class UpComingEventModel
+    public class UpComingEventModel : PageModel
     {
-        public UpComingEventModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public bool IsDataLoaded { get; set; }
         public List<LookUpItemInfo> LookUpResult { get; set; }
         public string GroupName { get; set; }
@@ -185,17 +104,8 @@ namespace WMMobileAndriodGUI
         public string IsRecordFound { get; set; }
     }
 
-    public class FixedTermInvestModel
+    public class FixedTermInvestModel : PageModel
     {
-        public FixedTermInvestModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public bool IsDataLoaded { get; set; }
         public List<LookUpItemInfo> LookUpResult { get; set; }
         public string GroupName { get; set; }
@@ -203,48 +113,21 @@ namespace WMMobileAndriodGUI
         public string IsRecordFound { get; set; }
     }
 
-    public class FolioLedgerModel
+    public class FolioLedgerModel : PageModel
     {
-        public FolioLedgerModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public List<LookUpItemInfo> LookUpResult { get; set; }
         public List<FolioSummary> FolioSummary { get; set; }
         public List<FolioTransactionDetails> FolioDetails { get; set; }
         public string IsNegXirr { get; set; }
     }
 
-    public class GoalWisePortfolioModel
+    public class GoalWisePortfolioModel : PageModel
     {
-        public GoalWisePortfolioModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public List<Models.GoalWiseModels> GoalWiseResult { get; set; }
     }
 
-    public class GainLossModel
+    public class GainLossModel : PageModel
     {
-        public GainLossModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public List<LookUpItemInfo> LookUpResult { get; set; }
         public List<GainLossInfo> GainLossResult { get; set; }
         public string GraphXValues { get; set; }
@@ -252,17 +135,8 @@ namespace WMMobileAndriodGUI
         public string ISNegXIRR { get; set; }
     }
 
-    public class PMSModel
+    public class PMSModel : PageModel
     {
-        public PMSModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public bool IsDataLoaded { get; set; }
         public List<LookUpItemInfo> LookUpResult { get; set; }
         public string GroupName { get; set; }
@@ -270,17 +144,8 @@ namespace WMMobileAndriodGUI
         public string IsRecordFound { get; set; }
     }
 
-    public class PortfolioValuationModel
+    public class PortfolioValuationModel : PageModel
     {
-        public PortfolioValuationModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public List<LookUpItemInfo> LookUpResult { get; set; }
         public string GroupName { get; set; }
         public string FundType { get; set; }
@@ -293,17 +158,8 @@ namespace WMMobileAndriodGUI
         public string ISMFSummery { get; set; }
     }
 
-    public class PPFAccountsModel
+    public class PPFAccountsModel : PageModel
     {
-        public PPFAccountsModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public bool IsDataLoaded { get; set; }
         public List<LookUpItemInfo> LookUpResult { get; set; }
         public List<PPFTransactionInfo> PPFTransactionResult { get; set; }
@@ -314,17 +170,8 @@ namespace WMMobileAndriodGUI
         public double TotalBalance { get; set; }
     }
 
-    public class StockPortfolioModel
+    public class StockPortfolioModel : PageModel
     {
-        public StockPortfolioModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public bool IsDataLoaded { get; set; }
         public List<LookUpItemInfo> LookUpResult { get; set; }
         public string GroupName { get; set; }
@@ -334,17 +181,8 @@ namespace WMMobileAndriodGUI
         public string IsRecordFound { get; set; }
     }
 
-    public class TransactionSummaryModel
+    public class TransactionSummaryModel : PageModel
     {
-        public TransactionSummaryModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public List<LookUpItemInfo> LookUpResult { get; set; }
         public string CurrentFY { get; set; }
         public string LastFY { get; set; }

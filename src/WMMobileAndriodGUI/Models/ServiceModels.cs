@@ -26,164 +26,57 @@ namespace WMMobileAndriodGUI
         public string WMPROMessage { get; set; }
     }
 
-    public class CallMeModel
+    public class CallMeModel : PageModel
     {
-        public CallMeModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
     }
 
-    public class ChangePasswordModel
+    public class ChangePasswordModel : PageModel
     {
-        public ChangePasswordModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public string LoginName { get; set; }
         public string OldPassword { get; set; }
     }
 
-    public class ChangesRequiredinPortfolioModel
+    public class ChangesRequiredinPortfolioModel : PageModel
     {
-        public ChangesRequiredinPortfolioModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
     }
 
-    public class CollectChequeModel
+    public class CollectChequeModel : PageModel
     {
-        public CollectChequeModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public string Notes { get; set; }
     }
 
-    public class CollectDocumentModel
+    public class CollectDocumentModel : PageModel
     {
-        public CollectDocumentModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
     }
 
-    public class DemoRegistrationModel
+    public class DemoRegistrationModel : PageModel
     {
-        public DemoRegistrationModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public string OTPflag { get; set; }
     }
 
-    public class MessagesModel
+    public class MessagesModel : PageModel
     {
-        public MessagesModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
         public System.Collections.Generic.List<string> Notifications { get; set; }
     }
 
-    public class OtherServicesModel
+    public class OtherServicesModel : PageModel
     {
-        public OtherServicesModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
     }
 
-    public class ReportaIssueModel
+    public class ReportaIssueModel : PageModel
     {
-        public ReportaIssueModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
     }
 
-    public class RequestServiceModel
+    public class RequestServiceModel : PageModel
     {
-        public RequestServiceModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
     }
 
-    public class SendMePortfolioReportModel
+    public class SendMePortfolioReportModel : PageModel
     {
-        public SendMePortfolioReportModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string ThemeType { get; set; }
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
     }
 
-    public class UpcomingFeaturesModel
+    public class UpcomingFeaturesModel : PageModel
     {
-        public UpcomingFeaturesModel()
-        {
-            PageHeader = CommonValues.getPageHeader();
-            Marquee = CommonValues.MarqueeText;
-        }
-
-        public string PageHeader { get; set; }
-        public string Marquee { get; set; }
     }
 
     public class AlphaNitiOutputModels
