@@ -47,10 +47,34 @@ namespace Java.Lang
         public static string ValueOf(bool b) { return b ? "true" : "false"; }
     }
 
-    public sealed class Integer : Object, Java.IO.ISerializable
+    /// <summary>Java's Number; converts as its value does (Xamarin's boxed numbers are IConvertible, so Convert.ToInt32/ToDouble take them).</summary>
+    public abstract class Number : Object, System.IConvertible
+    {
+        internal abstract System.IConvertible Boxed { get; }
+        public System.TypeCode GetTypeCode() { return Boxed.GetTypeCode(); }
+        public bool ToBoolean(System.IFormatProvider p) { return Boxed.ToBoolean(p); }
+        public byte ToByte(System.IFormatProvider p) { return Boxed.ToByte(p); }
+        public char ToChar(System.IFormatProvider p) { return Boxed.ToChar(p); }
+        public System.DateTime ToDateTime(System.IFormatProvider p) { return Boxed.ToDateTime(p); }
+        public decimal ToDecimal(System.IFormatProvider p) { return Boxed.ToDecimal(p); }
+        public double ToDouble(System.IFormatProvider p) { return Boxed.ToDouble(p); }
+        public short ToInt16(System.IFormatProvider p) { return Boxed.ToInt16(p); }
+        public int ToInt32(System.IFormatProvider p) { return Boxed.ToInt32(p); }
+        public long ToInt64(System.IFormatProvider p) { return Boxed.ToInt64(p); }
+        public sbyte ToSByte(System.IFormatProvider p) { return Boxed.ToSByte(p); }
+        public float ToSingle(System.IFormatProvider p) { return Boxed.ToSingle(p); }
+        public string ToString(System.IFormatProvider p) { return Boxed.ToString(p); }
+        public object ToType(System.Type t, System.IFormatProvider p) { return Boxed.ToType(t, p); }
+        public ushort ToUInt16(System.IFormatProvider p) { return Boxed.ToUInt16(p); }
+        public uint ToUInt32(System.IFormatProvider p) { return Boxed.ToUInt32(p); }
+        public ulong ToUInt64(System.IFormatProvider p) { return Boxed.ToUInt64(p); }
+    }
+
+    public sealed class Integer : Number, Java.IO.ISerializable
     {
         internal readonly int Value;
         public Integer(int value) { Value = value; }
+        internal override System.IConvertible Boxed { get { return Value; } }
         public Integer(string s) { Value = ParseInt(s); }
         public static Integer ValueOf(int i) { return new Integer(i); }
         public static Integer ValueOf(string s) { return new Integer(ParseInt(s)); }
@@ -64,10 +88,11 @@ namespace Java.Lang
         public override string ToString() { return Value.ToString(CultureInfo.InvariantCulture); }
     }
 
-    public sealed class Double : Object, Java.IO.ISerializable
+    public sealed class Double : Number, Java.IO.ISerializable
     {
         internal readonly double Value;
         Double(double value) { Value = value; }
+        internal override System.IConvertible Boxed { get { return Value; } }
         public static Double ValueOf(string s)
         {
             double d;
