@@ -63,13 +63,14 @@ namespace WMServices.StandIn
         public double SA, Premium, Deductible, DailyCash; public int[] Covered; public Tpa TPA; public List<Claim> Claims; public Vehicle Vehicle;
     }
     public class Document { public string FileID, Category, Ref, Description, FileType; public int MembID; }
+    public class Goal { public int GoalID, MembID; public string Title, Type; public double Amount, Rate; public DateTime Target; public int[] FolioIDs; }
 
     public class SampleData
     {
         public DateTime MarketAsOn; public Adviser Adviser; public List<Group> Groups; public List<Amc> AMCs; public List<Category> FundCategories;
         public List<Fund> Funds; public Dictionary<string, string> Sectors; public List<Folio> Folios; public List<Sip> SIPs; public StockBook Stocks;
         public List<Pms> PMS; public Dictionary<string, double> BullionRates; public List<Bullion> Bullion; public List<Deposit> Deposits;
-        public List<Ppf> PPF; public List<LifePolicy> LifePolicies; public List<GeneralPolicy> GeneralPolicies; public List<Document> Documents;
+        public List<Ppf> PPF; public List<LifePolicy> LifePolicies; public List<GeneralPolicy> GeneralPolicies; public List<Document> Documents; public List<Goal> Goals;
     }
 
     /// <summary>One mutual fund transaction of a folio, with the NAV of its date and the units it moved.</summary>

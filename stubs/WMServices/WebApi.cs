@@ -1,6 +1,7 @@
 // Stands in for the WM back end's JSON web APIs that the app posts to (CommonFunctions.CallWebAPI:
 // POST {base}/api/{controller}/{action}, a JSON body, a JSON answer) and for the e-docket file links.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
@@ -32,6 +33,9 @@ namespace WMServices.StandIn
                 case "FundData/GetRecommendedFund":
                     if (!adviserKnown) return Results.NotFound();
                     return Json(RecommendedFunds((int?)input["FundCategory"] ?? 0, (string)input["RankingBasis"], (int?)input["TopX"] ?? 10));
+                case "Goal/GetGoalWiseReport":
+                    if (!adviserKnown) return Results.NotFound();
+                    return Json(GoalReport((int?)input["GroupID"] ?? 0, (int?)input["MembID"] ?? 0));
                 case "BSEMFData/GetBSEPaymentStatus":
                     if (!adviserKnown) return Results.NotFound();
                     long orderID;
@@ -106,6 +110,25 @@ namespace WMServices.StandIn
                 }).ToList(),
                 FundSubCategory = funds.Select(f => f.Class).Distinct().Select(c => new { FundSubCateId = Store.FundClasses.IndexOf(c) + 1 + "", FundSubCateName = c }).ToList()
             };
+        }
+
+        /// <summary>A group's goals (or one member's), each with the folios mapped to it: value now, that value grown at the goal's rate to its date, and the share of the goal it covers.</summary>
+        static object GoalReport(int groupID, int membID)
+        {
+            Group g = Store.GroupByID(groupID);
+            if (g == null) return new object[0];
+            var members = membID > 0 ? new List<int> { membID } : g.Members.Select(m => m.MembID).ToList();
+            return Store.Data.Goals.Where(x => members.Contains(x.MembID)).Select(x =>
+            {
+                var hs = Store.Data.Folios.Where(f => x.FolioIDs.Contains(f.FolioID)).Select(Store.HoldingOf).ToList();
+                double value = Math.Round(hs.Sum(h => h.Value), 2), years = Math.Max(0, (x.Target - Store.Data.MarketAsOn).TotalDays / 365.25);
+                return new
+                {
+                    AddGoalID = x.GoalID.ToString(), GoalTitl = x.Title, GoalType = x.Type, MembID = x.MembID.ToString(), Investor = Store.NameOf(x.MembID), AddGoalAmt = x.Amount,
+                    PresentMarketValue = value.ToString("0.00"), EstiRetAmt = Math.Round(value * Math.Pow(1 + x.Rate / 100, years), 2), Acheived = Math.Round(value / x.Amount * 100, 2),
+                    foliodetails = hs.Select(h => new { FundShortName = h.Fund.Short, Folionumb = h.Folio.FolioNo, CostAmount = h.Cost.ToString("0.00"), PresentMarketValue = h.Value.ToString("0.00"), AbsRet = h.AbsRet.ToString("0.00"), XIRR = h.Xirr.ToString("0.00") }).ToList()
+                };
+            }).ToList();
         }
 
         static IResult Json(object o) { return Results.Text(JsonConvert.SerializeObject(o), "application/json"); }
