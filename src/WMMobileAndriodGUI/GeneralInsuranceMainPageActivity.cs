@@ -163,7 +163,7 @@ namespace WMMobileAndriodGUI
                     Model = portValModel
                 };
 
-                string page = htmlString.GenerateString();
+                string page = WebUtility.HtmlDecode(htmlString.GenerateString());
 
                 // The generated page carries a "[Caption]" placeholder that is filled here, after
                 // generation.

@@ -121,7 +121,7 @@ namespace WMMobileAndriodGUI
                     Model = portValModel
                 };
 
-                string page = htmlString.GenerateString();
+                string page = WebUtility.HtmlDecode(htmlString.GenerateString());
 
                 page = page.Replace("[Caption]", "Your Life Portfolio");
                 webView.LoadDataWithBaseURL("file:///android_asset/", page, "text/html", "UTF-8", null);
@@ -330,7 +330,7 @@ namespace WMMobileAndriodGUI
                     Model = portValModel
                 };
 
-                string page = htmlString.GenerateString();
+                string page = WebUtility.HtmlDecode(htmlString.GenerateString());
 
                 page = page.Replace("[Caption]", "Your Life Portfolio");
                 webView.LoadDataWithBaseURL("file:///android_asset/", page, "text/html", "UTF-8", null);

@@ -542,7 +542,7 @@ namespace WMMobileAndriodGUI
                     case "GetLifePortfolio":                //Group member index changed event.
                         string[] results = urlParts[1].Split('~');
                         if (onMemberIndexChanged != null)
-                            onMemberIndexChanged(results[0] == "0" ? true : false, Convert.ToInt32(results[1]));
+                            onMemberIndexChanged(results[0] == "0" ? false : true, Convert.ToInt32(results[1]));
                         break;
 
                     case "Logout":
