@@ -312,7 +312,7 @@ namespace WMServices.StandIn
                         int grp = FilterInt(input, "GroupID");
                         List<int> who = grp != 0 ? Store.Who(grp, true) : Store.Who(FilterInt(input, "CustID"), false);
                         return Items(D.GeneralPolicies.Where(g => who.Contains(g.MembID) || g.Covered.Any(who.Contains))
-                            .Select(g => Item(g.PoliKey + "~" + PoliTypeCode(g) + "~" + ProdCode(g), g.Product + " - " + g.No)));
+                            .Select(g => Item(g.PoliKey + "~" + PoliTypeCode(g) + "~" + ProdCode(g), g.Product + " (" + g.No + ")")));
                     }
             }
             return Refused(new LookUpOutputInfo(), "Unknown lookup type " + input.LookUpType);
