@@ -137,7 +137,7 @@ WriteLiteral(@">
         function SaveServiceRequest() {
             var checkedvalue='';
             var reportby;
-            var note="";
+            var note="""";
             var date;
             var timeZone;
 
