@@ -68,13 +68,7 @@ namespace WMServices.StandIn
             List<int> who = PolicyWho(input);
             var rows = new List<PolicyBasicInfo>();
             foreach (LifePolicy p in D.LifePolicies.Where(x => who.Contains(x.MembID) && x.Type == "ULIP"))
-                foreach (object[] u in p.UlipFunds)
-                {
-                    PolicyBasicInfo row = LifeRow(p);
-                    double units = Convert.ToDouble(u[1]), nav = Convert.ToDouble(u[2]);
-                    row.UlipPlanDetails = new UlipPlanInfo { FundName = Convert.ToString(u[0]), UnitBalance = units, NAV = nav, FundValue = R2(units * nav), NAVDate = D.MarketAsOn, FundPerformance = Convert.ToString(u[3]) };
-                    rows.Add(row);
-                }
+                rows.Add(LifeRow(p));
             return Out(Done(new PolicyOutputInfo { PolicyDetails = rows.ToArray() }));
         }
 

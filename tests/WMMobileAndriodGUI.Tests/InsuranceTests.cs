@@ -86,7 +86,7 @@ namespace WMMobileAndriodGUI.Tests
         public void UlipListOpensTheUlipPolicyWithItsFunds()
         {
             LifePortfolio();
-            Assert.Contains("SLI-9034411", AppHost.Call("JScript2CSharp", "getulipplandata", "1", "0"));
+            Assert.Contains("SLI-9034411 517360 Annual Premium 60000", AppHost.Call("JScript2CSharp", "getulipplandata", "1", "0"));
             string page = AppHost.Call("JScript2CSharp", "getpolicydetails", "6004", "14", "273232");
             Assert.Equal("PolicyDetailsUlipPlanActivity", AppHost.TopName);
             Assert.Contains("Equity Growth Fund", page);
