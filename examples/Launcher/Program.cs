@@ -24,7 +24,7 @@ namespace Launcher
             if (h >= 0 && h + 1 < words.Count) { htmlDir = words[h + 1]; words.RemoveRange(h, 2); Directory.CreateDirectory(htmlDir); }
             if (words.Count == 0 || !Steps.Contains(words[0]))
             {
-                Console.Error.WriteLine("usage: Launcher [--html DIR] start ACTIVITY [key=value ...] | call OBJECT.EXPORT [args] | url URL | press TEXT | back ...");
+                Console.Error.WriteLine("usage: Launcher [--html DIR] start ACTIVITY [key=text | key:i=int | key:b=bool ...] | call OBJECT.EXPORT [args] | url URL | press TEXT | back ...");
                 return 2;
             }
             Assembly.Load("WMMobileAndriodGUI");
@@ -74,7 +74,7 @@ namespace Launcher
             switch (step)
             {
                 case "start":
-                    var extras = rest.Skip(1).Select(kv => kv.Split(new[] { '=' }, 2)).ToDictionary(kv => kv[0], kv => (object)(kv.Length > 1 ? kv[1] : ""));
+                    var extras = rest.Skip(1).Select(kv => kv.Split(new[] { '=' }, 2)).ToDictionary(kv => kv[0].Split(':')[0], kv => Extra(kv[0], kv.Length > 1 ? kv[1] : ""));
                     AndroidHost.Start(rest[0], extras);
                     break;
                 case "call":
@@ -94,6 +94,14 @@ namespace Launcher
                     AndroidHost.Back();
                     break;
             }
+        }
+
+        /// <summary>An extra typed as `am start` types it: key:i=5 an int (--ei), key:b=true a bool (--ez), key=text a string (--es).</summary>
+        static object Extra(string key, string value)
+        {
+            if (key.EndsWith(":i")) return int.Parse(value);
+            if (key.EndsWith(":b")) return bool.Parse(value);
+            return value;
         }
 
         static Android.Webkit.WebView TopWebView()
