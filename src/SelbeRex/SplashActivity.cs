@@ -323,6 +323,11 @@ namespace SelbeRex
                     DateTime maxmodiondate = DateTime.Now;
                     configData.ReadModiOndate();
                     lastmodiondate = configData.ReadModiOndate();
+                    // Nothing stored yet (a first start after login) reads as DateTime.MinValue, as for schMaxDate in OnCreate.
+                    if (lastmodiondate == "")
+                    {
+                        lastmodiondate = "1/1/0001";
+                    }
                     themeID = configData.ReadThemeType();
 
                     // These session values are set before any navigation so the next activity can
@@ -1219,18 +1224,10 @@ namespace SelbeRex
 
 
                 }
-                else if (string.IsNullOrEmpty(grouID))
-                {
-
-                    Intent intent = new Intent(this, typeof(UserLoginActivity));
-                    StartActivity(intent);
-
-
-                }
                 else
                 {
-                    Intent intent = new Intent(this, typeof(MainActivity));
-                    StartActivity(intent);
+                    // A stored activation: the onboarding check opens login, or MainActivity for a stored group.
+                    IsOnboarding(OnIFAID);
                 }
 
 
