@@ -1203,6 +1203,7 @@ namespace SelbeRex
                         getOutPutIfaid = await commonFn.CallWebAPI<Models.GetOutPutIfaid, Models.LoginModel>(loginmodel, "GetIFADetail", "Customer", "https://wmdata.advisor-portal.example/api");
                         var close1 = Newtonsoft.Json.JsonConvert.SerializeObject(getOutPutIfaid);
                         configData.SaveThemeType(getOutPutIfaid.ThemeType);
+                        configData.SaveDemoIFAID(getOutPutIfaid.IFAID);
                         configData.SaveDomainlink(getOutPutIfaid.WEDomaNameFull);
 
                         // The splash logo arrives as a string and is stored as its UTF-8 bytes. It
