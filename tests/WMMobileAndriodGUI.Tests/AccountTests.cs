@@ -63,6 +63,15 @@ namespace WMMobileAndriodGUI.Tests
         }
 
         [Fact]
+        public void LaterStartWithTheStoredActivationOpensLogin()
+        {
+            AppHost.Start("UserActivationActivity");
+            AppHost.Url("hybrid:ActivateUser?9876543210");
+            Restart("SplashActivity");
+            Assert.Equal("UserLoginActivity", AppHost.TopName);
+        }
+
+        [Fact]
         public void DisclaimerAgreedOpensActivation()
         {
             AppHost.Start("DisclaimerActivity");
