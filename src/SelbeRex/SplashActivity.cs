@@ -323,6 +323,11 @@ namespace SelbeRex
                     DateTime maxmodiondate = DateTime.Now;
                     configData.ReadModiOndate();
                     lastmodiondate = configData.ReadModiOndate();
+                    // Nothing stored yet (a first start after login) reads as DateTime.MinValue, as for schMaxDate in OnCreate.
+                    if (lastmodiondate == "")
+                    {
+                        lastmodiondate = "1/1/0001";
+                    }
                     themeID = configData.ReadThemeType();
 
                     // These session values are set before any navigation so the next activity can
@@ -1198,6 +1203,7 @@ namespace SelbeRex
                         getOutPutIfaid = await commonFn.CallWebAPI<Models.GetOutPutIfaid, Models.LoginModel>(loginmodel, "GetIFADetail", "Customer", "https://wmdata.advisor-portal.example/api");
                         var close1 = Newtonsoft.Json.JsonConvert.SerializeObject(getOutPutIfaid);
                         configData.SaveThemeType(getOutPutIfaid.ThemeType);
+                        configData.SaveDemoIFAID(getOutPutIfaid.IFAID);
                         configData.SaveDomainlink(getOutPutIfaid.WEDomaNameFull);
 
                         // The splash logo arrives as a string and is stored as its UTF-8 bytes. It
@@ -1219,18 +1225,10 @@ namespace SelbeRex
 
 
                 }
-                else if (string.IsNullOrEmpty(grouID))
-                {
-
-                    Intent intent = new Intent(this, typeof(UserLoginActivity));
-                    StartActivity(intent);
-
-
-                }
                 else
                 {
-                    Intent intent = new Intent(this, typeof(MainActivity));
-                    StartActivity(intent);
+                    // A stored activation: the onboarding check opens login, or MainActivity for a stored group.
+                    IsOnboarding(OnIFAID);
                 }
 
 
