@@ -208,6 +208,7 @@ namespace WMMobileAndriodGUI
                 {
                     homeModel.HomeResult = new List<HomeItemInfo>(homeOuputInfo.HomeResult);
                     homeModel.HomeResultData = homeModel.HomeResult.Select(r => new Homeitem { AssetClassID = r.AssetClassID, AsOn = r.AsOn, Amount = r.Amount, AssetClassDesc = r.AssetClassDesc }).ToList();
+                    homeModel.GrandTotal = homeModel.HomeResultData.Sum(r => r.Amount);
                 }
                 var webView = new Views.Home() { Model = homeModel };
                 strHome = webView.GenerateString();
