@@ -124,6 +124,7 @@ namespace WMMobileAndriodGUI
 
                 assetInputInfo = new NewAssetAllocationInputInfo();
                 assetInputInfo.MembID = memberId;
+                assetInputInfo.GrouID = isGroupWise ? Convert.ToInt32(strMemberIDs) : 0;
                 assetInputInfo.FundCateID = fundCateID;
                 assetInputInfo.IFADetails = CommonValues.IFADetails;
                 progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
@@ -170,6 +171,7 @@ namespace WMMobileAndriodGUI
                     int iAUM = (from x in result.lstNewAssetAllocationDetailsOutputInfo select Convert.ToInt32(!String.IsNullOrEmpty(x.AUM) ? x.AUM : "0")).Sum();
                     int iUnitsTotal = (from x in result.lstNewAssetAllocationDetailsOutputInfo select Convert.ToInt32(!String.IsNullOrEmpty(x.Units) ? x.Units : "0")).Sum();
                     decimal iWeights = 0;
+                    model.WeightTotal = 0;
                     if (iAUM != 0)
                     {
                         foreach (NewAssetAllocationDetailsOutputInfo unitAUM in result.lstNewAssetAllocationDetailsOutputInfo)
