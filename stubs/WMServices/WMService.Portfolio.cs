@@ -109,7 +109,7 @@ namespace WMServices.StandIn
             GainLossInputInfo input = In<GainLossInputInfo>(InputInfo);
             List<Holding> hs = Store.Holdings(Store.Who(input.GroupMembID, input.IsGroupWise), input.FundCateID)
                 .Where(h => (input.FolioID == 0 || h.Folio.FolioID == input.FolioID) && (input.FundID == 0 || h.Fund.FundID == input.FundID)).ToList();
-            var rows = hs.Select(h => new GainLossInfo
+            var rows = hs.OrderBy(h => h.Member.Name).Select(h => new GainLossInfo
             {
                 FoliID = h.Folio.FolioID, MembID = h.Member.MembID, AMCID = h.Fund.AMCID, FundID = h.Fund.FundID, FundName = h.Fund.Name, Investor = h.Member.Name,
                 FolioNumber = h.Folio.FolioNo, InvSince = Fmt(h.Since), Investments = R2(h.Invested), Redemptions = R2(h.Redemptions + h.SwitchOut), MarketValue = h.Value,
@@ -234,14 +234,14 @@ namespace WMServices.StandIn
         {
             NewAssetAllocationInputInfo input = In<NewAssetAllocationInputInfo>(inputInfo);
             List<Holding> hs = Store.Holdings(NewAllocationWho(input));
-            Func<IEnumerable<Holding>, int, string> aum = (x, c) => R2(x.Where(h => h.Fund.CateID == c).Sum(h => h.Value)).ToString("0.00", Inv);
+            Func<IEnumerable<Holding>, int, string> aum = (x, c) => R2(x.Where(h => h.Fund.CateID == c).Sum(h => h.Value)).ToString("0", Inv);
             var rows = hs.GroupBy(h => h.Member.MembID).Select(g => new NewAssetAllocationSummaryOutputInfo
             {
-                MembID = g.Key, FullName = Store.NameOf(g.Key), EquityAUM = aum(g, 1), DebitAUM = aum(g, 2), HybridAUM = aum(g, 3), Total = R2(g.Sum(h => h.Value)).ToString("0.00", Inv), Status = "1"
+                MembID = g.Key, FullName = Store.NameOf(g.Key), EquityAUM = aum(g, 1), DebitAUM = aum(g, 2), HybridAUM = aum(g, 3), Total = R2(g.Sum(h => h.Value)).ToString("0", Inv), Status = "1"
             }).ToArray();
             return Out(Done(new NewAssetAllocationSummaryOutputInfo
             {
-                FullName = "Total", EquityAUM = aum(hs, 1), DebitAUM = aum(hs, 2), HybridAUM = aum(hs, 3), Total = R2(hs.Sum(h => h.Value)).ToString("0.00", Inv),
+                FullName = "Total", EquityAUM = aum(hs, 1), DebitAUM = aum(hs, 2), HybridAUM = aum(hs, 3), Total = R2(hs.Sum(h => h.Value)).ToString("0", Inv),
                 lstNewAssetAllocationSummaryOutputInfo = rows
             }));
         }
@@ -254,7 +254,7 @@ namespace WMServices.StandIn
             var rows = hs.Select(h => new NewAssetAllocationDetailsOutputInfo
             {
                 FundCateID = h.Fund.CateID, FundCateDesc = Store.CategoryName(h.Fund.CateID), FundClasDesc = h.Fund.Class, FundFullName = h.Fund.Name,
-                Units = h.Units.ToString("0.0000", Inv), MembID = h.Member.MembID, FullName = h.Member.Name, AUM = h.Value.ToString("0.00", Inv),
+                Units = h.Units.ToString("0", Inv), MembID = h.Member.MembID, FullName = h.Member.Name, AUM = h.Value.ToString("0", Inv),
                 Weight = (total > 0 ? h.Value / total * 100 : 0).ToString("0.00", Inv), Status = "1"
             }).ToArray();
             return Out(Done(new NewAssetAllocationDetailsOutputInfo { FundCateID = input.FundCateID, FundCateDesc = Store.CategoryName(input.FundCateID), lstNewAssetAllocationDetailsOutputInfo = rows }));
