@@ -83,7 +83,7 @@ namespace WMMobileAndriodGUI
                 // Member taps on the page ("hybrid:GetHomeData?...") come back through this
                 // delegate to re-query home data for one member or the whole group.
                 webViewClient.onMemberIndexChanged += new HybridWebViewClient.MemberIndexChanged(GetHomeData);
-                var webView2 = new Views.Home() { Model = homeModel }.GenerateString();
+                var webView2 = System.Net.WebUtility.HtmlDecode(new Views.Home() { Model = homeModel }.GenerateString());
                 webView2 = webView2.Replace("[Caption]", "Your Portfolio at-a-glance");
                 webView.LoadDataWithBaseURL("file:///android_asset/", webView2, "text/html", "UTF-8", null);
                 
@@ -211,7 +211,7 @@ namespace WMMobileAndriodGUI
                     homeModel.GrandTotal = homeModel.HomeResultData.Sum(r => r.Amount);
                 }
                 var webView = new Views.Home() { Model = homeModel };
-                strHome = webView.GenerateString();
+                strHome = System.Net.WebUtility.HtmlDecode(webView.GenerateString()).Replace("[Caption]", "Your Portfolio at-a-glance");
 
                 
                 // The service callback may come on a background thread, and WebView calls must run

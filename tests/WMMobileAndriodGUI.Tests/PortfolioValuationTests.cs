@@ -25,6 +25,7 @@ namespace WMMobileAndriodGUI.Tests
         {
             AppHost.Start("HomePageActivity");
             string member = AppHost.Url("hybrid:GetHomeData?0~273233");
+            Assert.Contains("Your Portfolio at-a-glance Home My Wealth Portfolio", member);
             Assert.Contains("151195.12", member);
             Assert.DoesNotContain("3160514.82", member);
             Assert.True(TotalOf(member) > 151195.12);
