@@ -258,7 +258,9 @@ namespace WMServices.StandIn
                 }
                 if (why != null) { o.Status = "Rejected"; o.Remark = why; }
                 Store.Locked(() => { Store.Orders.Add(o); return 0; });
-                rows.Add(OrderRow(o));
+                BSEAccountInfo row = OrderRow(o);
+                if (o.Status == "Payment Pending") row.BSEStatus = "Waiting for payment"; // the order entry's answer; the order book says Payment Pending
+                rows.Add(row);
                 if (why == null) ids.Add(o.OrderID.ToString());
             }
             bool any = ids.Count > 0;
