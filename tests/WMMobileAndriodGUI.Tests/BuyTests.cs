@@ -131,15 +131,16 @@ namespace WMMobileAndriodGUI.Tests
             string paid = AppHost.Call("JScript2CSharp", "CartPayment");
             Assert.Contains("12000.00 paid from account 001201456789", paid);
             string back = System.Text.RegularExpressions.Regex.Match(AndroidHost.Run(() => AndroidHost.PageHtml(AndroidHost.FindWebView(AndroidHost.Top))), "hybrid:ConfirmPaymet\\?[^\"]*").Value;
-            AppHost.Url(back);
+            string ack = AppHost.Url(back);
             Assert.Equal("OrderAknowledgementActivity", AppHost.TopName);
+            Assert.Contains("Aravali Bluechip Fund - Growth 12000", ack);
             string status = AppHost.Call("JScript2CSharp", "getback", "1");
             Assert.Equal("OnlineOrderStatusActivity", AppHost.TopName);
             Assert.Contains("Amount 12000 Status Success", status);
         }
 
         [Fact]
-        public void AmountBelowTheMinimumFailsAndOrderStatusShowsItRejected()
+        public void AmountBelowTheMinimumFailsAndOrderStatusFiltersItAsRejected()
         {
             AppHost.Start("HomePageActivity");
             SnapshotOfBluechip();
@@ -152,6 +153,8 @@ namespace WMMobileAndriodGUI.Tests
             string status = AppHost.Call("JScript2CSharp", "orderhistory", "1");
             Assert.Equal("OnlineOrderStatusActivity", AppHost.TopName);
             Assert.Contains("Amount 100 Status Rejected", status);
+            string success = AppHost.Url("hybrid:GetHomeData?1");
+            Assert.DoesNotContain("Status Rejected", success);
         }
 
         [Fact]
