@@ -84,7 +84,10 @@ namespace WMMobileAndriodGUI.Tests
             LogIn();
             string page = AppHost.Call("JScript2CSharp", "getRecommFund");
             Assert.Equal("RecommendedFundActivity", AppHost.TopName);
-            Assert.Contains("Fund - Growth", page);
+            Assert.Contains("Vindhya Small Cap Fund - Growth Small Cap", page);
+            string debt = AppHost.Call("JScript2CSharp", "RecommendedFund", "2", "Y~1", "--- Select Sub Category ---", "0");
+            Assert.Contains("Ganga Liquid Fund - Growth Liquid", debt);
+            Assert.DoesNotContain("Vindhya Small Cap", debt);
         }
 
         [Fact]
