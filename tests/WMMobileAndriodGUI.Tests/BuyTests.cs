@@ -161,6 +161,19 @@ namespace WMMobileAndriodGUI.Tests
         }
 
         [Fact]
+        public void RemovedCartItemIsLeftOutOfTheTotalAndTheOrder()
+        {
+            AppHost.Start("HomePageActivity");
+            SnapshotOfBluechip();
+            CartOf("6000");
+            AppHost.Call("JScript2CSharp", "BuyMore");
+            AppHost.Call("JScript2CSharp", "getconfirmorder", "~FundCOde~Aravali Short Term Debt Fund - Growth~8000~1~Aravali Mutual Fund~102~102");
+            Assert.Contains("Total 14000", AppHost.Call("JScript2CSharp", "getprocessorder", "null"));
+            Assert.Contains("Total 6000", AppHost.Call("JScript2CSharp", "ondeleteclick", "0", "false"));
+            Assert.Contains("Amount Payable 6000", AppHost.Call("JScript2CSharp", "getorderconfirm"));
+        }
+
+        [Fact]
         public void PendingOrderIsPaidThroughBSEFromMakePayment()
         {
             LogIn();
