@@ -1,4 +1,4 @@
-using System.Linq;
+using System.Text.RegularExpressions;
 using Android.App;
 using WMServices.StandIn;
 using Xunit;
@@ -25,6 +25,11 @@ namespace WMMobileAndriodGUI.Tests
             {
                 Billing.SetPaid(false);
             }
+        }
+
+        static string Html()
+        {
+            return AndroidHost.Run(() => AndroidHost.PageHtml(AndroidHost.FindWebView(AndroidHost.Top)));
         }
 
         /// <summary>Search menu, AMC 1 chosen, then its Bluechip fund shown.</summary>
@@ -133,7 +138,7 @@ namespace WMMobileAndriodGUI.Tests
             Assert.Contains("50000 Approved", pay);
             string paid = AppHost.Call("JScript2CSharp", "CartPayment");
             Assert.Contains("12000.00 paid from account 001201456789", paid);
-            string back = System.Text.RegularExpressions.Regex.Match(AndroidHost.Run(() => AndroidHost.PageHtml(AndroidHost.FindWebView(AndroidHost.Top))), "hybrid:ConfirmPaymet\\?[^\"]*").Value;
+            string back = Regex.Match(Html(), "hybrid:ConfirmPaymet\\?[^\"]*").Value;
             string ack = AppHost.Url(back);
             Assert.Equal("OrderAknowledgementActivity", AppHost.TopName);
             Assert.Contains("Aravali Bluechip Fund - Growth 12000", ack);
@@ -181,11 +186,11 @@ namespace WMMobileAndriodGUI.Tests
             SnapshotOfBluechip();
             CartOf("7000");
             AppHost.Call("JScript2CSharp", "getorderconfirm");
-            while (AppHost.TopName != "MainHomePageActivity") { AndroidHost.Back(); AppHost.Page(); }
+            for (int i = 0; i < 5 && AppHost.TopName != "MainHomePageActivity"; i++) { AndroidHost.Back(); AppHost.Page(); }
             AppHost.Call("JScript2CSharp", "getcreateorder");
             AppHost.Call("JScript2CSharp", "orderhistory", "2");
-            string html = AndroidHost.Run(() => AndroidHost.PageHtml(AndroidHost.FindWebView(AndroidHost.Top)));
-            string order = System.Text.RegularExpressions.Regex.Match(html, "GetPurchaseDetailsNow\\('MEH27301','(\\d+)'\\)").Groups[1].Value;
+            // Newest first: the order just placed.
+            string order = Regex.Match(Html(), "GetPurchaseDetailsNow\\('MEH27301','(\\d+)'\\)").Groups[1].Value;
             AppHost.Call("JScript2CSharp", "paynoworder", "MEH27301", order);
             Assert.Equal("BuyNowActivity", AppHost.TopName);
             Assert.Contains(AndroidHost.UrlsOpened, u => u.EndsWith("/BSEPayment/MEH27301/" + order));
