@@ -109,7 +109,7 @@ namespace WMMobileAndriodGUI.Tests
         }
 
         [Fact]
-        public void BuyListsTheGroupsAccountsAndTheSchemeScreenTheFolios()
+        public void BuyListsTheAccountsGroupOrMemberWiseAndTheSchemeScreenTheFolios()
         {
             AppHost.Start("HomePageActivity");
             SnapshotOfBluechip();
@@ -117,6 +117,9 @@ namespace WMMobileAndriodGUI.Tests
             Assert.Equal("BuyMutualFundActivity", AppHost.TopName);
             Assert.Contains("BSE ID: MEH27302", accounts);
             Assert.Contains("NSE ID: 5011234503", accounts);
+            string sunita = AppHost.Url("hybrid:GetHomeData?0~273232");
+            Assert.Contains("BSE ID: MEH27302", sunita);
+            Assert.DoesNotContain("MEH27301", sunita);
             string scheme = AppHost.Call("JScript2CSharp", "getmfscheme", Rajesh, "273231", "273231", "001201456789", "Konkan Bank", "KONK0000012", "rajesh.mehta@example.in", "MEH27301", "bank-building.png", "SI", "1~1");
             Assert.Equal("BuyMutualFundMFSchemeActivity", AppHost.TopName);
             Assert.Contains("1029384/55", scheme);
