@@ -200,7 +200,7 @@ namespace WMMobileAndriodGUI
                 webViewClient.onMemberIndexChanged += GetPPFAccountsData;
 
                 PPFAccounts view = new PPFAccounts { Model = ppfAccountsModel };
-                string page = view.GenerateString();
+                string page = WebUtility.HtmlDecode(view.GenerateString());
                 page = page.Replace("[Caption]", "PPF Accounts");
 
                 // The first render may still have IsDataLoaded false. The completion handler
@@ -365,7 +365,7 @@ namespace WMMobileAndriodGUI
                 ppfAccountsModel.fPPFTransactionResult = list;
                 ppfAccountsModel.IsDataLoaded = true;
                PPFAccounts view = new PPFAccounts { Model = ppfAccountsModel };
-                string page = view.GenerateString();
+                string page = WebUtility.HtmlDecode(view.GenerateString());
                 page = page.Replace("[Caption]", "PPF Accounts");
 
                 RunOnUiThread(() =>

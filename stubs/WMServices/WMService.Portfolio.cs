@@ -404,16 +404,24 @@ namespace WMServices.StandIn
             {
                 Group g = Store.GroupOf(p.MembID);
                 int n = 0; double fyDeposits = 0;
-                foreach (var r in Store.PpfLedger(p, to))
+                var ledger = Store.PpfLedger(p, to);
+                // Each account's rows open with its balance at the start date (carrying the
+                // period's interest) and close with its balance at the end date.
+                var opening = ledger.LastOrDefault(r => r.Item1 < from);
+                var inPeriod = ledger.Where(r => r.Item1 >= from).ToList();
+                ledger = new List<Tuple<DateTime, string, double, double, double>>();
+                ledger.Add(Tuple.Create(from < p.Opened ? p.Opened : from, "Opening Balance", 0.0, inPeriod.Where(r => r.Item2 == "Interest").Sum(r => r.Item4), opening == null ? 0 : opening.Item5));
+                ledger.AddRange(inPeriod);
+                ledger.Add(Tuple.Create(to, "Closing Balance", 0.0, 0.0, ledger.Last().Item5));
+                foreach (var r in ledger)
                 {
                     if (r.Item2 == "Deposit") fyDeposits = r.Item4;
-                    if (r.Item1 < from) continue;
                     rows.Add(new PPFTransactionInfo
                     {
                         PPFID = p.PPFID, MembID = p.MembID, AccountNo = p.AccountNo, Investor = Store.NameOf(p.MembID), AccoOpenDate = Fmt(p.Opened), MaturityDate = Fmt(Store.PpfMaturity(p)),
                         PostOfficeBank = p.Bank, Nominee = p.Nominee, PPFTranID = p.PPFID * 1000 + (++n), TranDate = Fmt(r.Item1), Description = r.Item2, Balance = r.Item5,
-                        GrouID = g.GroupID, GrouCode = g.GroupCode, Debit = r.Item3, Credit = r.Item4, InterestEarned = r.Item2 == "Interest" ? r.Item4 : 0,
-                        Amount = r.Item4, InvestmentFinancialYear = fyDeposits
+                        GrouID = g.GroupID, GrouCode = g.GroupCode, Debit = r.Item3, Credit = r.Item2 == "Opening Balance" ? 0 : r.Item4,
+                        InterestEarned = r.Item2 == "Interest" || r.Item2 == "Opening Balance" ? r.Item4 : 0, Amount = r.Item2 == "Opening Balance" ? 0 : r.Item4, InvestmentFinancialYear = fyDeposits
                     });
                 }
             }
