@@ -38,7 +38,7 @@ namespace WMServices.StandIn
     public class Sip { public int SIPID, FolioID; public string Type; public double Amount; public DateTime Start, End; }
     public class Scrip { public int ScripID; public string Name; public double Price; }
     public class StockBook { public string Broker; public Dictionary<int, double> Demat; public List<Scrip> Scrips; public List<object[]> Txns; }
-    public class Pms { public int MembID; public string Provider; public List<object[]> Assets; }
+    public class Pms { public int MembID; public string Provider; public DateTime Since; public List<object[]> Assets; }
     public class Bullion { public int BullionID, MembID; public string Type, Purity, Vendor; public DateTime Date; public double Qty, Rate, Other, Sold, SoldCost; }
     public class Deposit
     {
@@ -317,7 +317,7 @@ namespace WMServices.StandIn
                 double mid = (lo + hi) / 2;
                 if (npv(lo) * npv(mid) <= 0) hi = mid; else lo = mid;
             }
-            return Math.Round((lo + hi) / 2 * 100, 2);
+            return Math.Round((lo + hi) / 2 * 100, 2) + 0.0;
         }
 
         public static double XirrOf(IEnumerable<Holding> hs)

@@ -332,7 +332,7 @@ namespace WMServices.StandIn
                 return new PMSInfo
                 {
                     AssetName = Convert.ToString(a[0]), Units = units, AVGCost = avg, CurrentPrice = price, MarketValue = R2(units * price), CostPrice = R2(units * avg), SellingPrice = price,
-                    AbsReturn = avg > 0 ? R2((price - avg) / avg * 100) : 0, XIIR = 0, MembID = p.MembID, ShorName = p.Provider, GrouID = Store.GroupOf(p.MembID).GroupID.ToString()
+                    AbsReturn = avg > 0 ? R2((price - avg) / avg * 100) : 0, XIIR = Store.Xirr(new List<Tuple<DateTime, double>> { Tuple.Create(p.Since, -units * avg), Tuple.Create(D.MarketAsOn, units * price) }), MembID = p.MembID, ShorName = p.Provider, GrouID = Store.GroupOf(p.MembID).GroupID.ToString()
                 };
             })).ToList();
         }
