@@ -533,7 +533,7 @@ namespace WMServices.StandIn
                     if (outstanding && !unpaid) continue;
                     double total = p.Premium + (p.Riders ?? new List<object[]>()).Sum(r => Convert.ToDouble(r[2])) / Math.Max(1, Store.PaymentsPerYear(p.Mode));
                     EventListInfo e = Event(p.MembID, d, outstanding ? "Premium Outstanding" : "Premium Due", total, p.No, p.Insurer + " - " + p.Plan,
-                        Info("Name", Store.NameOf(p.MembID), "Insurer", p.Insurer, "Product", p.Plan, "PolicyNumb", p.No, "SumAssu", p.SA, "Term", p.Term, "DueDate", d, "Premium Amount", total, "PaymentMode", p.Mode));
+                        Info("Name", Store.NameOf(p.MembID), "Insurer", p.Insurer, "Product", p.Plan, "CommDate", p.Comm, "PolicyNumb", p.No, "SumAssu", p.SA, "Term", p.Term, "DueDate", d, "Premium Amount", total, "PaymentMode", p.Mode));
                     e.PayURL = "https://pay." + p.Insurer.Split(' ')[0].ToLower() + "life.example/renew?policy=" + p.No;
                     e.PaymMode = p.Mode; e.BasicPrem = p.Premium;
                     list.Add(e);
