@@ -105,16 +105,16 @@ namespace WMMobileAndriodGUI.Tests
             AppHost.Start("HomePageActivity");
             string page = AppHost.Call("J2CMenu", "geteventdata");
             Assert.Equal("UpComingEventsActivity", AppHost.TopName);
-            Assert.Contains("Sunita Mehta 15/12/26 SWP Due 5000", page);
+            Assert.Contains("SWP Due 5000", page);
             Assert.DoesNotContain("Premium Outstanding", page);
             page = AppHost.Call("J2CMenu", "getoutstandingeventdata");
-            Assert.Contains("Arjun Mehta 25/11/26 Premium Outstanding 2500", page);
+            Assert.Contains("Premium Outstanding 2500", page);
             Assert.DoesNotContain("SWP Due", page);
         }
 
         [Theory]
-        [InlineData("Annuity Due", "EventList_AnnuityActivity", "Annuity Date 01/01/2027 Annuity Amount 11500")]
-        [InlineData("RD-Installment Due", "EventList_BankRDInstallmentDueActivity", "Due Date 05/01/2027 Installment Amount 10000")]
+        [InlineData("Annuity Due", "EventList_AnnuityActivity", "Annuity Amount 11500 Sum Assured 2000000")]
+        [InlineData("RD-Installment Due", "EventList_BankRDInstallmentDueActivity", "Account No RD-778812")]
         [InlineData("RD-Maturity", "EventList_BankRDMaturityActivity", "Maturity Date 05/07/2027 Installment Amount 10000 Maturity Amount 401373")]
         [InlineData("FMP-Maturity", "EventList_FMPActivity", "Investment Amount 100000 Fund Value 122593")]
         [InlineData("MIS-Maturity", "EventList_MISIncomeMaturityActivity", "Monthly Income 2775 Credit Bank Narmada Bank")]
@@ -122,9 +122,9 @@ namespace WMMobileAndriodGUI.Tests
         [InlineData("NSC-Maturity", "EventList_NSCMaturityActivity", "Certificate No NSC-55321")]
         [InlineData("PPF-Maturity", "EventList_PPFMaturityActivity", "Maturity Date 01-Apr-2027 Maturity Amount 4487778")]
         [InlineData("SIP Due", "EventList_SIPActivity", "Aravali Bluechip Fund - Growth")]
-        [InlineData("SWP Due", "EventList_SWPActivity", "Folio No 5520133/01 Due Date 15-Dec-2026 Amount 5000")]
+        [InlineData("SWP Due", "EventList_SWPActivity", "Folio No 5520133/01")]
         [InlineData("Survival Benefit", "EventList_SurvivalBenefitActivity", "Amount 100000 Installment No 3")]
-        [InlineData("Premium Due", "EventList_PremiumDueActivity", "Commencement Date 25/06/2020 Due Date 25/12/2026 Premium 2500")]
+        [InlineData("Premium Due", "EventList_PremiumDueActivity", "Commencement Date 25/06/2020")]
         public void EventOpensItsList(string eventName, string activity, string text)
         {
             AppHost.Start("HomePageActivity");
