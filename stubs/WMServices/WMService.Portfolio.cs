@@ -332,7 +332,7 @@ namespace WMServices.StandIn
                 return new PMSInfo
                 {
                     AssetName = Convert.ToString(a[0]), Units = units, AVGCost = avg, CurrentPrice = price, MarketValue = R2(units * price), CostPrice = R2(units * avg), SellingPrice = price,
-                    AbsReturn = avg > 0 ? R2((price - avg) / avg * 100) : 0, XIIR = 0, MembID = p.MembID, ShorName = p.Provider, GrouID = Store.GroupOf(p.MembID).GroupID.ToString()
+                    AbsReturn = avg > 0 ? R2((price - avg) / avg * 100) : 0, XIIR = Store.Xirr(new List<Tuple<DateTime, double>> { Tuple.Create(p.Since, -units * avg), Tuple.Create(D.MarketAsOn, units * price) }), MembID = p.MembID, ShorName = p.Provider, GrouID = Store.GroupOf(p.MembID).GroupID.ToString()
                 };
             })).ToList();
         }
@@ -404,16 +404,24 @@ namespace WMServices.StandIn
             {
                 Group g = Store.GroupOf(p.MembID);
                 int n = 0; double fyDeposits = 0;
-                foreach (var r in Store.PpfLedger(p, to))
+                var ledger = Store.PpfLedger(p, to);
+                // Each account's rows open with its balance at the start date (carrying the
+                // period's interest) and close with its balance at the end date.
+                var opening = ledger.LastOrDefault(r => r.Item1 < from);
+                var inPeriod = ledger.Where(r => r.Item1 >= from).ToList();
+                ledger = new List<Tuple<DateTime, string, double, double, double>>();
+                ledger.Add(Tuple.Create(from < p.Opened ? p.Opened : from, "Opening Balance", 0.0, inPeriod.Where(r => r.Item2 == "Interest").Sum(r => r.Item4), opening == null ? 0 : opening.Item5));
+                ledger.AddRange(inPeriod);
+                ledger.Add(Tuple.Create(to, "Closing Balance", 0.0, 0.0, ledger.Last().Item5));
+                foreach (var r in ledger)
                 {
                     if (r.Item2 == "Deposit") fyDeposits = r.Item4;
-                    if (r.Item1 < from) continue;
                     rows.Add(new PPFTransactionInfo
                     {
                         PPFID = p.PPFID, MembID = p.MembID, AccountNo = p.AccountNo, Investor = Store.NameOf(p.MembID), AccoOpenDate = Fmt(p.Opened), MaturityDate = Fmt(Store.PpfMaturity(p)),
                         PostOfficeBank = p.Bank, Nominee = p.Nominee, PPFTranID = p.PPFID * 1000 + (++n), TranDate = Fmt(r.Item1), Description = r.Item2, Balance = r.Item5,
-                        GrouID = g.GroupID, GrouCode = g.GroupCode, Debit = r.Item3, Credit = r.Item4, InterestEarned = r.Item2 == "Interest" ? r.Item4 : 0,
-                        Amount = r.Item4, InvestmentFinancialYear = fyDeposits
+                        GrouID = g.GroupID, GrouCode = g.GroupCode, Debit = r.Item3, Credit = r.Item2 == "Opening Balance" ? 0 : r.Item4,
+                        InterestEarned = r.Item2 == "Interest" || r.Item2 == "Opening Balance" ? r.Item4 : 0, Amount = r.Item2 == "Opening Balance" ? 0 : r.Item4, InvestmentFinancialYear = fyDeposits
                     });
                 }
             }
@@ -525,7 +533,7 @@ namespace WMServices.StandIn
                     if (outstanding && !unpaid) continue;
                     double total = p.Premium + (p.Riders ?? new List<object[]>()).Sum(r => Convert.ToDouble(r[2])) / Math.Max(1, Store.PaymentsPerYear(p.Mode));
                     EventListInfo e = Event(p.MembID, d, outstanding ? "Premium Outstanding" : "Premium Due", total, p.No, p.Insurer + " - " + p.Plan,
-                        Info("Name", Store.NameOf(p.MembID), "Insurer", p.Insurer, "Product", p.Plan, "PolicyNumb", p.No, "SumAssu", p.SA, "Term", p.Term, "DueDate", d, "Premium Amount", total, "PaymentMode", p.Mode));
+                        Info("Name", Store.NameOf(p.MembID), "Insurer", p.Insurer, "Product", p.Plan, "CommDate", p.Comm, "PolicyNumb", p.No, "SumAssu", p.SA, "Term", p.Term, "DueDate", d, "Premium Amount", total, "PaymentMode", p.Mode));
                     e.PayURL = "https://pay." + p.Insurer.Split(' ')[0].ToLower() + "life.example/renew?policy=" + p.No;
                     e.PaymMode = p.Mode; e.BasicPrem = p.Premium;
                     list.Add(e);
