@@ -119,6 +119,10 @@ namespace WMMobileAndriodGUI
                 configData.SaveWMPROVal(Convert.ToString(loginRespInfo.WMPRO));
                 configData.SaveStartDate(Convert.ToString(loginRespInfo.StartDate));
                 configData.SaveWMPROMessage(Convert.ToString(loginRespInfo.WMPROMessage));
+                configData.SaveRF_BuyNowVal(Convert.ToString(loginRespInfo.BuyNow));
+                configData.SaveBannerLink(loginRespInfo.BannerLink);
+                configData.SaveEmailID(loginRespInfo.EmailID);
+                CommonValues.GroupMailID = loginRespInfo.EmailID;
                 if (Convert.ToString(loginRespInfo.WMPRO) != "0")
                 {
                     configData.SavePlaystorelink(Convert.ToString(loginRespInfo.PlayStoreLink));
