@@ -90,7 +90,7 @@ namespace WMMobileAndriodGUI
                     buymutualconfirmordermodel.Folio = CommonValues.BSESIPFolioVal;
                     buymutualconfirmordermodel.SIPInstal = CommonValues.BSESIPInstal;
                     buymutualconfirmordermodel.SIPFreq = CommonValues.BSESIPFrq;
-                    buymutualconfirmordermodel.MandateID = CommonValues.SIPMandateID;
+                    buymutualconfirmordermodel.MandateID = CommonValues.BSESIPMandateid;
                     buymutualconfirmordermodel.SIPType = CommonValues.BSESIPReTpe;
                     // Resetting the flag means the single "BuyNow" order is shown only once. The
                     // next time this screen opens it shows the cart instead.
@@ -415,7 +415,7 @@ namespace WMMobileAndriodGUI
                             }
                             oBSESIPInfo.EUIN = "0";
                             oBSESIPInfo.SubBrok = "0";
-                            oBSESIPInfo.MandId = CommonValues.SIPMandateID;
+                            oBSESIPInfo.MandId = CommonValues.BSESIPMandateid;
                             oBSESIPInfo.Remark = CommonValues.BSESIPRemark;
                             oBSESIPInfo.MembID = CommonValues.MemberID;
                             oBSESIPInfo.BSEClieCode = "0";

@@ -243,8 +243,8 @@ namespace WMServices.StandIn
                         return Items(D.Stocks.Txns.Where(t => who.Contains(Convert.ToInt32(t[0]))).Select(t => Tuple.Create(Convert.ToInt32(t[0]), Convert.ToInt32(t[1]))).Distinct()
                             .Select(t => Item(t.Item1 + "~" + t.Item2, D.Stocks.Scrips.First(s => s.ScripID == t.Item2).Name + " (" + Store.NameOf(t.Item1) + ")")));
                     }
-                case 6: case 18: case 31: // AMCs (all, NSE master, BSE)
-                    return Items(D.AMCs.Select(a => Item(a.AMCID, a.Name, 0, input.LookUpType == 18 ? a.NSECode : input.LookUpType == 31 ? a.BSECode : "")));
+                case 6: case 18: case 31: // AMCs (all, NSE master as "AMCID~NSECode", BSE)
+                    return Items(D.AMCs.Select(a => Item(input.LookUpType == 18 ? a.AMCID + "~" + a.NSECode : (object)a.AMCID, a.Name, 0, input.LookUpType == 18 ? a.NSECode : input.LookUpType == 31 ? a.BSECode : "")));
                 case 8: // fund classes
                     return Items(Store.FundClasses.Select((c, i) => Item(i + 1, c)));
                 case 9: // SIP frequencies
