@@ -112,17 +112,19 @@ namespace WMServices.StandIn
                         List<int> who = Store.Who(FilterInt(input, "GroupID"), false);
                         return Items(Store.Locked(() => D.Folios.ToList()).Where(f => who.Contains(f.MembID)).Select(f => Store.AmcOf(Store.FundOf(f.FundID).AMCID)).Distinct().Select(a => Item(a.AMCID, a.Name, 0, a.NSECode)));
                     }
-                case 16: case 20: case 24: // the member's folio numbers in an AMC
+                case 16: case 20: case 24: // the member's folio numbers in an AMC (16: id = the folio's FolioID)
                     return Items(Store.Locked(() => D.Folios.ToList()).Where(f => f.MembID == memb && (amcID == 0 || Store.FundOf(f.FundID).AMCID == amcID))
-                        .Select(f => f.FolioNo).Distinct().Select(n => Item(n, n)));
+                        .GroupBy(f => f.FolioNo).Select(g => Item(input.LookUpType == 16 ? (object)g.First().FolioID : g.Key, g.Key)));
                 case 17: case 19: // an exchange's schemes of an AMC (BSE code, NSE code or id) as "FundID~UniqueNo"
                     {
                         Amc a = AmcBy(Filter(input, input.LookUpType == 17 ? "BSEAmcID" : "NSEAMCCode") ?? "");
                         return Items(D.Funds.Where(f => a != null && f.AMCID == a.AMCID && Like(f.Name, Filter(input, "searchStr"))).Select(f => Item(f.FundID + "~" + f.FundID, f.Name, 0, f.SchemeCode)));
                     }
-                case 25: // funds held in a folio number of an AMC
+                case 25: // funds held in a folio number (or the number of a FolioID) of an AMC
                     {
                         string folioNo = Filter(input, "FundID");
+                        Folio byID = Store.Locked(() => D.Folios.FirstOrDefault(f => f.FolioID.ToString(Inv) == folioNo));
+                        if (byID != null) folioNo = byID.FolioNo;
                         return Items(Store.Locked(() => D.Folios.ToList()).Where(f => f.FolioNo == folioNo && (amcID == 0 || Store.FundOf(f.FundID).AMCID == amcID))
                             .Select(f => Store.FundOf(f.FundID)).Where(f => Like(f.Name, Filter(input, "searchStr"))).Select(f => Item(f.FundID + "~" + f.FundID, f.Name, 0, f.SchemeCode)));
                     }
@@ -389,7 +391,9 @@ namespace WMServices.StandIn
         public string GetNSEMinAmtJson(string InputInfo)
         {
             NSEOrderInputInfo input = In<NSEOrderInputInfo>(InputInfo);
-            Fund f = D.Funds.FirstOrDefault(x => x.SchemeCode == input.ProductCode) ?? Store.FundOf(input.FundID);
+            string code = (input.ProductCode ?? "").Split('~')[0]; // "ProductCode~NSEAMCCode"
+            int id;
+            Fund f = D.Funds.FirstOrDefault(x => x.SchemeCode == code) ?? Store.FundOf(int.TryParse(code, out id) ? id : input.FundID);
             if (f == null) return Out(Refused(new NSEOrderOutputInfo { MarketValue = "" }, "No such scheme"));
             bool additional = input.FolioID != 0 || Store.Locked(() => D.Folios.Any(x => x.MembID == input.MembID && x.FundID == f.FundID));
             return Out(Done(new NSEOrderOutputInfo { MarketValue = (additional ? Math.Min(f.MinInv, 1000) : f.MinInv).ToString("0", Inv) }));
