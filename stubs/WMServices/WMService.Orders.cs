@@ -107,10 +107,10 @@ namespace WMServices.StandIn
         {
             switch (input.LookUpType)
             {
-                case 15: // AMCs in which the member holds folios (the member comes as GroupID)
+                case 15: // AMCs in which the member holds folios (the member comes as GroupID); the NSE screen (no DistID) reads "AMCID~NSECode"
                     {
                         List<int> who = Store.Who(FilterInt(input, "GroupID"), false);
-                        return Items(Store.Locked(() => D.Folios.ToList()).Where(f => who.Contains(f.MembID)).Select(f => Store.AmcOf(Store.FundOf(f.FundID).AMCID)).Distinct().Select(a => Item(a.AMCID, a.Name, 0, a.NSECode)));
+                        return Items(Store.Locked(() => D.Folios.ToList()).Where(f => who.Contains(f.MembID)).Select(f => Store.AmcOf(Store.FundOf(f.FundID).AMCID)).Distinct().Select(a => Item(Filter(input, "DistID") == null ? a.AMCID + "~" + a.NSECode : (object)a.AMCID, a.Name, 0, a.NSECode)));
                     }
                 case 16: case 20: case 24: // the member's folio numbers in an AMC (16: id = the folio's FolioID)
                     return Items(Store.Locked(() => D.Folios.ToList()).Where(f => f.MembID == memb && (amcID == 0 || Store.FundOf(f.FundID).AMCID == amcID))
