@@ -399,7 +399,7 @@ namespace WMServices.StandIn
             return Out(Done(new NSEOrderOutputInfo { MarketValue = (additional ? Math.Min(f.MinInv, 1000) : f.MinInv).ToString("0", Inv) }));
         }
 
-        /// <summary>NSE orders: a purchase (P), redemption (R) or SIP; with OTP validation on (ISNSEOTPValidate "1") the order waits for the OTP sent to the investor.
+        /// <summary>NSE orders: a purchase (P), redemption (R) or SIP; with OTP validation on (ISNSEOTPValidate "1") a redemption or mandate (PayMode 3) order waits for the OTP sent to the investor.
         /// A purchase on the investor's mandate (UMRN) is debited through it; any other waits for payment on the link.</summary>
         public string SaveNSEOrderJson(string InputInfo)
         {
@@ -431,7 +431,7 @@ namespace WMServices.StandIn
                 Store.Locked(() => { Store.Orders.Add(o); return 0; });
                 return Out(new NSEOrderOutputInfo { Status = "2", NSEOrderRemark = why, ResponseError = why, NSEOrderNumber = "0~", NSEOrderID = "0" });
             }
-            o.OtpPending = input.ISNSEOTPValidate == "1";
+            o.OtpPending = input.ISNSEOTPValidate == "1" && (redeem || d.PayMode == "3"); // the screens ask the OTP for a redemption or a mandate debit only
             if (m.Mandate != null && m.Mandate.UMRN == (d.UMRN ?? "").Trim()) o.Mandate = m.Mandate.UMRN;
             o.Status = o.OtpPending ? "Pending" : redeem || o.Mandate != null ? "Placed" : "Payment Pending";
             o.Remark = o.Type + " order " + o.OrderID + (o.OtpPending ? " awaiting OTP" : " placed");
