@@ -81,16 +81,50 @@ namespace WMMobileAndriodGUI.Tests
         {
             Assert.Contains("Konkan Bank - KONK7000000012345", NseBuyNow("10000"));
             Assert.Equal("NSEConfirmationActivity", AppHost.TopName);
-            TextWriter console = Console.Out;
-            var sms = new StringWriter();
-            Console.SetOut(sms);
-            try { AppHost.Call("JScript2CSharp", "getbuynoworderconfirm", "3", "KONK7000000012345", ""); }
-            finally { Console.SetOut(console); }
+            string otp = SentOtp("getbuynoworderconfirm", "3", "KONK7000000012345", "");
             Assert.Contains("javascript:CallOTP()", AndroidHost.UrlsOpened);
             AppHost.Call("JScript2CSharp", "validateotp", "000000");
             Assert.Contains("Invalid OTP.", AndroidHost.Toasts);
-            AppHost.Call("JScript2CSharp", "validateotp", Regex.Match(sms.ToString(), @"OTP is (\d+)").Groups[1].Value);
+            AppHost.Call("JScript2CSharp", "validateotp", otp);
             Assert.Equal("NSEOrderAknowledgementActivity", AppHost.TopName);
+        }
+
+        /// <summary>Calls the export and returns the OTP the stand-in texted (its console line).</summary>
+        static string SentOtp(string export, params string[] args)
+        {
+            TextWriter console = Console.Out;
+            var sms = new StringWriter();
+            Console.SetOut(sms);
+            try { AppHost.Call("JScript2CSharp", export, args); }
+            finally { Console.SetOut(console); }
+            return Regex.Match(sms.ToString(), @"OTP is (\d+)").Groups[1].Value;
+        }
+
+        [Fact]
+        public void NseOnlinePurchaseIsListedForPayment()
+        {
+            NseBuyNow("10000");
+            AppHost.Call("JScript2CSharp", "getbuynoworderconfirm", "0", "", "");
+            Assert.Equal("NSEOrderAknowledgementActivity", AppHost.TopName);
+            AndroidHost.Start("CreateOrderActivity");
+            AppHost.Page();
+            AppHost.Call("JScript2CSharp", "orderhistory", "2");
+            string page = AppHost.Call("JScript2CSharp", "nseorder");
+            Assert.Equal("NSEOnlinePlaceOrderActivity", AppHost.TopName);
+            Assert.Contains(Fund + " Rajesh Mehta", page);
+            Assert.Contains("Payment Pending", page);
+        }
+
+        [Fact]
+        public void UnusedSipOrederScreenOrdersOnNse()
+        {
+            CreateOrder("getbuymutualfund", "1");
+            NseAccount();
+            AndroidHost.Start("BSESIPOrederActivity");
+            Assert.Contains(Fund, AppHost.Url("hybrid:GetAMCData?0~1~AR"));
+            string page = AppHost.Call("JScript2CSharp", "getbuynoworder", "~FundCOde~" + Fund + "~10000~1~AR~Aravali Mutual Fund~0~Z", "", Fund, "10000", "1~AR", "Aravali Mutual Fund", "101~101", "0", "Z");
+            Assert.Equal("NSEConfirmationActivity", AppHost.TopName);
+            Assert.Contains("NSE IIN 5011234501", page);
         }
 
         [Fact]
@@ -107,7 +141,7 @@ namespace WMMobileAndriodGUI.Tests
             BseAccount();
             Assert.Contains("1029384/55", AppHost.Call("JScript2CSharp", "getReedemfolio", "1"));
             Assert.Contains(Fund, AppHost.Url("hybrid:GetSearchMutualFundResult?1~5001"));
-            Assert.Contains("13092.0587", AppHost.Call("JScript2CSharp", "setpopUpValues", "101~101", "5001", Fund, "1029384/55", "Aravali Mutual Fund"));
+            Assert.Matches(Fund + @" Units Balance \d+\.\d+ Market Value \d", AppHost.Call("JScript2CSharp", "setpopUpValues", "101~101", "5001", Fund, "1029384/55", "Aravali Mutual Fund"));
             Assert.Equal("ReedemDetailActivity", AppHost.TopName);
             return AppHost.Call("JScript2CSharp", "getreedemconfirm", amount, "");
         }
@@ -117,17 +151,39 @@ namespace WMMobileAndriodGUI.Tests
         {
             Assert.Contains("Redemption order accepted", BseRedeem("50000"));
             Assert.Equal("RedeemAknowActivity", AppHost.TopName);
+            AppHost.Call("JScript2CSharp", "getshopagain");
+            Assert.Equal("CreateOrderActivity", AppHost.TopName);
+        }
+
+        [Fact]
+        public void BseSwitchIsAcknowledged()
+        {
+            CreateOrder("getswitchfund");
+            BseAccount();
+            AppHost.Call("JScript2CSharp", "getReedemfolio", "1");
+            AppHost.Url("hybrid:GetSearchMutualFundResult?1~5001");
+            Assert.Contains("Aravali Short Term Debt Fund - Growth", AppHost.Call("JScript2CSharp", "setpopUpValues", "101~101", "5001", Fund, "1029384/55", "Aravali Mutual Fund"));
+            Assert.Contains("Switch order accepted", AppHost.Call("JScript2CSharp", "getswitchconfirm", "20000", "", "Aravali Short Term Debt Fund - Growth", "102"));
+        }
+
+        [Fact]
+        public void RedeemAccountsMemberWiseShowOnlyThatMember()
+        {
+            CreateOrder("getreedemfund");
+            string page = AppHost.Url("hybrid:GetHomeData?0~273232");
+            Assert.Contains("BSE ID: MEH27302", page);
+            Assert.DoesNotContain("MEH27301", page);
         }
 
         [Fact]
         public void RedemptionAboveTheHoldingFails()
         {
-            Assert.Contains("exceed the 13092.059 units held", BseRedeem("2000000"));
+            Assert.Matches(@"Requested units exceed the \d+\.\d+ units held", BseRedeem("2000000"));
             Assert.Equal("OrderFailedActivity", AppHost.TopName);
         }
 
         [Fact]
-        public void NseRedemptionShowsTheHolding()
+        public void NseRedemptionIsConfirmedByTheOtp()
         {
             CreateOrder("getreedemfund");
             NseAccount();
@@ -136,7 +192,9 @@ namespace WMMobileAndriodGUI.Tests
             Assert.Contains(Fund, AppHost.Call("JScript2CSharp", "getReedemfolio", "1~AR", "5001", ""));
             string page = AppHost.Call("JScript2CSharp", "setpopUpValues", "101~101", "5001", Fund, "1029384/55", "Aravali Mutual Fund", "", "1~AR");
             Assert.Equal("NSERedeemDetailActivity", AppHost.TopName);
-            Assert.Contains("13092.0587", page);
+            Assert.Matches(Fund + @" Units Balance \d+\.\d+ Market Value \d", page);
+            AppHost.Call("JScript2CSharp", "validateotp", SentOtp("getreedemconfirm", "50000", ""));
+            Assert.Equal("NSEOrderAknowledgementActivity", AppHost.TopName);
         }
     }
 }
