@@ -409,8 +409,8 @@ namespace WMServices.StandIn
             Member m = Store.MemberOf(membID) ?? Store.AllMembers.FirstOrDefault(x => x.NSEIIN == (d.NSEIIN ?? "").Trim());
             Fund f = Store.FundOf(input.FundID != 0 ? input.FundID : d.FundID) ?? D.Funds.FirstOrDefault(x => x.SchemeCode == d.SCHEME_CODE || x.SchemeCode == input.ProductCode) ?? FundBy(0, d.Scheme);
             string tran = (input.TransactionType ?? d.TranType ?? "P").ToUpper();
-            bool redeem = tran.StartsWith("R");
-            var o = new SavedOrder { OrderID = Store.NextOrderID(), Exchange = "NSE", Type = redeem ? "Redemption" : tran.StartsWith("S") ? "SIP" : "Purchase", MembID = m == null ? 0 : m.MembID, FundID = f == null ? 0 : f.FundID,
+            bool redeem = tran.StartsWith("R") || tran == "3"; // the screens send TranType 1 purchase, 2 SIP, 3 redemption
+            var o = new SavedOrder { OrderID = Store.NextOrderID(), Exchange = "NSE", Type = redeem ? "Redemption" : tran.StartsWith("S") || tran == "2" ? "SIP" : "Purchase", MembID = m == null ? 0 : m.MembID, FundID = f == null ? 0 : f.FundID,
                 Amount = d.AmountInvested, Date = DateTime.Now, ClientCode = m == null ? "" : m.NSEIIN, PaymentMode = d.PayMode, FolioNo = (d.FoliNumb ?? "").Trim() };
             string why = m == null ? "Unknown investor" : f == null ? "Scheme not found" : null;
             if (why == null && redeem)
@@ -431,7 +431,8 @@ namespace WMServices.StandIn
                 Store.Locked(() => { Store.Orders.Add(o); return 0; });
                 return Out(new NSEOrderOutputInfo { Status = "2", NSEOrderRemark = why, ResponseError = why, NSEOrderNumber = "0~", NSEOrderID = "0" });
             }
-            o.OtpPending = input.ISNSEOTPValidate == "1" && (redeem || d.PayMode == "3"); // the screens ask the OTP for a redemption or a mandate debit only
+            // the screens ask the OTP for a redemption or a mandate debit only; the redeem screen sends no flag and follows the adviser's setting 81
+            o.OtpPending = (input.ISNSEOTPValidate ?? D.Adviser.Settings[81]["SettingValue"]) == "1" && (redeem || d.PayMode == "3");
             if (m.Mandate != null && m.Mandate.UMRN == (d.UMRN ?? "").Trim()) o.Mandate = m.Mandate.UMRN;
             o.Status = o.OtpPending ? "Pending" : redeem || o.Mandate != null ? "Placed" : "Payment Pending";
             o.Remark = o.Type + " order " + o.OrderID + (o.OtpPending ? " awaiting OTP" : " placed");
