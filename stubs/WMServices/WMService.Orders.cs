@@ -107,22 +107,24 @@ namespace WMServices.StandIn
         {
             switch (input.LookUpType)
             {
-                case 15: // AMCs in which the member holds folios (the member comes as GroupID)
+                case 15: // AMCs in which the member holds folios (the member comes as GroupID); the NSE screen (no DistID) reads "AMCID~NSECode"
                     {
                         List<int> who = Store.Who(FilterInt(input, "GroupID"), false);
-                        return Items(Store.Locked(() => D.Folios.ToList()).Where(f => who.Contains(f.MembID)).Select(f => Store.AmcOf(Store.FundOf(f.FundID).AMCID)).Distinct().Select(a => Item(a.AMCID, a.Name, 0, a.NSECode)));
+                        return Items(Store.Locked(() => D.Folios.ToList()).Where(f => who.Contains(f.MembID)).Select(f => Store.AmcOf(Store.FundOf(f.FundID).AMCID)).Distinct().Select(a => Item(Filter(input, "DistID") == null ? a.AMCID + "~" + a.NSECode : (object)a.AMCID, a.Name, 0, a.NSECode)));
                     }
-                case 16: case 20: case 24: // the member's folio numbers in an AMC
+                case 16: case 20: case 24: // the member's folio numbers in an AMC (16: id = the folio's FolioID)
                     return Items(Store.Locked(() => D.Folios.ToList()).Where(f => f.MembID == memb && (amcID == 0 || Store.FundOf(f.FundID).AMCID == amcID))
-                        .Select(f => f.FolioNo).Distinct().Select(n => Item(n, n)));
+                        .GroupBy(f => f.FolioNo).Select(g => Item(input.LookUpType == 16 ? (object)g.First().FolioID : g.Key, g.Key)));
                 case 17: case 19: // an exchange's schemes of an AMC (BSE code, NSE code or id) as "FundID~UniqueNo"
                     {
                         Amc a = AmcBy(Filter(input, input.LookUpType == 17 ? "BSEAmcID" : "NSEAMCCode") ?? "");
                         return Items(D.Funds.Where(f => a != null && f.AMCID == a.AMCID && Like(f.Name, Filter(input, "searchStr"))).Select(f => Item(f.FundID + "~" + f.FundID, f.Name, 0, f.SchemeCode)));
                     }
-                case 25: // funds held in a folio number of an AMC
+                case 25: // funds held in a folio number (or the number of a FolioID) of an AMC
                     {
                         string folioNo = Filter(input, "FundID");
+                        Folio byID = Store.Locked(() => D.Folios.FirstOrDefault(f => f.FolioID.ToString(Inv) == folioNo));
+                        if (byID != null) folioNo = byID.FolioNo;
                         return Items(Store.Locked(() => D.Folios.ToList()).Where(f => f.FolioNo == folioNo && (amcID == 0 || Store.FundOf(f.FundID).AMCID == amcID))
                             .Select(f => Store.FundOf(f.FundID)).Where(f => Like(f.Name, Filter(input, "searchStr"))).Select(f => Item(f.FundID + "~" + f.FundID, f.Name, 0, f.SchemeCode)));
                     }
@@ -391,13 +393,15 @@ namespace WMServices.StandIn
         public string GetNSEMinAmtJson(string InputInfo)
         {
             NSEOrderInputInfo input = In<NSEOrderInputInfo>(InputInfo);
-            Fund f = D.Funds.FirstOrDefault(x => x.SchemeCode == input.ProductCode) ?? Store.FundOf(input.FundID);
+            string code = (input.ProductCode ?? "").Split('~')[0]; // "ProductCode~NSEAMCCode"
+            int id;
+            Fund f = D.Funds.FirstOrDefault(x => x.SchemeCode == code) ?? Store.FundOf(int.TryParse(code, out id) ? id : input.FundID);
             if (f == null) return Out(Refused(new NSEOrderOutputInfo { MarketValue = "" }, "No such scheme"));
             bool additional = input.FolioID != 0 || Store.Locked(() => D.Folios.Any(x => x.MembID == input.MembID && x.FundID == f.FundID));
             return Out(Done(new NSEOrderOutputInfo { MarketValue = (additional ? Math.Min(f.MinInv, 1000) : f.MinInv).ToString("0", Inv) }));
         }
 
-        /// <summary>NSE orders: a purchase (P), redemption (R) or SIP; with OTP validation on (ISNSEOTPValidate "1") the order waits for the OTP sent to the investor.
+        /// <summary>NSE orders: a purchase (P), redemption (R) or SIP; with OTP validation on (ISNSEOTPValidate "1") a redemption or mandate (PayMode 3) order waits for the OTP sent to the investor.
         /// A purchase on the investor's mandate (UMRN) is debited through it; any other waits for payment on the link.</summary>
         public string SaveNSEOrderJson(string InputInfo)
         {
@@ -407,8 +411,8 @@ namespace WMServices.StandIn
             Member m = Store.MemberOf(membID) ?? Store.AllMembers.FirstOrDefault(x => x.NSEIIN == (d.NSEIIN ?? "").Trim());
             Fund f = Store.FundOf(input.FundID != 0 ? input.FundID : d.FundID) ?? D.Funds.FirstOrDefault(x => x.SchemeCode == d.SCHEME_CODE || x.SchemeCode == input.ProductCode) ?? FundBy(0, d.Scheme);
             string tran = (input.TransactionType ?? d.TranType ?? "P").ToUpper();
-            bool redeem = tran.StartsWith("R");
-            var o = new SavedOrder { OrderID = Store.NextOrderID(), Exchange = "NSE", Type = redeem ? "Redemption" : tran.StartsWith("S") ? "SIP" : "Purchase", MembID = m == null ? 0 : m.MembID, FundID = f == null ? 0 : f.FundID,
+            bool redeem = tran.StartsWith("R") || tran == "3"; // the screens send TranType 1 purchase, 2 SIP, 3 redemption
+            var o = new SavedOrder { OrderID = Store.NextOrderID(), Exchange = "NSE", Type = redeem ? "Redemption" : tran.StartsWith("S") || tran == "2" ? "SIP" : "Purchase", MembID = m == null ? 0 : m.MembID, FundID = f == null ? 0 : f.FundID,
                 Amount = d.AmountInvested, Date = DateTime.Now, ClientCode = m == null ? "" : m.NSEIIN, PaymentMode = d.PayMode, FolioNo = (d.FoliNumb ?? "").Trim() };
             string why = m == null ? "Unknown investor" : f == null ? "Scheme not found" : null;
             if (why == null && redeem)
@@ -429,7 +433,8 @@ namespace WMServices.StandIn
                 Store.Locked(() => { Store.Orders.Add(o); return 0; });
                 return Out(new NSEOrderOutputInfo { Status = "2", NSEOrderRemark = why, ResponseError = why, NSEOrderNumber = "0~", NSEOrderID = "0" });
             }
-            o.OtpPending = input.ISNSEOTPValidate == "1";
+            // the screens ask the OTP for a redemption or a mandate debit only; the redeem screen sends no flag and follows the adviser's setting 81
+            o.OtpPending = (input.ISNSEOTPValidate ?? D.Adviser.Settings[81]["SettingValue"]) == "1" && (redeem || d.PayMode == "3");
             if (m.Mandate != null && m.Mandate.UMRN == (d.UMRN ?? "").Trim()) o.Mandate = m.Mandate.UMRN;
             o.Status = o.OtpPending ? "Pending" : redeem || o.Mandate != null ? "Placed" : "Payment Pending";
             o.Remark = o.Type + " order " + o.OrderID + (o.OtpPending ? " awaiting OTP" : " placed");

@@ -1,0 +1,200 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using Android.App;
+using Xunit;
+
+namespace WMMobileAndriodGUI.Tests
+{
+    /// <summary>SIP, NSE buy and redeem orders, from HomePageActivity through CreateOrderActivity (MainHomePage's getcreateorder).</summary>
+    [Collection("app")]
+    public class OrderTests
+    {
+        const string Bse = "BSEID : MEH27301 - Rajesh Mehta - Single", Nse = "NSE IIN : 5011234501 - Rajesh Mehta - Single";
+        const string Fund = "Aravali Bluechip Fund - Growth";
+
+        static string CreateOrder(string export, params string[] args)
+        {
+            AppHost.Start("HomePageActivity");
+            AndroidHost.Start("CreateOrderActivity");
+            AppHost.Page();
+            return AppHost.Call("JScript2CSharp", export, args);
+        }
+
+        static string BseAccount() { return AppHost.Call("JScript2CSharp", "getmfscheme", Bse, "273231", "273231", "001201456789", "Konkan Bank", "KONK0000012", "rajesh.mehta@example.in", "MEH27301", "bank-building.png", "SI", "1~1"); }
+
+        static string NseAccount() { return AppHost.Call("JScript2CSharp", "getnsescheme", Nse, "273231", "273231", "001201456789", "Konkan Bank", "KONK0000012", "rajesh.mehta@example.in", "5011234501"); }
+
+        static string SipOrder(string mandate)
+        {
+            CreateOrder("getbuymutualfund", "2");
+            Assert.Contains("Vindhya Mutual Fund", BseAccount());
+            Assert.Equal("BSESIPOrderActivity", AppHost.TopName);
+            Assert.Contains(Fund, AppHost.Url("hybrid:GetAMCData?0~1"));
+            return AppHost.Call("JScript2CSharp", "getbuynoworder", "1~" + Fund + "~1029384/55~5000~MONTHLY~15/02/2027~12~" + mandate + "~0~1029384/55~SIP~1~1");
+        }
+
+        static string Start(int days) { return "1~" + DateTime.Today.AddDays(days).ToString("dd/MMM/yyyy", CultureInfo.InvariantCulture); }
+
+        [Fact]
+        public void BseSipIsPlacedOnTheInvestorsMandate()
+        {
+            Assert.Contains("KONK7000000012345", SipOrder("KONK7000000012345"));
+            Assert.Equal("BSESIPConfirmOrderActivity", AppHost.TopName);
+            string page = AppHost.Call("JScript2CSharp", "getbuynoworderconfirm", Start(40));
+            Assert.Equal("BSESIPAknowledgementActivity", AppHost.TopName);
+            Assert.Contains("successfully invested in " + Fund, page);
+        }
+
+        [Fact]
+        public void SipStartingTooSoonIsRefused()
+        {
+            SipOrder("KONK7000000012345");
+            AppHost.Call("JScript2CSharp", "getbuynoworderconfirm", Start(5));
+            Assert.Contains(AppHost.DialogTexts, d => d.Contains("Start Date Must be greater than"));
+            Assert.Equal("BSESIPConfirmOrderActivity", AppHost.TopName);
+        }
+
+        [Fact]
+        public void BackFromSipConfirmOpensANewSipOrder()
+        {
+            SipOrder("KONK7000000012345");
+            AndroidHost.Back();
+            Assert.Contains("Aravali Mutual Fund", AppHost.Page());
+            Assert.Equal("BSESIPNewOrderActivity", AppHost.TopName);
+        }
+
+        static string NseBuyNow(string amount)
+        {
+            CreateOrder("getbuymutualfund", "1");
+            NseAccount();
+            Assert.Equal("NSESchemeDetailActivity", AppHost.TopName);
+            Assert.Contains(Fund, AppHost.Url("hybrid:GetAMCData?0~1~AR"));
+            return AppHost.Call("JScript2CSharp", "getbuynoworder", "~FundCOde~" + Fund + "~" + amount + "~1~AR~Aravali Mutual Fund~0~Z",
+                "~" + Fund + "~" + amount + "~1~AR~Aravali Mutual Fund~0~Z~undefined~undefined~undefined~undefined~undefined~1", "101~101", "", "undefined");
+        }
+
+        [Fact]
+        public void NseBuyOnMandateIsConfirmedByTheOtp()
+        {
+            Assert.Contains("Konkan Bank - KONK7000000012345", NseBuyNow("10000"));
+            Assert.Equal("NSEConfirmationActivity", AppHost.TopName);
+            string otp = SentOtp("getbuynoworderconfirm", "3", "KONK7000000012345", "");
+            Assert.Contains("javascript:CallOTP()", AndroidHost.UrlsOpened);
+            AppHost.Call("JScript2CSharp", "validateotp", "000000");
+            Assert.Contains("Invalid OTP.", AndroidHost.Toasts);
+            AppHost.Call("JScript2CSharp", "validateotp", otp);
+            Assert.Equal("NSEOrderAknowledgementActivity", AppHost.TopName);
+        }
+
+        /// <summary>Calls the export and returns the OTP the stand-in texted (its console line).</summary>
+        static string SentOtp(string export, params string[] args)
+        {
+            TextWriter console = Console.Out;
+            var sms = new StringWriter();
+            Console.SetOut(sms);
+            try { AppHost.Call("JScript2CSharp", export, args); }
+            finally { Console.SetOut(console); }
+            return Regex.Match(sms.ToString(), @"OTP is (\d+)").Groups[1].Value;
+        }
+
+        [Fact]
+        public void NseOnlinePurchaseIsListedForPayment()
+        {
+            NseBuyNow("10000");
+            AppHost.Call("JScript2CSharp", "getbuynoworderconfirm", "0", "", "");
+            Assert.Equal("NSEOrderAknowledgementActivity", AppHost.TopName);
+            AndroidHost.Start("CreateOrderActivity");
+            AppHost.Page();
+            AppHost.Call("JScript2CSharp", "orderhistory", "2");
+            string page = AppHost.Call("JScript2CSharp", "nseorder");
+            Assert.Equal("NSEOnlinePlaceOrderActivity", AppHost.TopName);
+            Assert.Contains(Fund + " Rajesh Mehta", page);
+            Assert.Contains("Payment Pending", page);
+        }
+
+        [Fact]
+        public void UnusedSipOrederScreenOrdersOnNse()
+        {
+            CreateOrder("getbuymutualfund", "1");
+            NseAccount();
+            AndroidHost.Start("BSESIPOrederActivity");
+            Assert.Contains(Fund, AppHost.Url("hybrid:GetAMCData?0~1~AR"));
+            string page = AppHost.Call("JScript2CSharp", "getbuynoworder", "~FundCOde~" + Fund + "~10000~1~AR~Aravali Mutual Fund~0~Z", "", Fund, "10000", "1~AR", "Aravali Mutual Fund", "101~101", "0", "Z");
+            Assert.Equal("NSEConfirmationActivity", AppHost.TopName);
+            Assert.Contains("NSE IIN 5011234501", page);
+        }
+
+        [Fact]
+        public void NseBuyBelowTheSchemeMinimumIsRefused()
+        {
+            NseBuyNow("100");
+            Assert.Contains(AppHost.DialogTexts, d => d.Contains(Fund + "  Minimum Amount is 5000"));
+            Assert.Equal("NSESchemeDetailActivity", AppHost.TopName);
+        }
+
+        static string BseRedeem(string amount)
+        {
+            Assert.Contains("BSE ID: MEH27301", CreateOrder("getreedemfund"));
+            BseAccount();
+            Assert.Contains("1029384/55", AppHost.Call("JScript2CSharp", "getReedemfolio", "1"));
+            Assert.Contains(Fund, AppHost.Url("hybrid:GetSearchMutualFundResult?1~5001"));
+            Assert.Matches(Fund + @" Units Balance \d+\.\d+ Market Value \d", AppHost.Call("JScript2CSharp", "setpopUpValues", "101~101", "5001", Fund, "1029384/55", "Aravali Mutual Fund"));
+            Assert.Equal("ReedemDetailActivity", AppHost.TopName);
+            return AppHost.Call("JScript2CSharp", "getreedemconfirm", amount, "");
+        }
+
+        [Fact]
+        public void BseRedemptionIsAcknowledged()
+        {
+            Assert.Contains("Redemption order accepted", BseRedeem("50000"));
+            Assert.Equal("RedeemAknowActivity", AppHost.TopName);
+            AppHost.Call("JScript2CSharp", "getshopagain");
+            Assert.Equal("CreateOrderActivity", AppHost.TopName);
+        }
+
+        [Fact]
+        public void BseSwitchIsAcknowledged()
+        {
+            CreateOrder("getswitchfund");
+            BseAccount();
+            AppHost.Call("JScript2CSharp", "getReedemfolio", "1");
+            AppHost.Url("hybrid:GetSearchMutualFundResult?1~5001");
+            Assert.Contains("Aravali Short Term Debt Fund - Growth", AppHost.Call("JScript2CSharp", "setpopUpValues", "101~101", "5001", Fund, "1029384/55", "Aravali Mutual Fund"));
+            Assert.Contains("Switch order accepted", AppHost.Call("JScript2CSharp", "getswitchconfirm", "20000", "", "Aravali Short Term Debt Fund - Growth", "102"));
+        }
+
+        [Fact]
+        public void RedeemAccountsMemberWiseShowOnlyThatMember()
+        {
+            CreateOrder("getreedemfund");
+            string page = AppHost.Url("hybrid:GetHomeData?0~273232");
+            Assert.Contains("BSE ID: MEH27302", page);
+            Assert.DoesNotContain("MEH27301", page);
+        }
+
+        [Fact]
+        public void RedemptionAboveTheHoldingFails()
+        {
+            Assert.Matches(@"Requested units exceed the \d+\.\d+ units held", BseRedeem("2000000"));
+            Assert.Equal("OrderFailedActivity", AppHost.TopName);
+        }
+
+        [Fact]
+        public void NseRedemptionIsConfirmedByTheOtp()
+        {
+            CreateOrder("getreedemfund");
+            NseAccount();
+            Assert.Equal("NSERedeemActivity", AppHost.TopName);
+            Assert.Contains("1029384/55", AppHost.Url("hybrid:GetSearchMutualFundResult?1~AR"));
+            Assert.Contains(Fund, AppHost.Call("JScript2CSharp", "getReedemfolio", "1~AR", "5001", ""));
+            string page = AppHost.Call("JScript2CSharp", "setpopUpValues", "101~101", "5001", Fund, "1029384/55", "Aravali Mutual Fund", "", "1~AR");
+            Assert.Equal("NSERedeemDetailActivity", AppHost.TopName);
+            Assert.Matches(Fund + @" Units Balance \d+\.\d+ Market Value \d", page);
+            AppHost.Call("JScript2CSharp", "validateotp", SentOtp("getreedemconfirm", "50000", ""));
+            Assert.Equal("NSEOrderAknowledgementActivity", AppHost.TopName);
+        }
+    }
+}
