@@ -58,7 +58,7 @@ namespace WMMobileAndriodGUI.Tests
             AppHost.Start("HomePageActivity");
             AndroidHost.Start("LifeInsuranceMainPageActivity", new Dictionary<string, object> { { "IsGroupWise", 1 } });
             string page = AppHost.Page();
-            Assert.Contains("Rajesh Mehta 75700", page);
+            Assert.Contains("Rajesh Mehta 90200", page);
             Assert.Contains("Arjun Mehta 30000", page);
         }
 
@@ -78,8 +78,8 @@ namespace WMMobileAndriodGUI.Tests
             LifePortfolio();
             string page = AppHost.Call("JScript2CSharp", "getinsurancesummary", "0", "273231");
             Assert.Equal("InsuranceSummaryActivity", AppHost.TopName);
-            Assert.Contains("No. of Policies 3", page);
-            Assert.Contains("Annual Premium 75700", page);
+            Assert.Contains("No. of Policies 4", page);
+            Assert.Contains("Annual Premium 90200", page);
         }
 
         [Fact]
@@ -108,7 +108,7 @@ namespace WMMobileAndriodGUI.Tests
         {
             AppHost.Start("HomePageActivity");
             AndroidHost.Start("InsuranceCoverActivity");
-            Assert.Contains("Rajesh Mehta 12000000 75700", AppHost.Page());
+            Assert.Contains("Rajesh Mehta 12200000 90200", AppHost.Page());
         }
 
         [Theory]
