@@ -535,9 +535,23 @@ namespace WMMobileAndriodGUI.Views
             }
 
 
-            var parameters = Folio + ""~"" + amcCodeID + ""~"" + fundName + ""~"" + Investment + ""~"" + amcID + ""~"" + amcName + ""~"" + FundID.split('~')[0].toString() + ""~"" + basedOn + ""~"" + FundID.split('~')[12].toString();
+            var sip = GetSIPFields(false);
+            if (sip == '') return;
+            var parameters = amcID + ""~"" + fundName + ""~"" + Folio + ""~"" + Investment + ""~"" + sip + ""~"" + Folio + ""~"";
 
             JScript2CSharp.getconfirmorder(parameters);
+        }
+        function GetSIPFields(numericMonth) {
+            var day = document.getElementById('selectSIPDay').value;
+            var instal = document.getElementById('selectSIPInstal').value;
+            var mandate = document.getElementById('selectMandate').value;
+            if (day == '' || instal == '' || mandate == '') {
+                AlertMessage(""Select SIP Date, Installments and Mandate"");
+                return '';
+            }
+            var d = new Date(); d.setDate(1); d.setMonth(d.getMonth() + 1);
+            var month = numericMonth ? (d.getMonth() + 1) : ['Jan', 'Feb', 'Mar', 'Apr', 'May', 'Jun', 'Jul', 'Aug', 'Sep', 'Oct', 'Nov', 'Dec'][d.getMonth()];
+            return document.getElementById('selectSIPFreq').value + ""~"" + day + ""/"" + month + ""/"" + d.getFullYear() + ""~"" + instal + ""~"" + mandate;
         }
         function GetProcessOrder() {
 
@@ -595,10 +609,12 @@ namespace WMMobileAndriodGUI.Views
                 basedOn = '1';
             }
         }
-                var parameters = Folio + ""~"" + amcCodeID + ""~"" + fundName + ""~"" + Investment + ""~"" + amcID + ""~"" + amcName + ""~"" + basedOn + ""~"" + FundID.split('~')[12].toString();
+                var sip = GetSIPFields(true);
+                if (sip == '') return;
+                var parameters = amcID + ""~"" + fundName + ""~"" + Folio + ""~"" + Investment + ""~"" + sip + ""~"" + Folio + ""~~"" + FundID.split('~')[1] + ""~"" + basedOn;
 
 
-                JScript2CSharp.getbuynoworder(parameters, Folio, fundName, Investment, amcID, amcName, FundID, basedOn, FundID.split('~')[12].toString());
+                JScript2CSharp.getbuynoworder(parameters);
 
         }
 
@@ -920,6 +936,64 @@ namespace WMMobileAndriodGUI.Views
 
                         </div>
                     </div>
+                </div>
+
+                <div class=""divBlockCommon"" style=""margin-top: 10px;"">
+                    <div class=""leftText"">SIP Frequency</div>
+                    <div class=""rightCont""><select id=""selectSIPFreq"" style=""width: 100%;""><option value=""MONTHLY"">Monthly</option></select></div>
+                </div>
+                <div class=""divBlockCommon"" style=""margin-top: 10px;"">
+                    <div class=""leftText"">SIP Date</div>
+                    <div class=""rightCont""><select id=""selectSIPDay"" style=""width: 100%;"">
+");
+            if (Model.LookUpSIPDays != null)
+            {
+                foreach (Bralerio.AppServices.Info.JalmeVia.WM.LookUpItemInfo item in Model.LookUpSIPDays)
+                {
+                    WriteLiteral("                        <option");
+                    WriteAttribute("value", " value=\"", "\"", Tuple.Create<string, object, bool>("", item.LookUpID, false));
+                    WriteLiteral(">");
+                    Write(item.LookUpDescription);
+                    WriteLiteral("</option>\r\n");
+                }
+            }
+            WriteLiteral(@"                    </select></div>
+                </div>
+                <div class=""divBlockCommon"" style=""margin-top: 10px;"">
+                    <div class=""leftText"">Installments</div>
+                    <div class=""rightCont""><select id=""selectSIPInstal"" style=""width: 100%;"">
+");
+            if (Model.LookUpSIPYear != null)
+            {
+                foreach (Bralerio.AppServices.Info.JalmeVia.WM.LookUpItemInfo item in Model.LookUpSIPYear)
+                {
+                    WriteLiteral("                        <option");
+                    WriteAttribute("value", " value=\"", "\"", Tuple.Create<string, object, bool>("", item.LookUpID, false));
+                    WriteLiteral(">");
+                    Write(item.LookUpDescription);
+                    WriteLiteral("</option>\r\n");
+                }
+            }
+            WriteLiteral(@"                    </select></div>
+                </div>
+                <div class=""divBlockCommon"" style=""margin-top: 10px;"">
+                    <div class=""leftText"">Mandate</div>
+                    <div class=""rightCont""><select id=""selectMandate"" style=""width: 100%;"">
+");
+            // The value carries the registration type after the mandate: 0 X-SIP, 1 I-SIP.
+            foreach (var mandates in new[] { Tuple.Create(Model.LookUpMandateID, "0", "X-SIP"), Tuple.Create(Model.LookUpIMandateID, "1", "I-SIP") })
+            {
+                if (mandates.Item1 == null) continue;
+                foreach (Bralerio.AppServices.Info.JalmeVia.WM.BSESIPMandateInfo m in mandates.Item1)
+                {
+                    WriteLiteral("                        <option");
+                    WriteAttribute("value", " value=\"", "\"", Tuple.Create<string, object, bool>("", m.LookupID + "~" + mandates.Item2, false));
+                    WriteLiteral(">");
+                    Write(m.LookUpDesc + " (" + mandates.Item3 + ")");
+                    WriteLiteral("</option>\r\n");
+                }
+            }
+            WriteLiteral(@"                    </select></div>
                 </div>
 
             </div>
