@@ -49,6 +49,17 @@ namespace WMMobileAndriodGUI.Tests
         }
 
         [Fact]
+        public void BseSipOrderPageOffersTheSipInputsAndBuysWithOneString()
+        {
+            CreateOrder("getbuymutualfund", "2");
+            BseAccount();
+            Assert.Contains("SIP Frequency Monthly SIP Date 1 5 10 15 20 25 Installments 1 Year", AppHost.Url("hybrid:GetAMCData?0~1"));
+            string html = AndroidHost.Run(() => AndroidHost.PageHtml(AndroidHost.FindWebView(AndroidHost.Top)));
+            Assert.Contains("<option value=\"KONK7000000012345~0\">", html);
+            Assert.Contains("JScript2CSharp.getbuynoworder(parameters);", html);
+        }
+
+        [Fact]
         public void SipStartingTooSoonIsRefused()
         {
             SipOrder("KONK7000000012345");
