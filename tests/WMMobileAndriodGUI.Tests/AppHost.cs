@@ -53,6 +53,22 @@ namespace WMMobileAndriodGUI.Tests
             return Page();
         }
 
+        /// <summary>Logs the sample group in from SplashActivity, the adviser's billing set paid for the login only.</summary>
+        public static void LogInPaid()
+        {
+            WMServices.StandIn.Billing.SetPaid(true);
+            try
+            {
+                StartSplash();
+                Call("JScript2CSharp", "login", "rajesh.mehta", "Mehta@2024");
+            }
+            finally
+            {
+                WMServices.StandIn.Billing.SetPaid(false);
+            }
+            Assert.Equal("MainHomePageActivity", TopName);
+        }
+
         public static string Call(string bridge, string export, params string[] args)
         {
             AndroidHost.Call(AndroidHost.FindWebView(AndroidHost.Top), bridge, export, args);

@@ -14,17 +14,7 @@ namespace WMMobileAndriodGUI.Tests
         /// <summary>Paid login to the main home page (so the session and settings are the app's own).</summary>
         static void LogIn()
         {
-            Billing.SetPaid(true);
-            try
-            {
-                AppHost.StartSplash();
-                AppHost.Call("JScript2CSharp", "login", "rajesh.mehta", "Mehta@2024");
-                Assert.Equal("MainHomePageActivity", AppHost.TopName);
-            }
-            finally
-            {
-                Billing.SetPaid(false);
-            }
+            AppHost.LogInPaid();
         }
 
         static string Html()

@@ -17,17 +17,7 @@ namespace WMMobileAndriodGUI.Tests
     {
         static void Home()
         {
-            Billing.SetPaid(true);
-            try
-            {
-                AppHost.StartSplash();
-                AppHost.Call("JScript2CSharp", "login", "rajesh.mehta", "Mehta@2024");
-            }
-            finally
-            {
-                Billing.SetPaid(false);
-            }
-            Assert.Equal("MainHomePageActivity", AppHost.TopName);
+            AppHost.LogInPaid();
         }
 
         static string Html { get { return AndroidHost.Run(() => AndroidHost.PageHtml(AndroidHost.FindWebView(AndroidHost.Top))); } }
