@@ -83,7 +83,7 @@ namespace WMMobileAndriodGUI.Tests
 
         public static string Page()
         {
-            Assert.True(AndroidHost.WaitIdle(TimeSpan.FromSeconds(60), 1500), "the app stays busy");
+            Assert.True(AndroidHost.WaitIdle(TimeSpan.FromSeconds(60), 3000), "the app stays busy");
             var web = AndroidHost.FindWebView(AndroidHost.Top);
             string html = web == null ? "" : AndroidHost.Run(() => AndroidHost.PageHtml(web)) ?? "";
             string s = Regex.Replace(html, @"<(script|style)\b.*?</\1>", " ", RegexOptions.Singleline | RegexOptions.IgnoreCase);

@@ -359,7 +359,7 @@ WriteLiteral("                                <td");
             
             #line 334 "..\..\Views\BSESIPConfirmOrder.cshtml"
                             }
-                            else
+                            else if (Model.SIPType != "0")
                             {
 
             
