@@ -29,7 +29,7 @@ namespace WMMobileAndriodGUI
             webView = FindViewById<WebView>(Resource.Id.webView);
             webView.Settings.JavaScriptEnabled = true;
             webView.AddJavascriptInterface(new JScript2CSharp(this), "JScript2CSharp");
-            string page = WebUtility.HtmlDecode(new Views.UserLogin().GenerateString());
+            string page = WebUtility.HtmlDecode(new Views.UserLogin { Model = new HomeModel { Isactivation = !string.IsNullOrEmpty(new ConfigData(this).ReadActivationKey()) } }.GenerateString());
             webView.LoadDataWithBaseURL("file:///android_asset/", page, "text/html", "UTF-8", null);
         }
 
@@ -192,6 +192,13 @@ namespace WMMobileAndriodGUI
             {
                 UserLoginActivity activity = (UserLoginActivity)context;
                 activity.RunOnUiThread(() => activity.Login(Convert.ToString(userName), Convert.ToString(password)));
+            }
+
+            [Export("activation")]
+            [JavascriptInterface]
+            public void Activation()
+            {
+                context.StartActivity(new Intent(context, typeof(DisclaimerActivity)));
             }
 
             public void Run()

@@ -67,7 +67,7 @@ namespace WMMobileAndriodGUI.Tests
         {
             AppHost.Start("UserActivationActivity");
             AppHost.Url("hybrid:ActivateUser?9876543210");
-            Restart("SplashActivity");
+            Assert.DoesNotContain("Activate this app", Restart("SplashActivity"));
             Assert.Equal("UserLoginActivity", AppHost.TopName);
         }
 

@@ -12,7 +12,13 @@ namespace WMMobileAndriodGUI.Tests
         [Fact]
         public void FirstStartOpensLogin()
         {
-            AppHost.StartSplash();
+            Assert.Contains("Activate this app", AppHost.StartSplash());
+            Assert.Equal("UserLoginActivity", AppHost.TopName);
+            AppHost.Call("JScript2CSharp", "activation");
+            Assert.Equal("DisclaimerActivity", AppHost.TopName);
+            AppHost.Url("hybrid:ActivateUser?9876543210");
+            Assert.Equal("UserActivationActivity", AppHost.TopName);
+            AppHost.Url("hybrid:ActivateUser?9876543210");
             Assert.Equal("UserLoginActivity", AppHost.TopName);
         }
 

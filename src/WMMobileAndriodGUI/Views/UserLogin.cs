@@ -7,6 +7,8 @@ namespace WMMobileAndriodGUI.Views
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorTemplatePreprocessor", "4.12.3.83")]
     public partial class UserLogin : HomeBase
     {
+        public HomeModel Model { get; set; }
+
         public override void Execute()
         {
             WriteLiteral(@"<html>
@@ -38,7 +40,13 @@ namespace WMMobileAndriodGUI.Views
             <input type=""password"" id=""txtPassword"" placeholder=""Password"" />
             <input type=""button"" class=""button_001"" value=""Login"" onclick=""Login()"" />
             <div id=""divMessage"" style=""display:none;"">Invalid user name or password.</div>
-        </div>
+");
+            if (!Model.Isactivation)
+            {
+                WriteLiteral(@"            <a href=""#"" onclick=""JScript2CSharp.activation()"">Activate this app</a>
+");
+            }
+            WriteLiteral(@"        </div>
     </div>
 </body>
 </html>
