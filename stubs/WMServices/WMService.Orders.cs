@@ -133,8 +133,8 @@ namespace WMServices.StandIn
                         Amc a = Store.AmcOf(FilterInt(input, "AmcId"));
                         return Items((a == null ? new int[0] : a.SIPDays).Select(d => Item(d, d.ToString())));
                     }
-                case 32: // SIP tenures, by number of monthly instalments
-                    return Items(new[] { 1, 2, 3, 5, 10, 15, 20 }.Select(y => Item(y * 12, y + (y == 1 ? " Year" : " Years"))));
+                case 32: // SIP start years: this year and the next two
+                    return Items(Enumerable.Range(DateTime.Today.Year, 3).Select(y => Item(y, y.ToString(Inv))));
                 case 33: // the member's approved mandates
                     {
                         Member m = Store.MemberOf(FilterInt(input, "MembID"));

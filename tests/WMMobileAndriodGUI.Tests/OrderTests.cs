@@ -36,7 +36,15 @@ namespace WMMobileAndriodGUI.Tests
             return AppHost.Call("JScript2CSharp", "getbuynoworder", "1~" + Fund + "~1029384/55~5000~MONTHLY~15/02/2027~12~" + mandate + "~0~1029384/55~SIP~1~1");
         }
 
-        static string Start(int days) { return "1~" + DateTime.Today.AddDays(days).ToString("dd/MMM/yyyy", CultureInfo.InvariantCulture); }
+        /// <summary>The confirm page's start date, days from today, in the year picked from the page's year list (which holds years alone).</summary>
+        static string Start(int days)
+        {
+            DateTime d = DateTime.Today.AddDays(days);
+            string years = Regex.Match(AndroidHost.Run(() => AndroidHost.PageHtml(AndroidHost.FindWebView(AndroidHost.Top))), "id=\"txtSIPYear\".*?</select>", RegexOptions.Singleline).Value;
+            Assert.Matches("^id=\"txtSIPYear\"[^>]*>(\\s*<option value=\"(\\d{4})\">\\2</option>)+\\s*</select>$", years);
+            Assert.Contains("\"" + d.Year + "\"", years);
+            return "1~" + d.ToString("dd/MMM/", CultureInfo.InvariantCulture) + Regex.Match(years, "\"(" + d.Year + ")\"").Groups[1].Value;
+        }
 
         [Fact]
         public void BseSipIsPlacedOnTheInvestorsMandate()
@@ -53,7 +61,7 @@ namespace WMMobileAndriodGUI.Tests
         {
             CreateOrder("getbuymutualfund", "2");
             BseAccount();
-            Assert.Contains("SIP Frequency Monthly SIP Date 1 5 10 15 20 25 Installments 1 Year", AppHost.Url("hybrid:GetAMCData?0~1"));
+            Assert.Contains("SIP Frequency Monthly SIP Date 1 5 10 15 20 25 Installments 12 24 36 60 120 180 240 Mandate", AppHost.Url("hybrid:GetAMCData?0~1"));
             string html = AndroidHost.Run(() => AndroidHost.PageHtml(AndroidHost.FindWebView(AndroidHost.Top)));
             Assert.Contains("<option value=\"KONK7000000012345~0\">", html);
             Assert.Contains("JScript2CSharp.getbuynoworder(parameters);", html);

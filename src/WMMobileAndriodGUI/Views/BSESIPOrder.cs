@@ -961,20 +961,7 @@ namespace WMMobileAndriodGUI.Views
                 </div>
                 <div class=""divBlockCommon"" style=""margin-top: 10px;"">
                     <div class=""leftText"">Installments</div>
-                    <div class=""rightCont""><select id=""selectSIPInstal"" style=""width: 100%;"">
-");
-            if (Model.LookUpSIPYear != null)
-            {
-                foreach (Bralerio.AppServices.Info.JalmeVia.WM.LookUpItemInfo item in Model.LookUpSIPYear)
-                {
-                    WriteLiteral("                        <option");
-                    WriteAttribute("value", " value=\"", "\"", Tuple.Create<string, object, bool>("", item.LookUpID, false));
-                    WriteLiteral(">");
-                    Write(item.LookUpDescription);
-                    WriteLiteral("</option>\r\n");
-                }
-            }
-            WriteLiteral(@"                    </select></div>
+                    <div class=""rightCont""><select id=""selectSIPInstal"" style=""width: 100%;""><option value=""12"">12</option><option value=""24"">24</option><option value=""36"">36</option><option value=""60"">60</option><option value=""120"">120</option><option value=""180"">180</option><option value=""240"">240</option></select></div>
                 </div>
                 <div class=""divBlockCommon"" style=""margin-top: 10px;"">
                     <div class=""leftText"">Mandate</div>
