@@ -195,7 +195,7 @@ namespace WMServices.StandIn
             var list = m.Mandate == null ? new BSESIPMandateInfo[0] : new[] { new BSESIPMandateInfo
             {
                 LookupID = m.Mandate.UMRN, LookUpDesc = m.Bank + " - " + m.AccountNo, BankLogo = "bank-building.png", AccountNo = m.AccountNo, MandateAmt = m.Mandate.Amount.ToString("0", Inv),
-                Status = "Approved", IFSCCODE = m.IFSC, MobileNo = m.Mobile, bankname = m.Bank, BankBran = m.Branch, BankAccType = "SB", EmailID = m.Email
+                Status = "1", IFSCCODE = m.IFSC, MobileNo = m.Mobile, bankname = m.Bank, BankBran = m.Branch, BankAccType = "SB", EmailID = m.Email
             } };
             return Out(Done(new BSESIPMandateOutputInfo { BSESIPMandateList = list }));
         }

@@ -86,7 +86,7 @@ namespace WMMobileAndriodGUI.Views
                     WriteLiteral("</td><td align=\"right\">");
                     Write(m.MandateAmt);
                     WriteLiteral("</td><td align=\"left\">");
-                    Write(m.Status);
+                    Write(new[] { "Pending", "Approved", "Submitted", "Reject", "Initial Rejection" }[Convert.ToInt32(m.Status)]);
                     WriteLiteral("</td></tr>\r\n");
                 }
                 WriteLiteral("            </table>\r\n");
