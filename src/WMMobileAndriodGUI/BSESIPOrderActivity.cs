@@ -1013,6 +1013,15 @@ namespace WMMobileAndriodGUI
                 CommonValues.BSESIPInstal = stringParam[6];
                 CommonValues.BSESIPMandateid = stringParam[7];
                 CommonValues.BSESIPReTpe = stringParam[8];
+                BSESIPMandateInfo mandate = (CommonValues.BSESIPReTpe == "1" ? CommonValues.LookUpISipMandate : CommonValues.LookUpXSipMandate).Find(m => m.LookupID == CommonValues.BSESIPMandateid);
+                CommonValues.SIPAcountNo = mandate.AccountNo;
+                CommonValues.SIPBankName = mandate.bankname;
+                CommonValues.SIPMandateID = mandate.LookupID;
+                CommonValues.SIPMandAmt = mandate.MandateAmt;
+                CommonValues.SIPStatus = mandate.Status;
+                CommonValues.SIPBankLogo = mandate.BankLogo;
+                CommonValues.SIPDebitDay = Date[0];
+                CommonValues.SIPDebitMonth = MonthA;
                 CommonValues.BSESIPFolioVal = stringParam[9];
                 CommonValues.BSESIPRemark = stringParam[10];
                 CommonValues.SIPUniqID = stringParam[11];

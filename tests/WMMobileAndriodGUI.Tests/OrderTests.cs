@@ -49,9 +49,9 @@ namespace WMMobileAndriodGUI.Tests
         [Fact]
         public void BseSipIsPlacedOnTheInvestorsMandate()
         {
-            Assert.Contains("KONK7000000012345", SipOrder("KONK7000000012345"));
+            Assert.Contains("Konkan Bank Acc Number : 001201456789 Mandate ID : KONK7000000012345 – NACH(X - SIP) Max. Daily Limit : 50000 Status : Approved", SipOrder("KONK7000000012345"));
             Assert.Equal("BSESIPConfirmOrderActivity", AppHost.TopName);
-            string page = AppHost.Call("JScript2CSharp", "getbuynoworderconfirm", Start(40));
+            string page = AppHost.Call("JScript2CSharp", "getbuynoworderconfirm", Start(10));
             Assert.Equal("BSESIPAknowledgementActivity", AppHost.TopName);
             Assert.Contains("successfully invested in " + Fund, page);
         }
@@ -71,7 +71,7 @@ namespace WMMobileAndriodGUI.Tests
         public void SipStartingTooSoonIsRefused()
         {
             SipOrder("KONK7000000012345");
-            AppHost.Call("JScript2CSharp", "getbuynoworderconfirm", Start(5));
+            AppHost.Call("JScript2CSharp", "getbuynoworderconfirm", Start(1));
             Assert.Contains(AppHost.DialogTexts, d => d.Contains("Start Date Must be greater than"));
             Assert.Equal("BSESIPConfirmOrderActivity", AppHost.TopName);
         }
