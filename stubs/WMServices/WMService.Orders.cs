@@ -112,9 +112,9 @@ namespace WMServices.StandIn
                         List<int> who = Store.Who(FilterInt(input, "GroupID"), false);
                         return Items(Store.Locked(() => D.Folios.ToList()).Where(f => who.Contains(f.MembID)).Select(f => Store.AmcOf(Store.FundOf(f.FundID).AMCID)).Distinct().Select(a => Item(Filter(input, "DistID") == null ? a.AMCID + "~" + a.NSECode : (object)a.AMCID, a.Name, 0, a.NSECode)));
                     }
-                case 16: case 20: case 24: // the member's folio numbers in an AMC (16: id = the folio's FolioID)
+                case 16: case 20: case 24: // the member's folio numbers in an AMC (id = the folio's FolioID, which the screens read as a number; 24 is matched on 20's id)
                     return Items(Store.Locked(() => D.Folios.ToList()).Where(f => f.MembID == memb && (amcID == 0 || Store.FundOf(f.FundID).AMCID == amcID))
-                        .GroupBy(f => f.FolioNo).Select(g => Item(input.LookUpType == 16 ? (object)g.First().FolioID : g.Key, g.Key)));
+                        .GroupBy(f => f.FolioNo).Select(g => Item(g.First().FolioID, g.Key)));
                 case 17: case 19: // an exchange's schemes of an AMC (BSE code, NSE code or id) as "FundID~UniqueNo"
                     {
                         Amc a = AmcBy(Filter(input, input.LookUpType == 17 ? "BSEAmcID" : "NSEAMCCode") ?? "");

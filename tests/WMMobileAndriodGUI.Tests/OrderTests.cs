@@ -77,14 +77,20 @@ namespace WMMobileAndriodGUI.Tests
             Assert.Equal("BSESIPNewOrderActivity", AppHost.TopName);
         }
 
-        static string NseBuyNow(string amount)
+        static string Html() { return AndroidHost.Run(() => AndroidHost.PageHtml(AndroidHost.FindWebView(AndroidHost.Top))); }
+
+        /// <summary>The value of the page's option showing the text.</summary>
+        static string Option(string text) { return Regex.Match(Html(), "<option value=\"([^\"]*)\"[^>]*>" + Regex.Escape(text)).Groups[1].Value; }
+
+        /// <summary>BUY NOW as the page sends it, with the folio's option value ("undefined" for a new folio).</summary>
+        static string NseBuyNow(string amount, string folio = "")
         {
             CreateOrder("getbuymutualfund", "1");
             NseAccount();
             Assert.Equal("NSESchemeDetailActivity", AppHost.TopName);
             Assert.Contains(Fund, AppHost.Url("hybrid:GetAMCData?0~1~AR"));
-            return AppHost.Call("JScript2CSharp", "getbuynoworder", "~FundCOde~" + Fund + "~" + amount + "~1~AR~Aravali Mutual Fund~0~Z",
-                "~" + Fund + "~" + amount + "~1~AR~Aravali Mutual Fund~0~Z~undefined~undefined~undefined~undefined~undefined~1", "101~101", "", "undefined");
+            return AppHost.Call("JScript2CSharp", "getbuynoworder", folio + "~FundCOde~" + Fund + "~" + amount + "~1~AR~Aravali Mutual Fund~0~Z",
+                folio + "~" + Fund + "~" + amount + "~1~AR~Aravali Mutual Fund~0~Z~undefined~undefined~undefined~undefined~undefined~1", "101~101", "", folio == "" ? "undefined" : Option(folio));
         }
 
         [Fact]
@@ -114,7 +120,7 @@ namespace WMMobileAndriodGUI.Tests
         [Fact]
         public void NseOnlinePurchaseIsListedForPayment()
         {
-            NseBuyNow("10000");
+            NseBuyNow("10000", "1029384/55");
             AppHost.Call("JScript2CSharp", "getbuynoworderconfirm", "0", "", "");
             Assert.Equal("NSEOrderAknowledgementActivity", AppHost.TopName);
             AndroidHost.Start("CreateOrderActivity");
