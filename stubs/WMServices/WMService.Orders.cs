@@ -77,8 +77,9 @@ namespace WMServices.StandIn
         {
             ISINDetailsInputInfo input = In<ISINDetailsInputInfo>(InputInfo);
             int id; Fund f = int.TryParse((input.FundID ?? "").Split('~')[0], out id) ? Store.FundOf(id) : null;
-            if (f == null) return Out(Refused(new ISINDetailsOutputInfo { ISIN_Number = "@" }, "No such fund"));
-            return Out(Done(new ISINDetailsOutputInfo { ISIN_Number = f.ISIN + "@" + f.Name }));
+            if (f == null) return Out(Refused(new ISINDetailsOutputInfo { ISIN_Number = "@@@" }, "No such fund"));
+            // "ISIN@scheme name (BSE screen)@scheme name (NSE screen)@Y when NSE lists the AMC's schemes (the NSE screen buys only on Y)"
+            return Out(Done(new ISINDetailsOutputInfo { ISIN_Number = f.ISIN + "@" + f.Name + "@" + f.Name + "@" + (string.IsNullOrEmpty(Store.AmcOf(f.AMCID).NSECode) ? "N" : "Y") }));
         }
 
         public string GetBSEAMCCodeJson(string InputInfo)

@@ -145,6 +145,17 @@ namespace WMMobileAndriodGUI.Tests
         }
 
         [Fact]
+        public void NseBuyFromThePortfolioPreselectsTheHeldScheme()
+        {
+            AppHost.Start("HomePageActivity");
+            AppHost.Call("JScript2CSharp", "mutualfundportfolio", "0", "1", "0");
+            AppHost.Call("JScript2CSharp", "getbuymutualfund", "273231", "Rajesh Mehta", "1", "101", "0", "0", "0");
+            NseAccount();
+            AppHost.Url("hybrid:GetAMCDataNew?0~1~AR");
+            Assert.Matches("value=\"101~[^\"]*\" selected=\"selected\">" + Fund, Html());
+        }
+
+        [Fact]
         public void NseBuyBelowTheSchemeMinimumIsRefused()
         {
             NseBuyNow("100");
