@@ -116,10 +116,13 @@ namespace WMServices.StandIn
                 case 16: case 20: case 24: // the member's folio numbers in an AMC (id = the folio's FolioID, which the screens read as a number; 24 is matched on 20's id)
                     return Items(Store.Locked(() => D.Folios.ToList()).Where(f => f.MembID == memb && (amcID == 0 || Store.FundOf(f.FundID).AMCID == amcID))
                         .GroupBy(f => f.FolioNo).Select(g => Item(g.First().FolioID, g.Key)));
-                case 17: case 19: // an exchange's schemes of an AMC (BSE code, NSE code or id) as "FundID~UniqueNo"
+                case 17: case 19: // an exchange's schemes of an AMC (BSE code, NSE code or id) as the pages split them: [0] FundID (the product code sent), [1] UniqueNo,
+                    // [2] the exchange's AMC code (field 8 of a BSE cart line), [12] the reinvest tag: "X" a scheme that pays dividends (payout or reinvest offered), else "Z" growth
                     {
                         Amc a = AmcBy(Filter(input, input.LookUpType == 17 ? "BSEAmcID" : "NSEAMCCode") ?? "");
-                        return Items(D.Funds.Where(f => a != null && f.AMCID == a.AMCID && Like(f.Name, Filter(input, "searchStr"))).Select(f => Item(f.FundID + "~" + f.FundID, f.Name, 0, f.SchemeCode)));
+                        List<int> div = Store.Locked(() => D.Folios.Where(fo => fo.Txns.Any(t => Convert.ToString(t[1]).StartsWith("Dividend"))).Select(fo => fo.FundID).ToList());
+                        return Items(D.Funds.Where(f => a != null && f.AMCID == a.AMCID && Like(f.Name, Filter(input, "searchStr")))
+                            .Select(f => Item(f.FundID + "~" + f.FundID + "~" + (input.LookUpType == 17 ? a.BSECode : a.NSECode) + new string('~', 10) + (div.Contains(f.FundID) ? "X" : "Z"), f.Name, 0, f.SchemeCode)));
                     }
                 case 25: // funds held in a folio number (or the number of a FolioID) of an AMC
                     {

@@ -57,6 +57,8 @@ namespace WMMobileAndriodGUI.Tests
             string html = AndroidHost.Run(() => AndroidHost.PageHtml(AndroidHost.FindWebView(AndroidHost.Top)));
             Assert.Contains("<option value=\"KONK7000000012345~0\">", html);
             Assert.Contains("JScript2CSharp.getbuynoworder(parameters);", html);
+            AppHost.Url("hybrid:GetAMCData?0~4");
+            Assert.Equal("X", Option("Sahyadri Equity Hybrid Fund - Growth").Split('~')[12]);
         }
 
         [Fact]
@@ -82,15 +84,16 @@ namespace WMMobileAndriodGUI.Tests
         /// <summary>The value of the page's option showing the text.</summary>
         static string Option(string text) { return Regex.Match(Html(), "<option value=\"([^\"]*)\"[^>]*>" + Regex.Escape(text)).Groups[1].Value; }
 
-        /// <summary>BUY NOW as the page sends it, with the folio's option value ("undefined" for a new folio).</summary>
+        /// <summary>BUY NOW as the page sends it: the scheme's option value, its field 12 (the reinvest tag) and the folio's option value ("undefined" for a new folio).</summary>
         static string NseBuyNow(string amount, string folio = "")
         {
             CreateOrder("getbuymutualfund", "1");
             NseAccount();
             Assert.Equal("NSESchemeDetailActivity", AppHost.TopName);
             Assert.Contains(Fund, AppHost.Url("hybrid:GetAMCData?0~1~AR"));
-            return AppHost.Call("JScript2CSharp", "getbuynoworder", folio + "~FundCOde~" + Fund + "~" + amount + "~1~AR~Aravali Mutual Fund~0~Z",
-                folio + "~" + Fund + "~" + amount + "~1~AR~Aravali Mutual Fund~0~Z~undefined~undefined~undefined~undefined~undefined~1", "101~101", "", folio == "" ? "undefined" : Option(folio));
+            string scheme = Option(Fund), tag = scheme.Split('~')[12];
+            return AppHost.Call("JScript2CSharp", "getbuynoworder", folio + "~FundCOde~" + Fund + "~" + amount + "~1~AR~Aravali Mutual Fund~0~" + tag,
+                folio + "~" + Fund + "~" + amount + "~1~AR~Aravali Mutual Fund~0~" + tag + "~undefined~undefined~undefined~undefined~undefined~1", scheme, "", folio == "" ? "undefined" : Option(folio));
         }
 
         [Fact]
