@@ -77,8 +77,9 @@ namespace WMServices.StandIn
         {
             ISINDetailsInputInfo input = In<ISINDetailsInputInfo>(InputInfo);
             int id; Fund f = int.TryParse((input.FundID ?? "").Split('~')[0], out id) ? Store.FundOf(id) : null;
-            if (f == null) return Out(Refused(new ISINDetailsOutputInfo { ISIN_Number = "@" }, "No such fund"));
-            return Out(Done(new ISINDetailsOutputInfo { ISIN_Number = f.ISIN + "@" + f.Name }));
+            if (f == null) return Out(Refused(new ISINDetailsOutputInfo { ISIN_Number = "@@@" }, "No such fund"));
+            // "ISIN@scheme name (BSE screen)@scheme name (NSE screen)@Y when NSE lists the AMC's schemes (the NSE screen buys only on Y)"
+            return Out(Done(new ISINDetailsOutputInfo { ISIN_Number = f.ISIN + "@" + f.Name + "@" + f.Name + "@" + (string.IsNullOrEmpty(Store.AmcOf(f.AMCID).NSECode) ? "N" : "Y") }));
         }
 
         public string GetBSEAMCCodeJson(string InputInfo)
@@ -112,13 +113,16 @@ namespace WMServices.StandIn
                         List<int> who = Store.Who(FilterInt(input, "GroupID"), false);
                         return Items(Store.Locked(() => D.Folios.ToList()).Where(f => who.Contains(f.MembID)).Select(f => Store.AmcOf(Store.FundOf(f.FundID).AMCID)).Distinct().Select(a => Item(Filter(input, "DistID") == null ? a.AMCID + "~" + a.NSECode : (object)a.AMCID, a.Name, 0, a.NSECode)));
                     }
-                case 16: case 20: case 24: // the member's folio numbers in an AMC (16: id = the folio's FolioID)
+                case 16: case 20: case 24: // the member's folio numbers in an AMC (id = the folio's FolioID, which the screens read as a number; 24 is matched on 20's id)
                     return Items(Store.Locked(() => D.Folios.ToList()).Where(f => f.MembID == memb && (amcID == 0 || Store.FundOf(f.FundID).AMCID == amcID))
-                        .GroupBy(f => f.FolioNo).Select(g => Item(input.LookUpType == 16 ? (object)g.First().FolioID : g.Key, g.Key)));
-                case 17: case 19: // an exchange's schemes of an AMC (BSE code, NSE code or id) as "FundID~UniqueNo"
+                        .GroupBy(f => f.FolioNo).Select(g => Item(g.First().FolioID, g.Key)));
+                case 17: case 19: // an exchange's schemes of an AMC (BSE code, NSE code or id) as the pages split them: [0] FundID (the product code sent), [1] UniqueNo,
+                    // [2] the exchange's AMC code (field 8 of a BSE cart line), [12] the reinvest tag: "X" a scheme that pays dividends (payout or reinvest offered), else "Z" growth
                     {
                         Amc a = AmcBy(Filter(input, input.LookUpType == 17 ? "BSEAmcID" : "NSEAMCCode") ?? "");
-                        return Items(D.Funds.Where(f => a != null && f.AMCID == a.AMCID && Like(f.Name, Filter(input, "searchStr"))).Select(f => Item(f.FundID + "~" + f.FundID, f.Name, 0, f.SchemeCode)));
+                        List<int> div = Store.Locked(() => D.Folios.Where(fo => fo.Txns.Any(t => Convert.ToString(t[1]).StartsWith("Dividend"))).Select(fo => fo.FundID).ToList());
+                        return Items(D.Funds.Where(f => a != null && f.AMCID == a.AMCID && Like(f.Name, Filter(input, "searchStr")))
+                            .Select(f => Item(f.FundID + "~" + f.FundID + "~" + (input.LookUpType == 17 ? a.BSECode : a.NSECode) + new string('~', 10) + (div.Contains(f.FundID) ? "X" : "Z"), f.Name, 0, f.SchemeCode)));
                     }
                 case 25: // funds held in a folio number (or the number of a FolioID) of an AMC
                     {

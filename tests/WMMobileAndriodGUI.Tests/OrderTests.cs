@@ -65,6 +65,8 @@ namespace WMMobileAndriodGUI.Tests
             string html = AndroidHost.Run(() => AndroidHost.PageHtml(AndroidHost.FindWebView(AndroidHost.Top)));
             Assert.Contains("<option value=\"KONK7000000012345~0\">", html);
             Assert.Contains("JScript2CSharp.getbuynoworder(parameters);", html);
+            AppHost.Url("hybrid:GetAMCData?0~4");
+            Assert.Equal("X", Option("Sahyadri Equity Hybrid Fund - Growth").Split('~')[12]);
         }
 
         [Fact]
@@ -85,14 +87,21 @@ namespace WMMobileAndriodGUI.Tests
             Assert.Equal("BSESIPNewOrderActivity", AppHost.TopName);
         }
 
-        static string NseBuyNow(string amount)
+        static string Html() { return AndroidHost.Run(() => AndroidHost.PageHtml(AndroidHost.FindWebView(AndroidHost.Top))); }
+
+        /// <summary>The value of the page's option showing the text.</summary>
+        static string Option(string text) { return Regex.Match(Html(), "<option value=\"([^\"]*)\"[^>]*>" + Regex.Escape(text)).Groups[1].Value; }
+
+        /// <summary>BUY NOW as the page sends it: the scheme's option value, its field 12 (the reinvest tag) and the folio's option value ("undefined" for a new folio).</summary>
+        static string NseBuyNow(string amount, string folio = "")
         {
             CreateOrder("getbuymutualfund", "1");
             NseAccount();
             Assert.Equal("NSESchemeDetailActivity", AppHost.TopName);
             Assert.Contains(Fund, AppHost.Url("hybrid:GetAMCData?0~1~AR"));
-            return AppHost.Call("JScript2CSharp", "getbuynoworder", "~FundCOde~" + Fund + "~" + amount + "~1~AR~Aravali Mutual Fund~0~Z",
-                "~" + Fund + "~" + amount + "~1~AR~Aravali Mutual Fund~0~Z~undefined~undefined~undefined~undefined~undefined~1", "101~101", "", "undefined");
+            string scheme = Option(Fund), tag = scheme.Split('~')[12];
+            return AppHost.Call("JScript2CSharp", "getbuynoworder", folio + "~FundCOde~" + Fund + "~" + amount + "~1~AR~Aravali Mutual Fund~0~" + tag,
+                folio + "~" + Fund + "~" + amount + "~1~AR~Aravali Mutual Fund~0~" + tag + "~undefined~undefined~undefined~undefined~undefined~1", scheme, "", folio == "" ? "undefined" : Option(folio));
         }
 
         [Fact]
@@ -122,7 +131,7 @@ namespace WMMobileAndriodGUI.Tests
         [Fact]
         public void NseOnlinePurchaseIsListedForPayment()
         {
-            NseBuyNow("10000");
+            NseBuyNow("10000", "1029384/55");
             AppHost.Call("JScript2CSharp", "getbuynoworderconfirm", "0", "", "");
             Assert.Equal("NSEOrderAknowledgementActivity", AppHost.TopName);
             AndroidHost.Start("CreateOrderActivity");
@@ -144,6 +153,17 @@ namespace WMMobileAndriodGUI.Tests
             string page = AppHost.Call("JScript2CSharp", "getbuynoworder", "~FundCOde~" + Fund + "~10000~1~AR~Aravali Mutual Fund~0~Z", "", Fund, "10000", "1~AR", "Aravali Mutual Fund", "101~101", "0", "Z");
             Assert.Equal("NSEConfirmationActivity", AppHost.TopName);
             Assert.Contains("NSE IIN 5011234501", page);
+        }
+
+        [Fact]
+        public void NseBuyFromThePortfolioPreselectsTheHeldScheme()
+        {
+            AppHost.Start("HomePageActivity");
+            AppHost.Call("JScript2CSharp", "mutualfundportfolio", "0", "1", "0");
+            AppHost.Call("JScript2CSharp", "getbuymutualfund", "273231", "Rajesh Mehta", "1", "101", "0", "0", "0");
+            NseAccount();
+            AppHost.Url("hybrid:GetAMCDataNew?0~1~AR");
+            Assert.Matches("value=\"101~[^\"]*\" selected=\"selected\">" + Fund, Html());
         }
 
         [Fact]
