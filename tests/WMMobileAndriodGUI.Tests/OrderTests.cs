@@ -60,6 +60,15 @@ namespace WMMobileAndriodGUI.Tests
         }
 
         [Fact]
+        public void BuyNowBeforeAnyPaymentOpensTheEmptyPaymentPage()
+        {
+            CommonValues.BSEURL = null; // no payment begun in this session
+            CreateOrder("buynowppp");
+            Assert.Equal("BuyNowActivity", AppHost.TopName);
+            Assert.Empty(AndroidHost.Errors);
+        }
+
+        [Fact]
         public void SipStartingTooSoonIsRefused()
         {
             SipOrder("KONK7000000012345");

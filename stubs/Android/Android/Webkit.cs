@@ -40,6 +40,7 @@ namespace Android.Webkit
         /// <summary>Recorded (AndroidHost.UrlsOpened); a "javascript:" URL is not run, a page is not fetched.</summary>
         public virtual void LoadUrl(string url)
         {
+            if (url == null) return; // Android's WebView ignores a null URL
             AndroidHost.Opened(url);
             if (url.StartsWith("javascript:", StringComparison.OrdinalIgnoreCase)) return;
             Html = null;
