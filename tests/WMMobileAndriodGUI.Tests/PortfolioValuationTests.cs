@@ -44,6 +44,7 @@ namespace WMMobileAndriodGUI.Tests
             Assert.Contains("Aravali Bluechip", page);
             Assert.Contains("895758.66", page);
             Assert.Contains("3160514.82", page);
+            Assert.Contains("Tran. Summary", page);
         }
 
         [Fact]
