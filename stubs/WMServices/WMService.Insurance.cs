@@ -188,7 +188,7 @@ namespace WMServices.StandIn
                 Product = g.Product, ProductID = g.ProductID, ProdType = ProdCode(g), NLPoliType = PoliTypeCode(g), CommDate = g.Comm, ExpiryDate = g.Expiry, Term = 1, PPT = 1,
                 PaymentMode = "Yearly", PaymMode = "Yearly", SumAssured = g.SA, Premium = g.Premium, BasicPremium = g.Premium, BasicPrem = g.Premium, TotalPremium = g.Premium, AnnuPremium = g.Premium,
                 Deductible = g.Deductible, DailyCash = g.DailyCash, PolicyStatus = g.Expiry >= today ? "In Force" : "Expired", DOB = m.DOB, Age = (int)((today - m.DOB).TotalDays / 365.25),
-                floaterSum = g.Cover == "Floater" ? g.SA : 0, floaterDeductible = g.Cover == "Floater" ? g.Deductible : 0, floaterPremium = g.Cover == "Floater" ? g.Premium : 0,
+                floaterSum = g.Cover == "Floater" ? g.SA : 0, floaterDeductible = g.Cover == "Floater" || g.Cover == "TopUp" ? g.Deductible : 0, floaterPremium = g.Cover == "Floater" ? g.Premium : 0,
                 AdditionalInfo = g.Covered.Length > 1 ? "Covers " + g.Covered.Length + " members" : "", Nominee = ""
             };
             if (g.Vehicle != null)

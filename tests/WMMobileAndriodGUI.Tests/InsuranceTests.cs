@@ -114,7 +114,7 @@ namespace WMMobileAndriodGUI.Tests
         [Theory]
         [InlineData("6501", "273231", "S", "F", "NLAdvPolicyDetails_FloaterActivity", "SGI-HF-440122")]
         [InlineData("6502", "273231", "S", "M", "NLAdvPolicyDetails_MotorActivity", "MH-02-AB-4521")]
-        [InlineData("6505", "273231", "T", "I", "NLAdvPolicyDetails_TopUpIndiActivity", "KHI-TU-552001")]
+        [InlineData("6505", "273231", "T", "I", "NLAdvPolicyDetails_TopUpIndiActivity", "KHI-TU-552001 Name Rajesh Mehta Deductible 500000")]
         [InlineData("6506", "273231", "S", "G", "PolicyDetails_BasicActivity", "SGI-HM-660045")]
         [InlineData("6504", "273232", "D", "I", "NLAdvPolicyDetails_DailyCashActivity", "Daily Cash per Day 2000")]
         [InlineData("6503", "273233", "S", "I", "NLAdvPolicyDetails_StandardHealthActivity", "KHI-IN-330917")]
