@@ -89,6 +89,8 @@ namespace WMMobileAndriodGUI.Tests
                 string page = Restart("SplashActivity");
                 Assert.Equal("MainHomePageActivity", AppHost.TopName);
                 Assert.Contains("Welcome Rajesh Mehta", page);
+                AppHost.Call("J2CMenu", "website");
+                Assert.Contains("http://sharmawealth.example", AndroidHost.UrlsOpened);
             }
             finally
             {
