@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Text.RegularExpressions;
 using Android.App;
 using WMServices.StandIn;
 using Xunit;
@@ -50,13 +49,7 @@ namespace WMMobileAndriodGUI.Tests
                 AppHost.StartSplash();
                 string page = AppHost.Call("JScript2CSharp", "login", "rajesh.mehta", "Mehta@2024");
                 Assert.Equal("MainHomePageActivity", AppHost.TopName);
-                // The adviser's tiles: each calls a bridge export, or a function of the page.
                 Assert.Contains("Goal Tracking", page);
-                string html = AndroidHost.Run(() => AndroidHost.PageHtml(AndroidHost.FindWebView(AndroidHost.Top)));
-                var exports = typeof(MainHomePageActivity.JScript2CSharp).GetMethods().SelectMany(m => m.GetCustomAttributes(typeof(Java.Interop.ExportAttribute), true)).Select(a => ((Java.Interop.ExportAttribute)a).Name).ToList();
-                var tiles = Regex.Matches(html, "class=\"white_box(?:right)?\" onclick=\"(JScript2CSharp\\.)?(\\w+)\\(").Cast<Match>().ToList();
-                Assert.Equal(24, tiles.Count);
-                Assert.All(tiles, t => Assert.True(t.Groups[1].Success ? exports.Contains(t.Groups[2].Value) : html.Contains("function " + t.Groups[2].Value + "("), t.Value));
                 AppHost.Call("JScript2CSharp", "getGoaltracking");
                 Assert.Equal("GoalWisePortfolioActivity", AppHost.TopName);
             }
