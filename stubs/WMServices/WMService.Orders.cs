@@ -435,7 +435,7 @@ namespace WMServices.StandIn
             }
             // the screens ask the OTP for a redemption or a mandate debit only; the redeem screen sends no flag and follows the adviser's setting 81
             o.OtpPending = (input.ISNSEOTPValidate ?? D.Adviser.Settings[81]["SettingValue"]) == "1" && (redeem || d.PayMode == "3");
-            if (m.Mandate != null && m.Mandate.UMRN == (d.UMRN ?? "").Trim()) o.Mandate = m.Mandate.UMRN;
+            if (m.Mandate != null && m.Mandate.UMRN == (d.UMRN ?? "").Split('-').Last().Trim()) o.Mandate = m.Mandate.UMRN; // the page sends the mandate option's text, "Bank - UMRN"
             o.Status = o.OtpPending ? "Pending" : redeem || o.Mandate != null ? "Placed" : "Payment Pending";
             o.Remark = o.Type + " order " + o.OrderID + (o.OtpPending ? " awaiting OTP" : " placed");
             Store.Locked(() => { Store.Orders.Add(o); return 0; });

@@ -92,12 +92,22 @@ namespace WMMobileAndriodGUI.Tests
         {
             Assert.Contains("Konkan Bank - KONK7000000012345", NseBuyNow("10000"));
             Assert.Equal("NSEConfirmationActivity", AppHost.TopName);
-            string otp = SentOtp("getbuynoworderconfirm", "3", "KONK7000000012345", "");
+            string otp = SentOtp("getbuynoworderconfirm", "3", "Konkan Bank - KONK7000000012345", "");
             Assert.Contains("javascript:CallOTP()", AndroidHost.UrlsOpened);
             AppHost.Call("JScript2CSharp", "validateotp", "000000");
             Assert.Contains("Invalid OTP.", AndroidHost.Toasts);
             AppHost.Call("JScript2CSharp", "validateotp", otp);
             Assert.Equal("NSEOrderAknowledgementActivity", AppHost.TopName);
+            Assert.Matches(Fund + @" Rajesh Mehta Date \S+ Amount 10000 Status Placed", NseOrders("1"));
+        }
+
+        /// <summary>The NSE orders of the tab ("1" order status, "2" make payment) from a new CreateOrderActivity.</summary>
+        static string NseOrders(string tab)
+        {
+            AndroidHost.Start("CreateOrderActivity");
+            AppHost.Page();
+            AppHost.Call("JScript2CSharp", "orderhistory", tab);
+            return AppHost.Call("JScript2CSharp", "nseorder");
         }
 
         /// <summary>Calls the export and returns the OTP the stand-in texted (its console line).</summary>
@@ -117,10 +127,7 @@ namespace WMMobileAndriodGUI.Tests
             NseBuyNow("10000");
             AppHost.Call("JScript2CSharp", "getbuynoworderconfirm", "0", "", "");
             Assert.Equal("NSEOrderAknowledgementActivity", AppHost.TopName);
-            AndroidHost.Start("CreateOrderActivity");
-            AppHost.Page();
-            AppHost.Call("JScript2CSharp", "orderhistory", "2");
-            string page = AppHost.Call("JScript2CSharp", "nseorder");
+            string page = NseOrders("2");
             Assert.Equal("NSEOnlinePlaceOrderActivity", AppHost.TopName);
             Assert.Contains(Fund + " Rajesh Mehta", page);
             Assert.Contains("Payment Pending", page);
