@@ -436,7 +436,7 @@ namespace WMServices.StandIn
             // the screens ask the OTP for a redemption or a mandate debit only; the redeem screen sends no flag and follows the adviser's setting 81
             o.OtpPending = (input.ISNSEOTPValidate ?? D.Adviser.Settings[81]["SettingValue"]) == "1" && (redeem || d.PayMode == "3");
             if (m.Mandate != null && m.Mandate.UMRN == (d.UMRN ?? "").Split('-').Last().Trim()) o.Mandate = m.Mandate.UMRN; // the page sends the mandate option's text, "Bank - UMRN"
-            o.Status = o.OtpPending ? "Pending" : redeem || o.Mandate != null ? "Placed" : "Payment Pending";
+            o.Status = o.OtpPending ? "Pending" : redeem ? "Placed" : o.Mandate != null ? "Success" : "Payment Pending";
             o.Remark = o.Type + " order " + o.OrderID + (o.OtpPending ? " awaiting OTP" : " placed");
             Store.Locked(() => { Store.Orders.Add(o); return 0; });
             if (o.OtpPending) Store.SendOtp("nse:" + o.OrderID, m.Mobile);
@@ -465,7 +465,7 @@ namespace WMServices.StandIn
             if (o == null || !o.OtpPending) return new GetNSEValidateOutPutData { Status = "0", NSEStatus = "Failed", NSEResponseMsg = "No order awaiting OTP", service_return_code = "1", ResponseError = "No order awaiting OTP", Flag = inputInfo.Flag };
             if (!Store.CheckOtp("nse:" + o.OrderID, inputInfo.Otp))
                 return new GetNSEValidateOutPutData { Status = "0", NSEStatus = "Failed", NSEResponseMsg = "Invalid OTP", service_return_code = "1", ResponseError = "Invalid OTP", Flag = inputInfo.Flag };
-            Store.Locked(() => { o.OtpPending = false; o.Status = o.Type == "Redemption" || o.Mandate != null ? "Placed" : "Payment Pending"; o.Remark = o.Type + " order " + o.OrderID + " confirmed"; return 0; });
+            Store.Locked(() => { o.OtpPending = false; o.Status = o.Type == "Redemption" ? "Placed" : o.Mandate != null ? "Success" : "Payment Pending"; o.Remark = o.Type + " order " + o.OrderID + " confirmed"; return 0; });
             return new GetNSEValidateOutPutData { Status = "1", NSEStatus = "Success", NSEResponseMsg = "OTP verified, order " + o.OrderID + " confirmed", service_return_code = "0", ResponseError = "", Flag = inputInfo.Flag, Orderfrom = inputInfo.Orderfrom };
         }
 

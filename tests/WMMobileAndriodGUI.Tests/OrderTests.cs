@@ -98,7 +98,7 @@ namespace WMMobileAndriodGUI.Tests
             Assert.Contains("Invalid OTP.", AndroidHost.Toasts);
             AppHost.Call("JScript2CSharp", "validateotp", otp);
             Assert.Equal("NSEOrderAknowledgementActivity", AppHost.TopName);
-            Assert.Matches(Fund + @" Rajesh Mehta Date \S+ Amount 10000 Status Placed", NseOrders("1"));
+            Assert.Matches(Fund + @" Rajesh Mehta Date \S+ Amount 10000 Status Success", NseOrders("1"));
         }
 
         /// <summary>The NSE orders of the tab ("1" order status, "2" make payment) from a new CreateOrderActivity.</summary>
