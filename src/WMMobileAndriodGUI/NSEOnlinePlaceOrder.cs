@@ -575,9 +575,9 @@ namespace WMMobileAndriodGUI
 
                 orderaknowledgementmodel = new OrderAknowledgementModel();
                 orderaknowledgementmodel.ThemeType = CommonValues.ThemeType;
-                orderaknowledgementmodel.BankName = CommonValues.BankName;
-                orderaknowledgementmodel.BankAccountNo = CommonValues.BankAccountNo;
-                orderaknowledgementmodel.NEFTCode = CommonValues.NEFTCode;
+                orderaknowledgementmodel.BankName = CommonValues.NSEBankName;
+                orderaknowledgementmodel.BankAccountNo = CommonValues.NSEBankAccountNo;
+                orderaknowledgementmodel.NEFTCode = CommonValues.NSEIFSCCode;
                 orderaknowledgementmodel.BSEEmail = CommonValues.BSEEmail;
                 orderaknowledgementmodel.OrderNumber = CommonValues.BSERefeOrderID;
                 orderaknowledgementmodel.PaymentMode = CommonValues.PaymentMode;

@@ -96,7 +96,7 @@ namespace WMMobileAndriodGUI.Tests
             Assert.Contains("javascript:CallOTP()", AndroidHost.UrlsOpened);
             AppHost.Call("JScript2CSharp", "validateotp", "000000");
             Assert.Contains("Invalid OTP.", AndroidHost.Toasts);
-            AppHost.Call("JScript2CSharp", "validateotp", otp);
+            Assert.Contains("Bank Konkan Bank Account No. 001201456789 IFSC KONK0000012", AppHost.Call("JScript2CSharp", "validateotp", otp));
             Assert.Equal("NSEOrderAknowledgementActivity", AppHost.TopName);
             Assert.Matches(Fund + @" Rajesh Mehta Date \S+ Amount 10000 Status Success", NseOrders("1"));
         }
