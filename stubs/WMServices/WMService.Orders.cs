@@ -234,7 +234,7 @@ namespace WMServices.StandIn
                 Member m = Store.MemberOf(data.MembID);
                 Fund f = FundBy(data.UniqNo, data.Scheme);
                 string type = input.TransactionType == "Redemption" ? "Redemption" : input.TransactionType == "Switch" ? "Switch" : "Purchase";
-                var o = new SavedOrder { OrderID = Store.NextOrderID(), Exchange = "BSE", Type = type, MembID = data.MembID, FundID = f == null ? 0 : f.FundID, FolioNo = (data.FoliNumb ?? "").Trim(), Date = DateTime.Now, Amount = data.Amount, Units = data.Units };
+                var o = new SavedOrder { OrderID = Store.NextOrderID(), Exchange = "BSE", Type = type == "Redemption" ? "Redeem" : type, MembID = data.MembID, FundID = f == null ? 0 : f.FundID, FolioNo = (data.FoliNumb ?? "").Trim(), Date = DateTime.Now, Amount = data.Amount, Units = data.Units };
                 o.ClientCode = m == null ? "" : m.BSEClientCode;
                 string why = m == null ? "Unknown investor" : f == null ? "Scheme not found" : null;
                 if (why == null && type == "Purchase")
@@ -412,7 +412,7 @@ namespace WMServices.StandIn
             Fund f = Store.FundOf(input.FundID != 0 ? input.FundID : d.FundID) ?? D.Funds.FirstOrDefault(x => x.SchemeCode == d.SCHEME_CODE || x.SchemeCode == input.ProductCode) ?? FundBy(0, d.Scheme);
             string tran = (input.TransactionType ?? d.TranType ?? "P").ToUpper();
             bool redeem = tran.StartsWith("R") || tran == "3"; // the screens send TranType 1 purchase, 2 SIP, 3 redemption
-            var o = new SavedOrder { OrderID = Store.NextOrderID(), Exchange = "NSE", Type = redeem ? "Redemption" : tran.StartsWith("S") || tran == "2" ? "SIP" : "Purchase", MembID = m == null ? 0 : m.MembID, FundID = f == null ? 0 : f.FundID,
+            var o = new SavedOrder { OrderID = Store.NextOrderID(), Exchange = "NSE", Type = redeem ? "Redeem" : tran.StartsWith("S") || tran == "2" ? "SIP" : "Purchase", MembID = m == null ? 0 : m.MembID, FundID = f == null ? 0 : f.FundID,
                 Amount = d.AmountInvested, Date = DateTime.Now, ClientCode = m == null ? "" : m.NSEIIN, PaymentMode = d.PayMode, FolioNo = (d.FoliNumb ?? "").Trim() };
             string why = m == null ? "Unknown investor" : f == null ? "Scheme not found" : null;
             if (why == null && redeem)
@@ -465,7 +465,7 @@ namespace WMServices.StandIn
             if (o == null || !o.OtpPending) return new GetNSEValidateOutPutData { Status = "0", NSEStatus = "Failed", NSEResponseMsg = "No order awaiting OTP", service_return_code = "1", ResponseError = "No order awaiting OTP", Flag = inputInfo.Flag };
             if (!Store.CheckOtp("nse:" + o.OrderID, inputInfo.Otp))
                 return new GetNSEValidateOutPutData { Status = "0", NSEStatus = "Failed", NSEResponseMsg = "Invalid OTP", service_return_code = "1", ResponseError = "Invalid OTP", Flag = inputInfo.Flag };
-            Store.Locked(() => { o.OtpPending = false; o.Status = o.Type == "Redemption" ? "Placed" : o.Mandate != null ? "Success" : "Payment Pending"; o.Remark = o.Type + " order " + o.OrderID + " confirmed"; return 0; });
+            Store.Locked(() => { o.OtpPending = false; o.Status = o.Type == "Redeem" ? "Placed" : o.Mandate != null ? "Success" : "Payment Pending"; o.Remark = o.Type + " order " + o.OrderID + " confirmed"; return 0; });
             return new GetNSEValidateOutPutData { Status = "1", NSEStatus = "Success", NSEResponseMsg = "OTP verified, order " + o.OrderID + " confirmed", service_return_code = "0", ResponseError = "", Flag = inputInfo.Flag, Orderfrom = inputInfo.Orderfrom };
         }
 

@@ -171,6 +171,7 @@ namespace WMMobileAndriodGUI.Tests
             Assert.Equal("RedeemAknowActivity", AppHost.TopName);
             AppHost.Call("JScript2CSharp", "getshopagain");
             Assert.Equal("CreateOrderActivity", AppHost.TopName);
+            Assert.Matches("R E D E E M " + Fund + @" Rajesh Mehta Date \S+ Amount \S+ Status Success", AppHost.Call("JScript2CSharp", "orderhistory", "1"));
         }
 
         [Fact]
@@ -213,6 +214,7 @@ namespace WMMobileAndriodGUI.Tests
             Assert.Matches(Fund + @" Units Balance \d+\.\d+ Market Value \d", page);
             AppHost.Call("JScript2CSharp", "validateotp", SentOtp("getreedemconfirm", "50000", ""));
             Assert.Equal("NSEOrderAknowledgementActivity", AppHost.TopName);
+            Assert.Matches("R E D E E M " + Fund + @" Rajesh Mehta Date \S+ Amount \S+ Status Placed", NseOrders("1"));
         }
     }
 }
