@@ -96,7 +96,7 @@ namespace WMServices.StandIn
     /// <summary>An order the app placed (BSE or NSE purchase, redemption, switch, SIP registration).</summary>
     public class SavedOrder
     {
-        public long OrderID; public string Exchange, Type, Status, ClientCode, FolioNo, Remark, PaymentRef, Mandate, PaymentMode;
+        public long OrderID, RefID; public string Exchange, Type, Status, ClientCode, FolioNo, Remark, PaymentRef, Mandate, PaymentMode;
         public int MembID, FundID, ToFundID, SipDay, Installments; public double Amount, Units; public DateTime Date, SipStart; public bool OtpPending;
         public bool Invested { get { return Status == "Success" || Status == "Placed"; } }
     }

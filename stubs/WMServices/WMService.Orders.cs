@@ -259,6 +259,7 @@ namespace WMServices.StandIn
                     }
                 }
                 if (why != null) { o.Status = "Rejected"; o.Remark = why; }
+                o.RefID = why != null || ids.Count == 0 ? o.OrderID : long.Parse(ids[0], Inv); // the submission's reference (its BSEOrderID) is its first accepted order
                 Store.Locked(() => { Store.Orders.Add(o); return 0; });
                 BSEAccountInfo row = OrderRow(o);
                 if (o.Status == "Payment Pending") row.BSEStatus = "Waiting for payment"; // the order entry's answer; the order book says Payment Pending
@@ -296,7 +297,7 @@ namespace WMServices.StandIn
         static List<SavedOrder> Payable(string clientCode, IEnumerable<string> refs)
         {
             var ids = new HashSet<long>(refs.Select(r => { long v; return long.TryParse((r ?? "").Trim(), out v) ? v : 0; }));
-            return Store.Locked(() => Store.Orders.Where(o => o.Exchange == "BSE" && o.ClientCode == (clientCode ?? "").Trim() && StatusOf(o) == "Payment Pending" && (ids.Count == 0 || ids.Contains(0) && ids.Count == 1 || ids.Contains(o.OrderID))).ToList());
+            return Store.Locked(() => Store.Orders.Where(o => o.Exchange == "BSE" && o.ClientCode == (clientCode ?? "").Trim() && StatusOf(o) == "Payment Pending" && (ids.Count == 0 || ids.Contains(0) && ids.Count == 1 || ids.Contains(o.OrderID) || ids.Contains(o.RefID))).ToList());
         }
 
         public string GetBSEPaymentURLJson(string InputInfo)

@@ -39,10 +39,10 @@ namespace WMServices.StandIn
                 case "BSEMFData/GetBSEPaymentStatus":
                     if (!adviserKnown) return Results.NotFound();
                     long orderID;
-                    SavedOrder o = long.TryParse((string)input["OrderID"], out orderID)
-                        ? Store.Locked(() => Store.Orders.FirstOrDefault(x => x.OrderID == orderID && x.ClientCode == ((string)input["ClientCode"] ?? "").Trim())) : null;
-                    if (o == null) return Json(new { Status = "0", ResponseError = "Order not found", PaymentStatus = "" });
-                    return Json(new { Status = "1", ResponseError = "", PaymentStatus = o.PaymentRef != null ? "Payment Approved" : "Awaiting Payment" });
+                    List<SavedOrder> os = long.TryParse((string)input["OrderID"], out orderID) // an order, or a submission's reference and every order saved with it
+                        ? Store.Locked(() => Store.Orders.Where(x => (x.OrderID == orderID || x.RefID == orderID) && x.ClientCode == ((string)input["ClientCode"] ?? "").Trim()).ToList()) : new List<SavedOrder>();
+                    if (os.Count == 0) return Json(new { Status = "0", ResponseError = "Order not found", PaymentStatus = "" });
+                    return Json(new { Status = "1", ResponseError = "", PaymentStatus = os.All(x => x.PaymentRef != null) ? "Payment Approved" : "Awaiting Payment" });
             }
             return Results.NotFound();
         }

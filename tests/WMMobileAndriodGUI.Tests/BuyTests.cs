@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Text.RegularExpressions;
 using Android.App;
 using WMServices.StandIn;
@@ -158,17 +159,33 @@ namespace WMMobileAndriodGUI.Tests
             Assert.DoesNotContain("Status Rejected", success);
         }
 
-        [Fact]
-        public void RemovedCartItemIsLeftOutOfTheTotalAndTheOrder()
+        /// <summary>From the home page: Bluechip 6000 and Short Term Debt 8000 in the cart, the cart opened.</summary>
+        static string CartOfTwo()
         {
             AppHost.Start("HomePageActivity");
             SnapshotOfBluechip();
             CartOf("6000");
             AppHost.Call("JScript2CSharp", "BuyMore");
             AppHost.Call("JScript2CSharp", "getconfirmorder", "~FundCOde~Aravali Short Term Debt Fund - Growth~8000~1~Aravali Mutual Fund~102~102");
-            Assert.Contains("Total 14000", AppHost.Call("JScript2CSharp", "getprocessorder", "null"));
+            return AppHost.Call("JScript2CSharp", "getprocessorder", "null");
+        }
+
+        [Fact]
+        public void RemovedCartItemIsLeftOutOfTheTotalAndTheOrder()
+        {
+            Assert.Contains("Total 14000", CartOfTwo());
             Assert.Contains("Total 6000", AppHost.Call("JScript2CSharp", "ondeleteclick", "0", "false"));
             Assert.Contains("Amount Payable 6000", AppHost.Call("JScript2CSharp", "getorderconfirm"));
+        }
+
+        [Fact]
+        public void PayThroughBSEOpensThePaymentOfTheWholeCart()
+        {
+            CartOfTwo();
+            Assert.Contains("Amount Payable 14000", AppHost.Call("JScript2CSharp", "getorderconfirm"));
+            AppHost.Call("JScript2CSharp", "paynow");
+            Assert.Equal("BuyNowActivity", AppHost.TopName);
+            Assert.Matches(@"/BSEPayment/MEH27301/\d+-\d+$", AndroidHost.UrlsOpened.Last());
         }
 
         [Fact]
