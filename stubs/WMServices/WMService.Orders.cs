@@ -238,7 +238,7 @@ namespace WMServices.StandIn
                 Member m = Store.MemberOf(data.MembID);
                 Fund f = FundBy(data.UniqNo, data.Scheme);
                 string type = input.TransactionType == "Redemption" ? "Redemption" : input.TransactionType == "Switch" ? "Switch" : "Purchase";
-                var o = new SavedOrder { OrderID = Store.NextOrderID(), Exchange = "BSE", Type = type, MembID = data.MembID, FundID = f == null ? 0 : f.FundID, FolioNo = (data.FoliNumb ?? "").Trim(), Date = DateTime.Now, Amount = data.Amount, Units = data.Units };
+                var o = new SavedOrder { OrderID = Store.NextOrderID(), Exchange = "BSE", Type = type == "Redemption" ? "Redeem" : type, MembID = data.MembID, FundID = f == null ? 0 : f.FundID, FolioNo = (data.FoliNumb ?? "").Trim(), Date = DateTime.Now, Amount = data.Amount, Units = data.Units };
                 o.ClientCode = m == null ? "" : m.BSEClientCode;
                 string why = m == null ? "Unknown investor" : f == null ? "Scheme not found" : null;
                 if (why == null && type == "Purchase")
@@ -263,6 +263,7 @@ namespace WMServices.StandIn
                     }
                 }
                 if (why != null) { o.Status = "Rejected"; o.Remark = why; }
+                o.RefID = why != null || ids.Count == 0 ? o.OrderID : long.Parse(ids[0], Inv); // the submission's reference (its BSEOrderID) is its first accepted order
                 Store.Locked(() => { Store.Orders.Add(o); return 0; });
                 BSEAccountInfo row = OrderRow(o);
                 if (o.Status == "Payment Pending") row.BSEStatus = "Waiting for payment"; // the order entry's answer; the order book says Payment Pending
@@ -300,7 +301,7 @@ namespace WMServices.StandIn
         static List<SavedOrder> Payable(string clientCode, IEnumerable<string> refs)
         {
             var ids = new HashSet<long>(refs.Select(r => { long v; return long.TryParse((r ?? "").Trim(), out v) ? v : 0; }));
-            return Store.Locked(() => Store.Orders.Where(o => o.Exchange == "BSE" && o.ClientCode == (clientCode ?? "").Trim() && StatusOf(o) == "Payment Pending" && (ids.Count == 0 || ids.Contains(0) && ids.Count == 1 || ids.Contains(o.OrderID))).ToList());
+            return Store.Locked(() => Store.Orders.Where(o => o.Exchange == "BSE" && o.ClientCode == (clientCode ?? "").Trim() && StatusOf(o) == "Payment Pending" && (ids.Count == 0 || ids.Contains(0) && ids.Count == 1 || ids.Contains(o.OrderID) || ids.Contains(o.RefID))).ToList());
         }
 
         public string GetBSEPaymentURLJson(string InputInfo)
@@ -416,7 +417,7 @@ namespace WMServices.StandIn
             Fund f = Store.FundOf(input.FundID != 0 ? input.FundID : d.FundID) ?? D.Funds.FirstOrDefault(x => x.SchemeCode == d.SCHEME_CODE || x.SchemeCode == input.ProductCode) ?? FundBy(0, d.Scheme);
             string tran = (input.TransactionType ?? d.TranType ?? "P").ToUpper();
             bool redeem = tran.StartsWith("R") || tran == "3"; // the screens send TranType 1 purchase, 2 SIP, 3 redemption
-            var o = new SavedOrder { OrderID = Store.NextOrderID(), Exchange = "NSE", Type = redeem ? "Redemption" : tran.StartsWith("S") || tran == "2" ? "SIP" : "Purchase", MembID = m == null ? 0 : m.MembID, FundID = f == null ? 0 : f.FundID,
+            var o = new SavedOrder { OrderID = Store.NextOrderID(), Exchange = "NSE", Type = redeem ? "Redeem" : tran.StartsWith("S") || tran == "2" ? "SIP" : "Purchase", MembID = m == null ? 0 : m.MembID, FundID = f == null ? 0 : f.FundID,
                 Amount = d.AmountInvested, Date = DateTime.Now, ClientCode = m == null ? "" : m.NSEIIN, PaymentMode = d.PayMode, FolioNo = (d.FoliNumb ?? "").Trim() };
             string why = m == null ? "Unknown investor" : f == null ? "Scheme not found" : null;
             if (why == null && redeem)
@@ -439,8 +440,8 @@ namespace WMServices.StandIn
             }
             // the screens ask the OTP for a redemption or a mandate debit only; the redeem screen sends no flag and follows the adviser's setting 81
             o.OtpPending = (input.ISNSEOTPValidate ?? D.Adviser.Settings[81]["SettingValue"]) == "1" && (redeem || d.PayMode == "3");
-            if (m.Mandate != null && m.Mandate.UMRN == (d.UMRN ?? "").Trim()) o.Mandate = m.Mandate.UMRN;
-            o.Status = o.OtpPending ? "Pending" : redeem || o.Mandate != null ? "Placed" : "Payment Pending";
+            if (m.Mandate != null && m.Mandate.UMRN == (d.UMRN ?? "").Split('-').Last().Trim()) o.Mandate = m.Mandate.UMRN; // the page sends the mandate option's text, "Bank - UMRN"
+            o.Status = o.OtpPending ? "Pending" : redeem ? "Placed" : o.Mandate != null ? "Success" : "Payment Pending";
             o.Remark = o.Type + " order " + o.OrderID + (o.OtpPending ? " awaiting OTP" : " placed");
             Store.Locked(() => { Store.Orders.Add(o); return 0; });
             if (o.OtpPending) Store.SendOtp("nse:" + o.OrderID, m.Mobile);
@@ -469,7 +470,7 @@ namespace WMServices.StandIn
             if (o == null || !o.OtpPending) return new GetNSEValidateOutPutData { Status = "0", NSEStatus = "Failed", NSEResponseMsg = "No order awaiting OTP", service_return_code = "1", ResponseError = "No order awaiting OTP", Flag = inputInfo.Flag };
             if (!Store.CheckOtp("nse:" + o.OrderID, inputInfo.Otp))
                 return new GetNSEValidateOutPutData { Status = "0", NSEStatus = "Failed", NSEResponseMsg = "Invalid OTP", service_return_code = "1", ResponseError = "Invalid OTP", Flag = inputInfo.Flag };
-            Store.Locked(() => { o.OtpPending = false; o.Status = o.Type == "Redemption" || o.Mandate != null ? "Placed" : "Payment Pending"; o.Remark = o.Type + " order " + o.OrderID + " confirmed"; return 0; });
+            Store.Locked(() => { o.OtpPending = false; o.Status = o.Type == "Redeem" ? "Placed" : o.Mandate != null ? "Success" : "Payment Pending"; o.Remark = o.Type + " order " + o.OrderID + " confirmed"; return 0; });
             return new GetNSEValidateOutPutData { Status = "1", NSEStatus = "Success", NSEResponseMsg = "OTP verified, order " + o.OrderID + " confirmed", service_return_code = "0", ResponseError = "", Flag = inputInfo.Flag, Orderfrom = inputInfo.Orderfrom };
         }
 

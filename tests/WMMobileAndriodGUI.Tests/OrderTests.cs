@@ -118,12 +118,22 @@ namespace WMMobileAndriodGUI.Tests
         {
             Assert.Contains("Konkan Bank - KONK7000000012345", NseBuyNow("10000"));
             Assert.Equal("NSEConfirmationActivity", AppHost.TopName);
-            string otp = SentOtp("getbuynoworderconfirm", "3", "KONK7000000012345", "");
+            string otp = SentOtp("getbuynoworderconfirm", "3", "Konkan Bank - KONK7000000012345", "");
             Assert.Contains("javascript:CallOTP()", AndroidHost.UrlsOpened);
             AppHost.Call("JScript2CSharp", "validateotp", "000000");
             Assert.Contains("Invalid OTP.", AndroidHost.Toasts);
-            AppHost.Call("JScript2CSharp", "validateotp", otp);
+            Assert.Contains("Bank Konkan Bank Account No. 001201456789 IFSC KONK0000012", AppHost.Call("JScript2CSharp", "validateotp", otp));
             Assert.Equal("NSEOrderAknowledgementActivity", AppHost.TopName);
+            Assert.Matches(Fund + @" Rajesh Mehta Date \S+ Amount 10000 Status Success", NseOrders("1"));
+        }
+
+        /// <summary>The NSE orders of the tab ("1" order status, "2" make payment) from a new CreateOrderActivity.</summary>
+        static string NseOrders(string tab)
+        {
+            AndroidHost.Start("CreateOrderActivity");
+            AppHost.Page();
+            AppHost.Call("JScript2CSharp", "orderhistory", tab);
+            return AppHost.Call("JScript2CSharp", "nseorder");
         }
 
         /// <summary>Calls the export and returns the OTP the stand-in texted (its console line).</summary>
@@ -143,10 +153,7 @@ namespace WMMobileAndriodGUI.Tests
             NseBuyNow("10000", "1029384/55");
             AppHost.Call("JScript2CSharp", "getbuynoworderconfirm", "0", "", "");
             Assert.Equal("NSEOrderAknowledgementActivity", AppHost.TopName);
-            AndroidHost.Start("CreateOrderActivity");
-            AppHost.Page();
-            AppHost.Call("JScript2CSharp", "orderhistory", "2");
-            string page = AppHost.Call("JScript2CSharp", "nseorder");
+            string page = NseOrders("2");
             Assert.Equal("NSEOnlinePlaceOrderActivity", AppHost.TopName);
             Assert.Contains(Fund + " Rajesh Mehta", page);
             Assert.Contains("Payment Pending", page);
@@ -201,6 +208,7 @@ namespace WMMobileAndriodGUI.Tests
             Assert.Equal("RedeemAknowActivity", AppHost.TopName);
             AppHost.Call("JScript2CSharp", "getshopagain");
             Assert.Equal("CreateOrderActivity", AppHost.TopName);
+            Assert.Matches("R E D E E M " + Fund + @" Rajesh Mehta Date \S+ Amount \S+ Status Success", AppHost.Call("JScript2CSharp", "orderhistory", "1"));
         }
 
         [Fact]
@@ -243,6 +251,7 @@ namespace WMMobileAndriodGUI.Tests
             Assert.Matches(Fund + @" Units Balance \d+\.\d+ Market Value \d", page);
             AppHost.Call("JScript2CSharp", "validateotp", SentOtp("getreedemconfirm", "50000", ""));
             Assert.Equal("NSEOrderAknowledgementActivity", AppHost.TopName);
+            Assert.Matches("R E D E E M " + Fund + @" Rajesh Mehta Date \S+ Amount \S+ Status Placed", NseOrders("1"));
         }
     }
 }
