@@ -270,7 +270,7 @@ namespace WMMobileAndriodGUI
                 }
                 CommonValues.IsDataLoaded = true;
                 var dashboard = new WMMobileAndriodGUI.Views.GainLoss { Model = gainLossModel };
-                string dashGeneratedStr = dashboard.GenerateString();
+                string dashGeneratedStr = WebUtility.HtmlDecode(dashboard.GenerateString());
                 // The view template carries a "[Caption]" placeholder that is filled in here.
                 dashGeneratedStr = dashGeneratedStr.Replace("[Caption]", "Your Gain-Loss");
                 // The HTML is loaded with the app's asset folder as the base URL, so relative
@@ -325,7 +325,7 @@ namespace WMMobileAndriodGUI
                 }
                 CommonValues.IsDataLoaded = true;
                 var dashboard = new WMMobileAndriodGUI.Views.GainLoss { Model = gainLossModel };
-                string dashGeneratedStr = dashboard.GenerateString();
+                string dashGeneratedStr = WebUtility.HtmlDecode(dashboard.GenerateString());
                 dashGeneratedStr = dashGeneratedStr.Replace("[Caption]", "Your Gain-Loss");
                 this.RunOnUiThread(() => webstr.LoadDataWithBaseURL("file:///android_asset/", dashGeneratedStr, "text/html", "UTF-8", null));
                 this.RunOnUiThread(() => progressDialog.Hide());

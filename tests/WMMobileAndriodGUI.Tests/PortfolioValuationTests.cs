@@ -78,6 +78,7 @@ namespace WMMobileAndriodGUI.Tests
             Assert.Contains("Aravali Bluechip Fund - Growth 375758.67", page);
             Assert.Contains("Ganga Liquid Fund - Growth 34809.37 868922.4", page);
             Assert.Contains("1375014.88", page);
+            Assert.DoesNotContain("<div", page);
         }
 
         [Fact]
