@@ -156,6 +156,17 @@ namespace WMMobileAndriodGUI.Tests
         }
 
         [Fact]
+        public void ClaimFromTheFloaterPolicyOffersItsMembers()
+        {
+            AppHost.Start("HomePageActivity");
+            AppHost.Call("J2CMenu", "getnonlifeportfolio");
+            AppHost.Call("JScript2CSharp", "GetPolicyDetails", "6501", "273231", "S", "F", "Family Health Optima");
+            string page = AppHost.Call("JScript2CSharp", "claimintemate", "6501~S~F");
+            Assert.Equal("NLClaimIntemateActivity", AppHost.TopName);
+            Assert.Contains("Family Health Optima Claimant --- Select Claimant --- Rajesh Mehta Sunita Mehta Arjun Mehta", page);
+        }
+
+        [Fact]
         public void ClaimForAMemberThePolicyDoesNotCoverIsRefused()
         {
             OpenHealthClaim();

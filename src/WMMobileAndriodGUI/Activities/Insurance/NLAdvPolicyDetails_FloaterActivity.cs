@@ -253,6 +253,21 @@ namespace WMMobileAndriodGUI.Activities.Insurance
             }
 
             [JavascriptInterface]
+            [Export("claimintemate")]
+            public void ClaimIntemate(Java.Lang.String ProductID)
+            {
+                Intent claimIntemateWeb = new Intent(context, typeof(NLClaimIntemateActivity));
+                PolicyDetailsModel model = ((NLAdvPolicyDetails_FloaterActivity)context).policyDetailsModel;
+                CommonValues.PoliID = Convert.ToInt32(ProductID.ToString().Split('~')[0]);
+                claimIntemateWeb.PutExtra("Plan", Convert.ToString(CommonValues.PlanName));
+                CommonValues.NLClaimPolicyNo = model.PoliDetailsData[0].PolicyNumber;
+                CommonValues.Claimfrom = "Health";
+                CommonValues.NLClaimPolicyName = model.PoliDetailsData[0].Plan;
+                CommonValues.LookUpNLMemberResult = model.PoliMembData;
+                context.StartActivity(claimIntemateWeb);
+            }
+
+            [JavascriptInterface]
             [Export("onPolicySelected")]
             public void OnPolicySelected(Java.Lang.String poliID)
             {
