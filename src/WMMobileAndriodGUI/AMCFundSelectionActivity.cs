@@ -322,8 +322,8 @@ namespace WMMobileAndriodGUI
             public void SendFundDetails(Java.Lang.String amcID, Java.Lang.String amcName, Java.Lang.String fundName, Java.Lang.String fundID)
             {
                 // Compares the chosen fund house and fund with the funds already picked, as text.
-                // An entry with the same fund house and fund shows an alert in the page and is
-                // skipped.
+                // An entry with the same fund house and fund shows an alert in the page and the
+                // choice goes no further; the screen starts once every entry has been compared.
                 if (CommonValues.InfoDataList != null && CommonValues.InfoDataList.Count > 0)
                 {
                     for (int i = 0; i < CommonValues.InfoDataList.Count; i++)
@@ -343,9 +343,10 @@ namespace WMMobileAndriodGUI
                                 {
                                     webView.LoadUrl("javascript:" + st);
                                 });
-                                continue;
+                                return;
                             }
                         }
+                        if (i < CommonValues.InfoDataList.Count - 1) continue;
                         CommonValues.SelectedAMCIDs = amcID.ToString();
                         CommonValues.SelectedAMCNames = amcName.ToString();
                         CommonValues.SelectedFundIDs = fundID.ToString();

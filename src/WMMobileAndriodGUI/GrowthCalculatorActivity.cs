@@ -72,6 +72,7 @@ namespace WMMobileAndriodGUI
             {
                 growthCalcModel.FundDetails = null;
                 CommonValues.AmcfundList = "";
+                CommonValues.InfoDataList = null;
             }
             LoadPage();
         }

@@ -93,6 +93,7 @@ namespace WMMobileAndriodGUI
                 {
                     sipCompModel.FundDetails = null;
                     CommonValues.AmcfundList = "";
+                    CommonValues.InfoDataList = null;
                 }
                 SIPComparison sipCompView = new SIPComparison() { Model = sipCompModel };
 

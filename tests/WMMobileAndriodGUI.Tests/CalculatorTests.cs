@@ -88,6 +88,10 @@ namespace WMMobileAndriodGUI.Tests
                 AppHost.Call("JScript2CSharp", "getfunds", f[0] + "~" + f[1]);
                 AppHost.Call("JScript2CSharp", "sendfunddetails", f[0], f[1], f[3], f[2]);
             }
+            AppHost.Call("JScript2CSharp", "amcfundselection");
+            AppHost.Call("JScript2CSharp", "sendfunddetails", "1", "Aravali Mutual Fund", "Aravali Bluechip Fund - Growth", "101");
+            Assert.Equal("AMCFundSelectionActivity", AppHost.TopName);
+            AppHost.Call("JScript2CSharp", "cancel", "");
             string page = AppHost.Url("hybrid:" + link + "?5000~Absolute");
             string input = JsonConvert.SerializeObject(new { InstallmentAmount = 5000, Basis = "Absolute", AMCIDAndFundID = funds });
             var answer = JObject.Parse((string)typeof(WMService).GetMethod(operation).Invoke(new WMService(null), new object[] { input }));
