@@ -291,7 +291,7 @@ namespace WMMobileAndriodGUI
                         // Percentages are taken against this total. Example: amounts 300 and 100
                         // give 75 and 25. If the total is 0, the division gives NaN.
                         total = homeModel.HomeResultData.Sum(obj => obj.Amount);
-                        homeModel.GrandTotal = total;
+                        homeModel.GrandTotal = System.Math.Round(total, 2);
                         foreach (var item in homeModel.HomeResultData)
                         {
                             // Rounding each value to 2 places means the values may not add up to

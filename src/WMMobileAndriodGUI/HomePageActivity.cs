@@ -208,7 +208,7 @@ namespace WMMobileAndriodGUI
                 {
                     homeModel.HomeResult = new List<HomeItemInfo>(homeOuputInfo.HomeResult);
                     homeModel.HomeResultData = homeModel.HomeResult.Select(r => new Homeitem { AssetClassID = r.AssetClassID, AsOn = r.AsOn, Amount = r.Amount, AssetClassDesc = r.AssetClassDesc }).ToList();
-                    homeModel.GrandTotal = homeModel.HomeResultData.Sum(r => r.Amount);
+                    homeModel.GrandTotal = Math.Round(homeModel.HomeResultData.Sum(r => r.Amount), 2);
                 }
                 var webView = new Views.Home() { Model = homeModel };
                 strHome = System.Net.WebUtility.HtmlDecode(webView.GenerateString()).Replace("[Caption]", "Your Portfolio at-a-glance");
