@@ -142,8 +142,8 @@ WriteLiteral(@" href=""css/ion.rangeSlider.skinFlat12.css"" />
                 for (i = 1; i <= noOfWorkYears; i++) {
 
                     balance = balance - required;
-                    balance = Math.round((balance + balance * Math.round(inflRate / 100))); // Added Interest
-                    required = Math.round(required + (required * Math.round(FutureRate / 100))); //Added Inflation
+                    balance = Math.round((balance + balance * (inflRate / 100))); // Added Interest
+                    required = Math.round(required + (required * (FutureRate / 100))); //Added Inflation
 
                 }
                 if (balance < 0) {
@@ -167,8 +167,8 @@ WriteLiteral(@" href=""css/ion.rangeSlider.skinFlat12.css"" />
                 for (i = 1; i <= noOfWorkYears; i++) {
 
                     balance = balance - required;
-                    balance = balance + Math.round(balance * Math.round(inflRate / 100)); // Added Interest
-                    required = required + Math.round(required * Math.round(FutureRate / 100)); //Added Inflation
+                    balance = balance + Math.round(balance * (inflRate / 100)); // Added Interest
+                    required = required + Math.round(required * (FutureRate / 100)); //Added Inflation
                 }
                 if (balance < 0) {
 
@@ -260,7 +260,7 @@ WriteLiteral(@" href=""css/ion.rangeSlider.skinFlat12.css"" />
             closingBal = openingBal - Family;
             closingBal = closingBal + (closingBal * (inflRate / 100));
             openingBal = closingBal;
-            Family = Family + (Family * (FutureRate / 100));
+            Family = +Family + (Family * (FutureRate / 100));
         }
 
         var sustainableYears= noOfYears;
@@ -357,7 +357,7 @@ WriteLiteral(@" href=""css/ion.rangeSlider.skinFlat12.css"" />
                 closingBal = openingBal - Family;
                 closingBal = closingBal + (closingBal * (inflRate / 100));
                 openingBal = closingBal;
-                Family = Family + (Family * (FutureRate / 100));
+                Family = +Family + (Family * (FutureRate / 100));
             }
 
             var sustainableYears = noOfYears;
@@ -458,7 +458,7 @@ WriteLiteral(@" href=""css/ion.rangeSlider.skinFlat12.css"" />
                 closingBal = openingBal - Family;
                 closingBal = closingBal + (closingBal * (inflRate / 100));
                 openingBal = closingBal;
-                Family = Family + (Family * (FutureRate / 100));
+                Family = +Family + (Family * (FutureRate / 100));
             }
 
             var sustainableYears = noOfYears;
@@ -586,7 +586,7 @@ WriteLiteral(@" href=""css/ion.rangeSlider.skinFlat12.css"" />
                 closingBal = openingBal - Family;
                 closingBal = closingBal + (closingBal * (inflRate / 100));
                 openingBal = closingBal;
-                Family = Family + (Family * (FutureRate / 100));
+                Family = +Family + (Family * (FutureRate / 100));
             }
 
             var sustainableYears = noOfYears;
@@ -702,7 +702,7 @@ WriteLiteral(@" href=""css/ion.rangeSlider.skinFlat12.css"" />
                 closingBal = openingBal - Family;
                 closingBal = closingBal + (closingBal * (inflRate / 100));
                 openingBal = closingBal;
-                Family = Family + (Family * (FutureRate / 100));
+                Family = +Family + (Family * (FutureRate / 100));
             }
 
             var sustainableYears = noOfYears;
@@ -804,7 +804,7 @@ WriteLiteral(@" href=""css/ion.rangeSlider.skinFlat12.css"" />
                 closingBal = openingBal - Family;
                 closingBal = closingBal + (closingBal * (inflRate / 100));
                 openingBal = closingBal;
-                Family = Family + (Family * (FutureRate / 100));
+                Family = +Family + (Family * (FutureRate / 100));
             }
 
             var sustainableYears = noOfYears;
@@ -895,7 +895,7 @@ WriteLiteral(@" href=""css/ion.rangeSlider.skinFlat12.css"" />
                 closingBal = openingBal - Family;
                 closingBal = closingBal + (closingBal * (inflRate / 100));
                 openingBal = closingBal;
-                Family = Family + (Family * (FutureRate / 100));
+                Family = +Family + (Family * (FutureRate / 100));
             }
 
             var sustainableYears = noOfYears;
