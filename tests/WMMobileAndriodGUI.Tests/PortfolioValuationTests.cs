@@ -34,6 +34,7 @@ namespace WMMobileAndriodGUI.Tests
             string group = AppHost.Url("hybrid:GetHomeData?1~0");
             Assert.Contains("3160514.82", group);
             Assert.True(TotalOf(group) > TotalOf(member));
+            Assert.Contains("Total 4155406.36 ", AppHost.Url("hybrid:GetHomeData?0~273232"));
         }
 
         [Fact]
@@ -79,6 +80,7 @@ namespace WMMobileAndriodGUI.Tests
             Assert.Contains("Aravali Bluechip Fund - Growth 375758.67", page);
             Assert.Contains("Ganga Liquid Fund - Growth 34809.37 868922.4", page);
             Assert.Contains("1375014.88", page);
+            Assert.DoesNotContain("<div", page);
         }
 
         [Fact]
