@@ -139,10 +139,10 @@ namespace WMServices.StandIn
                     }
                 case 32: // SIP start years: this year and the next two
                     return Items(Enumerable.Range(DateTime.Today.Year, 3).Select(y => Item(y, y.ToString(Inv))));
-                case 33: // the member's approved mandates
+                case 33: // the member's approved mandates, as "UMRN/amount/bank" (the confirmation page shows fields 1 and 2)
                     {
                         Member m = Store.MemberOf(FilterInt(input, "MembID"));
-                        return Items(m == null || m.Mandate == null ? new LookUpItemInfo[0] : new[] { Item(m.Mandate.UMRN, m.Bank + " - " + m.Mandate.UMRN, 0, m.Mandate.Amount.ToString("0", Inv)) });
+                        return Items(m == null || m.Mandate == null ? new LookUpItemInfo[0] : new[] { Item(m.Mandate.UMRN + "/" + m.Mandate.Amount.ToString("0", Inv) + "/" + m.Bank, m.Bank + " - " + m.Mandate.UMRN, 0, m.Mandate.Amount.ToString("0", Inv)) });
                     }
             }
             return Refused(new LookUpOutputInfo(), "Unknown lookup type " + input.LookUpType);

@@ -118,6 +118,7 @@ namespace WMMobileAndriodGUI.Tests
         {
             Assert.Contains("Konkan Bank - KONK7000000012345", NseBuyNow("10000"));
             Assert.Equal("NSEConfirmationActivity", AppHost.TopName);
+            Assert.Equal("KONK7000000012345/50000/Konkan Bank", Option("Konkan Bank - KONK7000000012345"));
             string otp = SentOtp("getbuynoworderconfirm", "3", "Konkan Bank - KONK7000000012345", "");
             Assert.Contains("javascript:CallOTP()", AndroidHost.UrlsOpened);
             AppHost.Call("JScript2CSharp", "validateotp", "000000");
