@@ -139,8 +139,8 @@ namespace SelbeRex
             Java.Lang.Thread.Sleep(1000);
             RunOnUiThread(() =>
             {
-                // Every value goes into the query string as it is, with nothing escaped.
-                webstr.LoadUrl("https://ifaonboarding.example/" + "InvestoreInformation/InvestorInformations?IFAID=" + Encry_IFAID + "&GrouId=" + GrouId + "&MembId=" + MembId + "&ThemeType=" + themetype + "&ApplicationName=" + ApplicationName + "&MobileNo=" + MobileNo + "&IFAEmailID=" + IFAEmailID);
+                // Every text value is URL-encoded before it goes into the query string.
+                webstr.LoadUrl("https://ifaonboarding.example/" + "InvestoreInformation/InvestorInformations?IFAID=" + WebUtility.UrlEncode(Encry_IFAID) + "&GrouId=" + GrouId + "&MembId=" + MembId + "&ThemeType=" + WebUtility.UrlEncode(themetype) + "&ApplicationName=" + WebUtility.UrlEncode(ApplicationName) + "&MobileNo=" + WebUtility.UrlEncode(MobileNo) + "&IFAEmailID=" + WebUtility.UrlEncode(IFAEmailID));
             });
         }
 
@@ -668,7 +668,7 @@ namespace SelbeRex
             {
                 CommonFunctions comfun = new CommonFunctions();
                 // Shows the page's text in the app's alert dialog and not as an Android toast.
-                comfun.ShowAlert("My Wealth", Convert.ToString(info1), context);
+                cma.RunOnUiThread(() => comfun.ShowAlert("My Wealth", Convert.ToString(info1), context));
             }
 
             public void Run()
