@@ -842,6 +842,7 @@ namespace SelbeRex
 
             try
             {
+                RunOnUiThread(() => progressDialog?.Dismiss());
                 String result = e.Result;
                 ConfigData configData = new ConfigData(this);
 
@@ -1167,7 +1168,7 @@ namespace SelbeRex
 
         /// <summary>
         /// This is async void because it is called from a timer callback with no awaiting caller.
-        /// Every exception is swallowed, so a failed lookup leaves the user on the splash.
+        /// Every exception shows the generic alert, and a failed lookup leaves the user on the splash.
         /// </summary>
         private async void wmService_CheckConnectionCompleted(object sender, CheckConnectionCompletedEventArgs e)
         {
@@ -1206,9 +1207,9 @@ namespace SelbeRex
                         configData.SaveDemoIFAID(getOutPutIfaid.IFAID);
                         configData.SaveDomainlink(getOutPutIfaid.WEDomaNameFull);
 
-                        // The splash logo arrives as a string and is stored as its UTF-8 bytes. It
+                        // The splash logo arrives as a Base64 string and is stored as its image bytes. It
                         // is written to HomeLogo.png, not SplashLogo.png.
-                        objLoginRespInfo.SplashLogo = getOutPutIfaid.SplashLogo != null ? System.Text.Encoding.UTF8.GetBytes(getOutPutIfaid.SplashLogo) : null;
+                        objLoginRespInfo.SplashLogo = getOutPutIfaid.SplashLogo != null ? Convert.FromBase64String(getOutPutIfaid.SplashLogo) : null;
                         if (getOutPutIfaid.SplashLogo != null)
                         {
                             commonfunctions.ConvertToFile(objLoginRespInfo.SplashLogo, "images/HomeLogo.png");
@@ -1235,6 +1236,8 @@ namespace SelbeRex
             }
             catch
             {
+                CommonFunctions commonFn = new CommonFunctions();
+                RunOnUiThread(() => commonFn.ShowAlert("My Wealth", commonFn.ExceptionMsg(), this));
             }
         }
 
