@@ -25,6 +25,7 @@ namespace SelbeRex.Views
             webView.Settings.BuiltInZoomControls = true;
             webView.Settings.LoadWithOverviewMode = true;
             webView.Settings.UseWideViewPort = true;
+            webView.SetWebViewClient(new HelloWebViewClient());
             BuyNow rateAPIInstance = new BuyNow();
             // The content arrives HTML-encoded, so it is decoded first; otherwise the tags would
             // show as text and the placeholder might not match.
