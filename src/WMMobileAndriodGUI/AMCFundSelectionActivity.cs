@@ -300,7 +300,7 @@ namespace WMMobileAndriodGUI
             public void ToastMessage(Java.Lang.String info1)
             {
                 CommonFunctions commonFunctions = new CommonFunctions();
-                commonFunctions.ShowAlert("My Wealth", Convert.ToString(info1), context);
+                cma.RunOnUiThread(() => commonFunctions.ShowAlert("My Wealth", Convert.ToString(info1), context));
 
             }
 
@@ -311,7 +311,7 @@ namespace WMMobileAndriodGUI
                 // Only the segment before the first '~' is used, and it is the fund-house id. It
                 // must be numeric.
                 var param = parameters.Split("~");
-                cma.GetFunds(Convert.ToInt32(param[0]));
+                cma.RunOnUiThread(() => cma.GetFunds(Convert.ToInt32(param[0])));
                 // Stored so the page can reselect this fund house through SetValues after it
                 // reloads.
                 CommonValues.AMCID = Convert.ToInt32(param[0]);
