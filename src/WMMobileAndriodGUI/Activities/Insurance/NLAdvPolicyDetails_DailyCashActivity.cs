@@ -440,13 +440,15 @@ namespace WMMobileAndriodGUI.Activities.Insurance
                         context.StartActivity(intent);
                     }
 
-                    // This runs after every branch above, so a link can start a second activity,
-                    // or open the basic details screen when no other branch applies.
-                    intent.PutExtra("PoliKey", para[0]);
-                    intent.PutExtra("MemberID", CommonValues.MemberID);
-                    intent.PutExtra("NlPoliType", nlPoliType);
-                    intent.PutExtra("ProdType", proType);
-                    context.StartActivity(intent);
+                    // Any other non-empty product opens the basic details screen.
+                    else if (proType != "")
+                    {
+                        intent.PutExtra("PoliKey", para[0]);
+                        intent.PutExtra("MemberID", CommonValues.MemberID);
+                        intent.PutExtra("NlPoliType", nlPoliType);
+                        intent.PutExtra("ProdType", proType);
+                        context.StartActivity(intent);
+                    }
 
 
                 }
