@@ -340,6 +340,7 @@ namespace WMMobileAndriodGUI.Activities.Insurance
                         activity2.PutExtra("NlPoliType", polyType);
                         activity2.PutExtra("ProdType", productType);
                         context.StartActivity(activity2);
+                        return true;
                     }
                     else if (productType == "F")
                     {
@@ -355,6 +356,7 @@ namespace WMMobileAndriodGUI.Activities.Insurance
                         activity2.PutExtra("NlPoliType", polyType);
                         activity2.PutExtra("ProdType", productType);
                         context.StartActivity(activity2);
+                        return true;
                     }
                     activity2.PutExtra("PoliKey", strArray[0]);
                     activity2.PutExtra("MemberID", CommonValues.MemberID);
