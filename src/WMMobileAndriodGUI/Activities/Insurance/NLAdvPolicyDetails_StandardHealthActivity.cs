@@ -453,13 +453,15 @@ namespace WMMobileAndriodGUI.Activities.Insurance
 
                             context.StartActivity(intentValue);
                         }
+                        else if (prodType != "")
+                        {
+                            intentValue.PutExtra("PoliKey", poliparts[0]);
+                            intentValue.PutExtra("MemberID", CommonValues.MemberID);
+                            intentValue.PutExtra("NlPoliType", nlPoliType);
 
-                        intentValue.PutExtra("PoliKey", poliparts[0]);
-                        intentValue.PutExtra("MemberID", CommonValues.MemberID);
-                        intentValue.PutExtra("NlPoliType", nlPoliType);
-
-                        intentValue.PutExtra("ProdType", prodType);
-                        context.StartActivity(intentValue);
+                            intentValue.PutExtra("ProdType", prodType);
+                            context.StartActivity(intentValue);
+                        }
                         break;
                     case "UpdateLabel":
                         // Extract the values of the input box
@@ -548,7 +550,7 @@ namespace WMMobileAndriodGUI.Activities.Insurance
             public void ToastMessage(Java.Lang.String info1)
             {
                 CommonFunctions objValues = new CommonFunctions();
-                objValues.ShowAlert("My Wealth", Convert.ToString(info1), context);
+                ((Activity)context).RunOnUiThread(() => objValues.ShowAlert("My Wealth", Convert.ToString(info1), context));
             }
 
             [Java.Interop.Export("lifeportfolio")]
