@@ -367,6 +367,8 @@ namespace WMMobileAndriodGUI.Activities.Insurance
                                     showTask.PutExtra("ProdType", ProdType1);
                                     context.StartActivity(showTask);
                                 }
+                                else if (ProdType1 != "")
+                                {
                                 showTask.PutExtra("PoliKey", productDetails[0]);
                                 showTask.PutExtra("MemberID", CommonValues.MemberID);
                                 showTask.PutExtra("NlPoliType", NlPoliType1);
@@ -375,6 +377,7 @@ namespace WMMobileAndriodGUI.Activities.Insurance
 
 
                                 context.StartActivity(showTask);
+                                }
                                 break;
                            }
                        case "UpdateLabel":
