@@ -325,14 +325,17 @@ namespace WMMobileAndriodGUI.Activities.Insurance
                 lookUpInputInfo.Filters = new ParameterInfo[] { new ParameterInfo { ParamName = "CustID", ParamValue = CommonValues.MemberID.ToString() }, };
                 lookUpInputInfo.IFADetails = CommonValues.IFADetails;
                 CommonJson commonJson = new CommonJson();
-                // The dialog is shown here on the calling thread. Only the service call moves to a
+                // The dialog is shown on the UI thread. Only the service call moves to a
                 // new thread.
-                progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
-                new Thread(new ThreadStart(delegate
+                RunOnUiThread(() =>
                 {
-                    commonJson.GetNLLookupJsonCompleted += new CommonJson.NLLookUpCompletedEventHandler(commonJson_GetNLLookupJsonHelthCompletedData);
-                    commonJson.GetNLLookUpJson(lookUpInputInfo);
-                })).Start();
+                    progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
+                    new Thread(new ThreadStart(delegate
+                    {
+                        commonJson.GetNLLookupJsonCompleted += new CommonJson.NLLookUpCompletedEventHandler(commonJson_GetNLLookupJsonHelthCompletedData);
+                        commonJson.GetNLLookUpJson(lookUpInputInfo);
+                    })).Start();
+                });
             }
             catch (Exception)
             {
@@ -660,12 +663,15 @@ namespace WMMobileAndriodGUI.Activities.Insurance
                 }
                 else
                 {
-                    progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
-                    new Thread(new ThreadStart(delegate
+                    RunOnUiThread(() =>
                     {
-                        wmService.GetNLClaimIntemateDetailsAsync(inputInfo);
-                        wmService.GetNLClaimIntemateDetailsCompleted += new EventHandler<GetNLClaimIntemateDetailsCompletedEventArgs>(wmService_GetNLClaimIntemateDetailsCompleted);
-                    })).Start();
+                        progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
+                        new Thread(new ThreadStart(delegate
+                        {
+                            wmService.GetNLClaimIntemateDetailsAsync(inputInfo);
+                            wmService.GetNLClaimIntemateDetailsCompleted += new EventHandler<GetNLClaimIntemateDetailsCompletedEventArgs>(wmService_GetNLClaimIntemateDetailsCompleted);
+                        })).Start();
+                    });
                 }
             }
             catch (Exception)
@@ -686,6 +692,12 @@ namespace WMMobileAndriodGUI.Activities.Insurance
                 if (e.Result.Status == "1")
                 {
                     GetNLClaimIntimateMailData();
+                }
+                else
+                {
+                    Comfun = new CommonFunctions();
+                    RunOnUiThread(() => Comfun.ShowAlert("My Wealth", Comfun.ExceptionMsg(), this));
+                    if (progressDialog != null) progressDialog.Dismiss();
                 }
 
             }
@@ -722,7 +734,7 @@ namespace WMMobileAndriodGUI.Activities.Insurance
             public void ToastMessage(Java.Lang.String info1)
             {
                 CommonFunctions Comfun = new CommonFunctions();
-                Comfun.ShowAlert("My Wealth", System.Convert.ToString(info1), context);
+                cma.RunOnUiThread(() => Comfun.ShowAlert("My Wealth", System.Convert.ToString(info1), context));
             }
 
             [Android.Webkit.JavascriptInterface]
