@@ -66,7 +66,8 @@ namespace WMMobileAndriodGUI
             }
             catch (Exception e)
             {
-
+                Android.Util.Log.Error("AlphaNitiActivity", e.ToString());
+                Finish();
             }
         }
 
