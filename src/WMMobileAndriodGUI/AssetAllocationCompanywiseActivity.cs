@@ -242,7 +242,12 @@ namespace WMMobileAndriodGUI
 
                 assetAllocInputInfo.IFADetails = CommonValues.IFADetails;
 
-                progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
+                RunOnUiThread(() =>
+                {
+                    if (progressDialog != null)
+                        progressDialog.Dismiss();
+                    progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
+                });
 
                 System.Threading.Thread thread = new System.Threading.Thread(delegate()
                 {
