@@ -168,8 +168,8 @@ namespace WMMobileAndriodGUI
                 {
                     CommonValues.DataCount = result.lstNewAssetAllocationDetailsOutputInfo.Count();
 
-                    int iAUM = (from x in result.lstNewAssetAllocationDetailsOutputInfo select Convert.ToInt32(!String.IsNullOrEmpty(x.AUM) ? x.AUM : "0")).Sum();
-                    int iUnitsTotal = (from x in result.lstNewAssetAllocationDetailsOutputInfo select Convert.ToInt32(!String.IsNullOrEmpty(x.Units) ? x.Units : "0")).Sum();
+                    int iAUM = Convert.ToInt32((from x in result.lstNewAssetAllocationDetailsOutputInfo select Convert.ToDecimal(!String.IsNullOrEmpty(x.AUM) ? x.AUM : "0")).Sum());
+                    int iUnitsTotal = Convert.ToInt32((from x in result.lstNewAssetAllocationDetailsOutputInfo select Convert.ToDecimal(!String.IsNullOrEmpty(x.Units) ? x.Units : "0")).Sum());
                     decimal iWeights = 0;
                     model.WeightTotal = 0;
                     if (iAUM != 0)
