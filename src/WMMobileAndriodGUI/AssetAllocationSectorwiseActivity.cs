@@ -193,7 +193,11 @@ namespace WMMobileAndriodGUI
                 assetAllocInputInfo.AssetAllocationType = (int)CommonData.AssetAllocationTypes.SectorWise;
                 assetAllocInputInfo.IFADetails = CommonValues.IFADetails;
 
-                progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
+                RunOnUiThread(() =>
+                {
+                    progressDialog?.Dismiss();
+                    progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
+                });
 
                 // The report call runs off the UI thread. Its completion handler rebuilds and
                 // reloads the page.
