@@ -354,7 +354,7 @@ namespace WMMobileAndriodGUI
 
                 // The dialog stays open until the payment URL callback cancels it, on success or
                 // on an exception inside the callback.
-                progressDialog = ProgressDialog.Show(context, "", "Please wait...", true);
+                cma.RunOnUiThread(() => { progressDialog = ProgressDialog.Show(context, "", "Please wait...", true); });
                 try
                 {
                     ConfigData configData = new ConfigData(context);
