@@ -342,7 +342,7 @@ namespace WMMobileAndriodGUI
             public void ToastMessage(Java.Lang.String info1)
             {
                 CommonFunctions objcommon = new CommonFunctions();
-                objcommon.ShowAlert(AppConstants.COMPANYNAME, Convert.ToString(info1), context);
+                cma.RunOnUiThread(() => objcommon.ShowAlert(AppConstants.COMPANYNAME, Convert.ToString(info1), context));
             }
             [Export("getbuynoworderconfirm")]
             [JavascriptInterface]
@@ -392,16 +392,15 @@ namespace WMMobileAndriodGUI
                             oBSESIPInfo.FoliNo = CommonValues.BSESIPFoliID;
                             oBSESIPInfo.SIPAmou = Convert.ToDouble(CommonValues.BSESIPAmt);
                             oBSESIPInfo.Freq = CommonValues.BSESIPFrq;
-                            // The chosen start date is used only when the first order is generated
-                            // today. Otherwise the date held in CommonValues is sent, even though
-                            // validation checked Data[1].
+                            // The chosen start date, which validation checked in Data[1], is sent
+                            // whether or not the first order is generated today.
                             if (Data[0] == "1")
                             {
                                 oBSESIPInfo.StartDate = Convert.ToDateTime(Data[1]);
                             }
                             else
                             {
-                                oBSESIPInfo.StartDate = Convert.ToDateTime(CommonValues.BSESIPDate);
+                                oBSESIPInfo.StartDate = Convert.ToDateTime(Data[1]);
                             }
                             oBSESIPInfo.NoOfInst = Convert.ToInt32(CommonValues.BSESIPInstal);
                             oBSESIPInfo.BrokerageAmount = 0;
@@ -525,7 +524,7 @@ namespace WMMobileAndriodGUI
                 try
                 {
                     string temp = e.Result;
-                    // An empty or null result neither navigates nor closes the progress dialog.
+                    // An empty or null result does not navigate, but the progress dialog is still closed.
                     if (temp != "" && temp != null)
                     {
                         oOutput = JsonConvert.DeserializeObject<BSESIPOutputInfo>(temp);
@@ -575,6 +574,10 @@ namespace WMMobileAndriodGUI
                             qip.PutExtra("Massage", CommonValues.BSEOrderRemark);
                             context.StartActivity(qip);
                         }
+                        progressDialog.Cancel();
+                    }
+                    else
+                    {
                         progressDialog.Cancel();
                     }
 
