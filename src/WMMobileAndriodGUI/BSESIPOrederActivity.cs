@@ -76,9 +76,9 @@ namespace WMMobileAndriodGUI
                 // lookups once this handler exists.
                 webViewClient.onMemberIndexChanged += new HybridWebViewClient.MemberIndexChanged(GetBSEAmcListForAMC);
                 NSESchemeDetail nSESchemeDetail = new NSESchemeDetail { Model = nseSchemeModel };
-                // The template output is HTML-decoded before loading. The "[Caption]" placeholder
-                // is then filled in the decoded text.
-                string page = WebUtility.HtmlDecode(nSESchemeDetail.GenerateString());
+                // The template output is loaded as generated. The "[Caption]" placeholder
+                // is then filled in that text.
+                string page = nSESchemeDetail.GenerateString();
                 
                 page = page.Replace("[Caption]", "Buy Mutual Fund");
                 // The base URL lets the page resolve scripts and styles from the app's assets
@@ -207,7 +207,7 @@ namespace WMMobileAndriodGUI
                     CommonValues.LookUpNSEAmcList = nseSchemeModel.LookUpResult;
                 }
                 NSESchemeDetail Amc = new NSESchemeDetail { Model = nseSchemeModel };
-                string page = System.Net.WebUtility.HtmlDecode(Amc.GenerateString());
+                string page = Amc.GenerateString();
                 page = page.Replace("[Caption]", "Buy Mutual Fund");
 
                 // The completion may arrive off the UI thread, so WebView calls are marshalled
@@ -245,7 +245,7 @@ namespace WMMobileAndriodGUI
                     nseSchemeModel.LookUpFolino = new List<Bralerio.AppServices.Info.JalmeVia.WM.LookUpItemInfo>(_lookUpResTemp.LookUpResult);
                 }
                 NSESchemeDetail Amc = new NSESchemeDetail { Model = nseSchemeModel };
-                string page = System.Net.WebUtility.HtmlDecode(Amc.GenerateString());
+                string page = Amc.GenerateString();
                 page = page.Replace("[Caption]", "Buy Mutual Fund");
 
                 this.RunOnUiThread(() =>
@@ -390,7 +390,7 @@ namespace WMMobileAndriodGUI
                     nseSchemeModel.LookUpFund = CommonValues.LookUpFolioPData;
                 }
                 NSESchemeDetail Amc = new NSESchemeDetail { Model = nseSchemeModel };
-                string page = System.Net.WebUtility.HtmlDecode(Amc.GenerateString());
+                string page = Amc.GenerateString();
                 page = page.Replace("[Caption]", "Buy Mutual Fund");
 
 
@@ -590,7 +590,7 @@ namespace WMMobileAndriodGUI
             public void ToastMessage(Java.Lang.String info1)
             {
                 CommonFunctions cf = new CommonFunctions();
-                cf.ShowAlert("My Wealth", Convert.ToString(info1), context);
+                ((Activity)context).RunOnUiThread(() => cf.ShowAlert("My Wealth", Convert.ToString(info1), context));
 
             }
 
