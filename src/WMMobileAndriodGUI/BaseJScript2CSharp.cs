@@ -127,7 +127,7 @@ namespace WMMobileAndriodGUI
         [Android.Webkit.JavascriptInterface()]
         public void Openlink()
         {
-            // The dialog is cancelled only after the browser intent has started.
+            // The dialog is cancelled once the browser intent has started or could not be started.
             progressDialog = Android.App.ProgressDialog.Show(context, "", "Please wait...", true);
             ConfigData objConfigData = new ConfigData(context);
             string strlink = objConfigData.ReadBannerLink();
@@ -143,6 +143,10 @@ namespace WMMobileAndriodGUI
             }
             catch
             {
+            }
+            finally
+            {
+                progressDialog.Cancel();
             }
         }
 
