@@ -184,7 +184,11 @@ namespace WMMobileAndriodGUI
 
                 // The valuation fetch is chained here so it starts only after the member list is
                 // in the model.
-                GetBullionValData(Convert.ToBoolean(this.isGroupWise_M), this.isGroupWise_M ? CommonValues.GroupID : CommonValues.MemberID);
+                RunOnUiThread(() =>
+                {
+                    progressDialog.Dismiss();
+                    GetBullionValData(Convert.ToBoolean(this.isGroupWise_M), this.isGroupWise_M ? CommonValues.GroupID : CommonValues.MemberID);
+                });
 
             }
             catch
