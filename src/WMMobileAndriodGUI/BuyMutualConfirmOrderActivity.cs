@@ -367,7 +367,7 @@ namespace WMMobileAndriodGUI
             public void ToastMessage(Java.Lang.String info1)
             {
                 CommonFunctions commonFunctions = new CommonFunctions();
-                commonFunctions.ShowAlert("My Wealth", Convert.ToString(info1), context);
+                cma.RunOnUiThread(() => commonFunctions.ShowAlert("My Wealth", Convert.ToString(info1), context));
             }
             [Android.Webkit.JavascriptInterface()]
             [Java.Interop.Export("getbuynoworderconfirm")]
@@ -620,6 +620,10 @@ namespace WMMobileAndriodGUI
                     // The dialog is also closed when handling throws, so the screen does not stay
                     // blocked.
                     progressDialog.Cancel();
+                    Intent intent = new Intent(context, typeof(OrderFailedActivity));
+                    CommonValues.BSEOrderRemark = ex.Message;
+                    intent.PutExtra("Massage", CommonValues.BSEOrderRemark);
+                    context.StartActivity(intent);
                 }
             }
 
