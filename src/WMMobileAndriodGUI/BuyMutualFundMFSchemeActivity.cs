@@ -174,7 +174,7 @@ namespace WMMobileAndriodGUI
             public void ToastMessage(Java.Lang.String info1)
             {
                 CommonFunctions commonFun = new CommonFunctions();
-                commonFun.ShowAlert("My Wealth", Convert.ToString(info1), context);
+                cma.RunOnUiThread(() => commonFun.ShowAlert("My Wealth", Convert.ToString(info1), context));
             }
             [Export("getconfirmorder"), Android.Webkit.JavascriptInterface]
             public void GetConfirmOrder(string parameters)
@@ -368,9 +368,14 @@ namespace WMMobileAndriodGUI
                 else
                 {
                     progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
+                    ProgressDialog listDialog = progressDialog;
                     Thread thread = new Thread((ThreadStart)(() =>
                     {
-                        GetBSEAmcList();
+                        RunOnUiThread(() =>
+                        {
+                            listDialog.Dismiss();
+                            GetBSEAmcList();
+                        });
                     }));
                     thread.Start();
                 }
@@ -692,6 +697,18 @@ namespace WMMobileAndriodGUI
                 {
                     BuyMutualFundMFSchemeModel buychoosefolionumberschemename = new BuyMutualFundMFSchemeModel();
                     buychoosefolionumberschemename.IsRecordFound = CommonValues.NoRecordFound;
+                    buymutualfundMFSchemeModel.IsRecordFound = CommonValues.NoRecordFound;
+                    BuyMutualFundMFScheme buyMutualFundMFScheme = new BuyMutualFundMFScheme
+                    {
+                        Model = buymutualfundMFSchemeModel
+                    };
+                    var buyMutualFundMFSchemestring = System.Net.WebUtility.HtmlDecode(buyMutualFundMFScheme.GenerateString());
+                    buyMutualFundMFSchemestring = buyMutualFundMFSchemestring.Replace("[Caption]", "Buy Mutual Fund");
+                    RunOnUiThread(() =>
+                    {
+                        webstr.LoadDataWithBaseURL("file:///android_asset/", buyMutualFundMFSchemestring, "text/html", "UTF-8", null);
+                        progressDialog?.Dismiss();
+                    });
                 }
 
                 else
@@ -721,6 +738,12 @@ namespace WMMobileAndriodGUI
             }
             catch (Exception ex)
             {
+                CommonFunctions commonFun = new CommonFunctions();
+                RunOnUiThread(() =>
+                {
+                    commonFun.ShowAlert("My Wealth", commonFun.ExceptionMsg(), this);
+                    progressDialog?.Dismiss();
+                });
             }
         }
 
