@@ -356,6 +356,8 @@ namespace WMMobileAndriodGUI
 
         public async void ConfirmPayment(string Url)
         {
+            try
+            {
             CommonFunctions api = new CommonFunctions();
             BSEPaymentStatusOutputInfo bseout = new BSEPaymentStatusOutputInfo();
             BSEPaymentStatusInputInfo bseinput = new BSEPaymentStatusInputInfo();
@@ -384,6 +386,15 @@ namespace WMMobileAndriodGUI
             }
             Intent intent = new Intent(this, typeof(OrderAknowledgementActivity));
             this.StartActivity(intent);
+            }
+            catch (Exception er)
+            {
+                CommonFunctions cmnFun = new CommonFunctions();
+                RunOnUiThread(() =>
+                {
+                    cmnFun.ShowAlert(AppResources.Common_Alert_MyWealth, cmnFun.ExceptionMsg(), this);
+                });
+            }
         }
     }
 }
