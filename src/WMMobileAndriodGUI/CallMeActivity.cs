@@ -166,7 +166,7 @@ namespace WMMobileAndriodGUI
             public void ToastMessage(Java.Lang.String info1)
             {
                 CommonFunctions obj = new CommonFunctions();
-                obj.ShowAlert(AppResources.Common_Alert_MyWealth, Convert.ToString(info1), context);
+                cma.RunOnUiThread(() => obj.ShowAlert(AppResources.Common_Alert_MyWealth, Convert.ToString(info1), context));
 
             }
             [Android.Webkit.JavascriptInterface, Java.Interop.Export("saveServiceRequest")]
@@ -180,7 +180,7 @@ namespace WMMobileAndriodGUI
                 cma.timezone = Convert.ToString(timeZone);
                 cma.reportby = Convert.ToString(reportby);
                 cma.note = Convert.ToString(note);
-                cma.SaveServiceRequest();
+                cma.RunOnUiThread(() => cma.SaveServiceRequest());
             }
             public void Run()
             {
