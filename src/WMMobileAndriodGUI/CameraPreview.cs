@@ -58,7 +58,8 @@ namespace WMMobileAndriodGUI
                 else
                 {
                     Camera.Parameters parameters = _camera.GetParameters();
-                    parameters.FocusMode = "continuous-picture";
+                    if (parameters.SupportedFocusModes != null && parameters.SupportedFocusModes.Contains("continuous-picture"))
+                        parameters.FocusMode = "continuous-picture";
 
                     IList<Camera.Size> sizekk = parameters.SupportedPreviewSizes;
 

@@ -41,6 +41,7 @@ namespace Android.Hardware
         {
             internal Parameters() { }
             public string FocusMode { get; set; }
+            public IList<string> SupportedFocusModes { get { return new List<string> { "auto", "continuous-picture" }; } }
             public Android.Graphics.ImageFormatType PictureFormat { get; set; }
             public int JpegQuality { get; set; }
             public IList<Size> SupportedPreviewSizes { get { return new List<Size> { new Size(640, 480) }; } }
