@@ -147,7 +147,7 @@ namespace WMMobileAndriodGUI
 
         /// <summary>
         /// Stores the member lookup and then requests cash flows. A null result throws when read,
-        /// and the catch rethrows it.
+        /// and the catch shows an alert.
         /// </summary>
         void wmService_GetLookUpJsonCompleted(object sender, LookUpCompletedEventArgs e)
         {
@@ -159,11 +159,26 @@ namespace WMMobileAndriodGUI
 
                 cashFlowModel.LookUpResult = new List<LookUpItemInfo>(result.LookUpResult);
 
-                GetCashFlowData(Convert.ToBoolean(isGroupWise), isGroupWise ? CommonValues.GroupID : CommonValues.MemberID);
+                this.RunOnUiThread(() =>
+                {
+                    if (progressDialog != null)
+                    {
+                        progressDialog.Dismiss();
+                    }
+                    GetCashFlowData(Convert.ToBoolean(isGroupWise), isGroupWise ? CommonValues.GroupID : CommonValues.MemberID);
+                });
             }
             catch
             {
-                throw;
+                var CommonFunction = new CommonFunctions();
+                this.RunOnUiThread(() =>
+                {
+                    CommonFunction.ShowAlert("My Wealth", CommonFunction.ExceptionMsg(), this);
+                    if (progressDialog != null)
+                    {
+                        progressDialog.Dismiss();
+                    }
+                });
             }
             finally
             {
@@ -200,8 +215,8 @@ namespace WMMobileAndriodGUI
                 inputInfo.IncludeRecord = false;
                 // The date is formatted as, for example, 05/Mar/2024 in the
                 // day/abbreviated-month/year pattern the end date also uses. The month name comes
-                // from the current culture.
-                inputInfo.StartDate = System.DateTime.Today.ToString("dd/MMM/yyyy");
+                // from the invariant culture.
+                inputInfo.StartDate = System.DateTime.Today.ToString("dd/MMM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                 inputInfo.EndDate = "31/Dec/2078";
                 // Only one of GroupID or MemberID is filled, depending on the mode.
                 if (isGroupWise)
