@@ -180,7 +180,7 @@ namespace WMMobileAndriodGUI
             {
 
                 CommonFunctions commonFunctions = new CommonFunctions();
-                commonFunctions.ShowAlert("My Wealth", Convert.ToString(info1), context);
+                ((Activity)context).RunOnUiThread(() => commonFunctions.ShowAlert("My Wealth", Convert.ToString(info1), context));
 
             }
             [Export("savepassword"), JavascriptInterface]
@@ -206,7 +206,7 @@ namespace WMMobileAndriodGUI
                 }
                 catch (Exception)
                 {
-
+                    ShowSaveFailure(null);
                 }
             }
             void wmService_SavePasswordJsonCompleted(object sender, SavePasswordJsonCompletedEventArgs e)
@@ -231,14 +231,24 @@ namespace WMMobileAndriodGUI
                         J2CMenu j2c = new J2CMenu(context);
                         j2c.Logout();
                     }
+                    else
+                    {
+                        ShowSaveFailure("Password could not be changed. Please try again.");
+                    }
 
 
 
                 }
                 catch
                 {
-
+                    ShowSaveFailure(null);
                 }
+            }
+            private void ShowSaveFailure(string message)
+            {
+                progressDialog.Cancel();
+                CommonFunctions commonFunctions = new CommonFunctions();
+                ((Activity)context).RunOnUiThread(() => commonFunctions.ShowAlert("My Wealth", message ?? commonFunctions.ExceptionMsg(), context));
             }
             public void Run()
             {
