@@ -156,6 +156,11 @@ namespace WMMobileAndriodGUI
             catch (TargetInvocationException wex)
             {
                 object message = wex.Message;
+                RunOnUiThread(() =>
+                {
+                    progressDialog.Cancel();
+                    new CommonFunctions().ShowAlert("My Wealth", "Request could not be saved. Please try again.", this);
+                });
             }
             catch (Exception ex)
             {
@@ -265,7 +270,7 @@ namespace WMMobileAndriodGUI
             {
 
                 CommonFunctions commonFunctions = new CommonFunctions();
-                commonFunctions.ShowAlert("My Wealth", Convert.ToString(info1), context);
+                crpa.RunOnUiThread(() => commonFunctions.ShowAlert("My Wealth", Convert.ToString(info1), context));
 
             }
             [Export("saveServiceRequest"), JavascriptInterface]
@@ -274,7 +279,7 @@ namespace WMMobileAndriodGUI
                 crpa.reportselection = Convert.ToString(checkedvalue);
                 crpa.reportby = Convert.ToString(reportby);
                 crpa.note = Convert.ToString(note);
-                crpa.SaveServiceRequest();
+                crpa.RunOnUiThread(() => crpa.SaveServiceRequest());
             }
 
 
