@@ -113,7 +113,7 @@ namespace WMMobileAndriodGUI
                 CECmodel.ttlcostinv = PMT_ZreoProfile.ToString();
             }
 
-            var sipPerYear = Convert.ToDouble(SIPRate) / 12;
+            var sipPerYear = sipRate / 12;
 
             string js = string.Format("SetValues('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}')", CECmodel.totalcost, CommonValues.CSIPRate, CommonValues.CinflRate, CommonValues.CPresentAge, CommonValues.CRetAge, CommonValues.CBasic, CommonValues.CDuration, CECmodel.sipcorpus, CECmodel.ttlcostinv);
 
@@ -284,7 +284,7 @@ namespace WMMobileAndriodGUI
             {
 
                 CommonFunctions commonFunctions = new CommonFunctions();
-                commonFunctions.ShowAlert("My Wealth", Convert.ToString(info1), context);
+                osa.RunOnUiThread(() => commonFunctions.ShowAlert("My Wealth", Convert.ToString(info1), context));
 
             }
 
