@@ -910,7 +910,7 @@ namespace WMMobileAndriodGUI
 
         /// <summary>
         /// The e-mail is sent only after the save reports Status "1". A failed save sends no notice
-        /// and leaves the dialog as it was.
+        /// and closes the dialog with an alert.
         /// </summary>
         void wmService_GetNLClaimIntemateDetailsCompleted(object sender, GetNLClaimIntemateDetailsCompletedEventArgs e)
         {
@@ -919,6 +919,16 @@ namespace WMMobileAndriodGUI
                 if (e.Result.Status == "1")
                 {
                     GetNLClaimIntimateMailData();
+                }
+                else
+                {
+                    var commonFn = new CommonFunctions();
+                    this.RunOnUiThread(() => { commonFn.ShowAlert("My Wealth", commonFn.ExceptionMsg(), this); });
+
+                    if (progressDialog != null)
+                    {
+                        progressDialog.Dismiss();
+                    }
                 }
             }
             catch (System.Exception ex)
@@ -961,7 +971,7 @@ namespace WMMobileAndriodGUI
             public void ToastMessage(Java.Lang.String info1)
             {
                 CommonFunctions commonFn = new CommonFunctions();
-                commonFn.ShowAlert("My Wealth", Convert.ToString(info1), context);
+                cma.RunOnUiThread(() => commonFn.ShowAlert("My Wealth", Convert.ToString(info1), context));
             }
 
             [Export("tpachange")]
