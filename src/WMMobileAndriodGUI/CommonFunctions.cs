@@ -75,7 +75,14 @@ namespace WMMobileAndriodGUI
                 Java.IO.File myExternalFile = new Java.IO.File(directory1, strFileName);
                 myExternalFile.SetReadable(true);
                 Java.IO.OutputStream os = new Java.IO.FileOutputStream(myExternalFile);
-                os.Write(byteArray);
+                try
+                {
+                    os.Write(byteArray);
+                }
+                finally
+                {
+                    os.Close();
+                }
             }
             catch (Exception ex)
             {

@@ -25,6 +25,7 @@ namespace Java.IO
     public abstract class OutputStream : Java.Lang.Object
     {
         public abstract void Write(byte[] buffer);
+        public virtual void Close() { }
     }
 
     public class FileOutputStream : OutputStream
