@@ -1186,8 +1186,8 @@ namespace WMMobileAndriodGUI
         }
 
         /// <summary>
-        /// Submits a service request, unlike the fetch calls around it. If the call fails, no
-        /// completion event is raised, and the caller cannot tell whether the request was saved.
+        /// Submits a service request, unlike the fetch calls around it. If the reply fails or does
+        /// not parse, the completion event is raised with a null result.
         /// </summary>
         public void GetSaveServiceRequestJson(ServiceRequestInputInfo InputInfo)
         {
@@ -1211,9 +1211,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_SaveServiceRequestJsonCompleted(object sender, SaveServiceRequestJsonCompletedEventArgs e)
         {
+            ServiceRequestOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<ServiceRequestOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<ServiceRequestOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetSaveServiceRequestJsonCompleted != null)
                 {
                     GetSaveServiceRequestJsonCompletedEventArgs eventArgs = new GetSaveServiceRequestJsonCompletedEventArgs(ouputResult);
@@ -1388,8 +1395,8 @@ namespace WMMobileAndriodGUI
 
         /// <summary>
         /// Saves a BSE order. The handler is named SaveConfirmOrder, but it is attached to the
-        /// SaveBSEOrder completion. If any step fails, GetSaveBSEOrderCompleted does not fire, so
-        /// the screen gets no outcome for the order.
+        /// SaveBSEOrder completion. If the reply fails or does not parse, GetSaveBSEOrderCompleted
+        /// fires with a null result; if starting the call fails, it does not fire.
         /// </summary>
         public void GetSaveBSEOrderJson(BSEOrderInputInfo InputInfo)
         {
@@ -1413,9 +1420,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_SaveConfirmOrderJsonCompleted(object sender, SaveBSEOrderJsonCompletedEventArgs e)
         {
+            BSEOrderOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<BSEOrderOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<BSEOrderOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetSaveBSEOrderCompleted != null)
                 {
                     GetSaveBSEOrderCompletedEventArgs eventArgs = new GetSaveBSEOrderCompletedEventArgs(ouputResult);
@@ -1596,7 +1610,8 @@ namespace WMMobileAndriodGUI
         }
 
         /// <summary>
-        /// Saves an NSE order. If it fails, GetSaveNSEOrderCompleted never fires.
+        /// Saves an NSE order. If the reply fails or does not parse, GetSaveNSEOrderCompleted fires
+        /// with a null result; if starting the call fails, it never fires.
         /// </summary>
         public void GetSaveNSEOrderJson(NSEOrderInputInfo InputInfo)
         {
@@ -1620,9 +1635,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_SaveNSEOrderJsonCompleted(object sender, SaveNSEOrderJsonCompletedEventArgs e)
         {
+            NSEOrderOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<NSEOrderOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<NSEOrderOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetSaveNSEOrderCompleted != null)
                 {
                     GetSaveNSEOrderCompletedEventArgs eventArgs = new GetSaveNSEOrderCompletedEventArgs(ouputResult);
