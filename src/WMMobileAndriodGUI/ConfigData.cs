@@ -770,8 +770,8 @@ namespace WMMobileAndriodGUI
         }
 
         /// <summary>
-        /// SaveOTP writes to the same "TranType" key, so the transaction type and the OTP overwrite
-        /// each other.
+        /// SaveOTP writes to its own "OTP" key, so the transaction type and the OTP are stored
+        /// separately.
         /// </summary>
         public void SaveTranType(String id)
         {
@@ -784,7 +784,7 @@ namespace WMMobileAndriodGUI
         }
 
         /// <summary>
-        /// Writes to the "TranType" key, the same key SaveTranType and ReadTranType use.
+        /// Writes to the "OTP" key, separate from the key SaveTranType and ReadTranType use.
         /// </summary>
         public void SaveOTP(String id)
         {
@@ -792,7 +792,7 @@ namespace WMMobileAndriodGUI
             ISharedPreferencesEditor prefEditor;
             prefs = context.GetSharedPreferences("MyPreference", FileCreationMode.Private);
             prefEditor = prefs.Edit();
-            prefEditor.PutString("TranType", id);
+            prefEditor.PutString("OTP", id);
             prefEditor.Commit();
         }
 
@@ -800,8 +800,8 @@ namespace WMMobileAndriodGUI
         {
             ISharedPreferences prefs;
             prefs = context.GetSharedPreferences("MyPreference", FileCreationMode.Private);
-            // Returns whichever of the OTP or the transaction type was saved last.
-            return prefs.GetString("TranType", "");
+            // Returns the OTP last saved through SaveOTP.
+            return prefs.GetString("OTP", "");
         }
         public String ReadTranType()
         {
@@ -891,7 +891,7 @@ namespace WMMobileAndriodGUI
         {
             ISharedPreferences prefs;
             prefs = context.GetSharedPreferences("MyPreference", FileCreationMode.Private);
-            return prefs.GetString("EncIFADetails", "");
+            return prefs.GetString("EncIFAID", "");
         }
 
         /// <summary>
