@@ -81,9 +81,9 @@ namespace WMMobileAndriodGUI
                 // home-data call.
                 var view = new Views.CreateOrder() { Model = this.onlineOrderStatusModel };
 
-                // The generated markup is HTML-decoded before loading, so entity-encoded
-                // characters in the view output reach the WebView as literal characters.
-                string page = System.Net.WebUtility.HtmlDecode(view.GenerateString());
+                // The generated markup is loaded as produced, so entity-encoded characters in
+                // the view output stay encoded in the WebView.
+                string page = view.GenerateString();
                 page = page.Replace("[Caption]", "Create order");
 
 
@@ -256,7 +256,7 @@ namespace WMMobileAndriodGUI
                 // the UI thread.
                 var view = new Views.CreateOrder() { Model = this.onlineOrderStatusModel };
 
-                string page = System.Net.WebUtility.HtmlDecode(view.GenerateString());
+                string page = view.GenerateString();
                 page = page.Replace("[Caption]", "Create order");
                 RunOnUiThread(() => this.webstr.LoadDataWithBaseURL("file:///android_asset/", page, "text/html", "UTF-8", null));
                 // Hide is posted to the UI thread but Dismiss runs at once on the callback thread,
