@@ -247,7 +247,18 @@ namespace WMMobileAndriodGUI
             public MemberIndexChanged onMemberIndexChanged;
             public override bool ShouldOverrideUrlLoading(WebView view, string url)
             {
-                view.LoadUrl(url);
+                if (url != null && url.StartsWith("file:///android_asset/"))
+                {
+                    view.LoadUrl(url);
+                    return true;
+                }
+                try
+                {
+                    view.Context.StartActivity(new Intent(Intent.ActionView, Android.Net.Uri.Parse(url)));
+                }
+                catch (Exception)
+                {
+                }
                 return true;
             }
             public override void OnPageStarted(WebView view, string url, Android.Graphics.Bitmap favicon)
@@ -295,7 +306,7 @@ namespace WMMobileAndriodGUI
                 else
                 {
                     CommonFunctions obj = new CommonFunctions();
-                    obj.ShowAlert("My Wealth", Convert.ToString("Please Verify OTP"),context);
+                    cma.RunOnUiThread(() => obj.ShowAlert("My Wealth", Convert.ToString("Please Verify OTP"),context));
                 }
             }
 
@@ -304,7 +315,7 @@ namespace WMMobileAndriodGUI
             public void ToastMessage(Java.Lang.String info1)
             {
                 CommonFunctions obj = new CommonFunctions();                
-                obj.ShowAlert("My Wealth", Convert.ToString(info1),context);
+                cma.RunOnUiThread(() => obj.ShowAlert("My Wealth", Convert.ToString(info1),context));
             }
 
 
