@@ -106,8 +106,8 @@ namespace WMMobileAndriodGUI
         {
             try
             {
-                // Reading e.Result throws if the call failed, and the empty catch then leaves the
-                // user on this screen with no message.
+                // Reading e.Result throws if the call failed, and the catch then shows the user
+                // a message on this screen.
                 DemoRegistrationOutputInfo registerOutput = e.Result;
 
                 ConfigData configData = new ConfigData(this);
@@ -121,6 +121,8 @@ namespace WMMobileAndriodGUI
             }
             catch (Exception ex)
             {
+                Log.Error("DemopaymentActivity", ex.ToString());
+                RunOnUiThread(() => new CommonFunctions().ShowAlert("My Wealth", "Demo registration could not be completed. Please try again.", this));
             }
         }
         private void PayOnlineURL()
@@ -202,7 +204,7 @@ namespace WMMobileAndriodGUI
             public void ToastMessage(Java.Lang.String info1)
             {
                 CommonFunctions wmService = new CommonFunctions();
-                wmService.ShowAlert("My Wealth", Convert.ToString(info1), context);
+                cma.RunOnUiThread(() => wmService.ShowAlert("My Wealth", Convert.ToString(info1), context));
 
             }
             [JavascriptInterface]

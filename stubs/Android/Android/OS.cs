@@ -32,5 +32,6 @@ namespace Android.Util
     {
         Log() { }
         public static int Debug(string tag, string msg) { return 0; }
+        public static int Error(string tag, string msg) { return 0; }
     }
 }
