@@ -86,6 +86,9 @@ namespace WMMobileAndriodGUI
             {
                 WMDataServiceFactory wmDataService = new WMDataServiceFactory();
 
+                if (e.Error != null || e.Cancelled)
+                    throw new Exception("Activation failed", e.Error);
+
                 if (wmDataService.GetWMDataService(this) != null)
                 {
 
