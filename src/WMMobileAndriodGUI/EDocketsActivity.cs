@@ -354,9 +354,10 @@ namespace WMMobileAndriodGUI
                 if (result.LookUpResult != null && result.LookUpResult.Any())
                 {
                     eDocketsModel.GroupName = result.LookUpResult[0].LookUpDescription;
-                    // The first lookup row is taken as the group head. Its id replaces MemberID
-                    // even if the intent supplied another member.
-                    CommonValues.MemberID = Convert.ToInt32(result.LookUpResult[0].LookUpID);
+                    // The first lookup row is taken as the group head. Its id fills MemberID
+                    // only when the intent supplied no member.
+                    if (CommonValues.MemberID == 0)
+                        CommonValues.MemberID = Convert.ToInt32(result.LookUpResult[0].LookUpID);
                 }
                 // Group mode sends GroupID and member mode sends the member id. GetEDocketData
                 // zeroes MemberID in group mode anyway.
