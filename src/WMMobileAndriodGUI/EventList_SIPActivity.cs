@@ -50,7 +50,7 @@ namespace WMMobileAndriodGUI
                 webView.SetWebViewClient(webViewClient);
 
                 string eventtype = Intent.GetStringExtra("Event");
-                eventModel.Eventtype = eventtype;
+                eventModel.Eventtype = WebUtility.HtmlEncode(eventtype);
                 eventModel.ThemeType = CommonValues.ThemeType;
 
                 EventList_SIP homedynamc = new EventList_SIP { Model = eventModel };
@@ -89,17 +89,17 @@ namespace WMMobileAndriodGUI
                     strsplitlink = str[count].Split('=');
                     if (strsplitlink[0].ToString() == "Name")
                     {
-                        eventModel.EventResult.Name = strsplitlink[1];
+                        eventModel.EventResult.Name = WebUtility.HtmlEncode(strsplitlink[1]);
                     }
                     if (strsplitlink[0].ToString() == "MFScheme")
                     {
-                        eventModel.EventResult.Remarks = strsplitlink[1];
+                        eventModel.EventResult.Remarks = WebUtility.HtmlEncode(strsplitlink[1]);
                     }
                     try
                     {
                         if (strsplitlink[0].ToString() == "DueDate")
                         {
-                            eventModel.DueDate = strsplitlink[1];
+                            eventModel.DueDate = WebUtility.HtmlEncode(strsplitlink[1]);
                         }
                     }
                     catch { }
@@ -125,11 +125,11 @@ namespace WMMobileAndriodGUI
                         {
                             number = refno;
                         }
-                        eventModel.EventResult.RefNumber = number;
+                        eventModel.EventResult.RefNumber = WebUtility.HtmlEncode(number);
                     }
                     if (strsplitlink[0].ToString() == "BankName")
                     {
-                        eventModel.EventResult.BankName = strsplitlink[1];
+                        eventModel.EventResult.BankName = WebUtility.HtmlEncode(strsplitlink[1]);
                     }
                     if (strsplitlink[0].ToString() == "AccountNumb")
                     {
@@ -146,7 +146,7 @@ namespace WMMobileAndriodGUI
                         {
                             number = refno;
                         }
-                        eventModel.EventResult.AccountNumber = number;
+                        eventModel.EventResult.AccountNumber = WebUtility.HtmlEncode(number);
                     }
                 }
             }
