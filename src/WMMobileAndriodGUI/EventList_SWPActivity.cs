@@ -54,12 +54,12 @@ namespace WMMobileAndriodGUI
                 webView.SetWebViewClient(webViewClient);
 
                 string eventtype = Intent.GetStringExtra("Event");
-                eventModel.Eventtype = eventtype;
+                eventModel.Eventtype = WebUtility.HtmlEncode(eventtype);
                 eventModel.ThemeType = CommonValues.ThemeType;
 
                 EventList_SWP homedynamc = new EventList_SWP { Model = eventModel };
-                // The generated markup is HTML-decoded before loading, so any entity-encoded text
-                // in the model becomes literal markup in the page.
+                // The generated markup is HTML-decoded before loading, so the theme and header
+                // markup in the model become live; the values from the extras are encoded above.
                 string str1 = WebUtility.HtmlDecode(homedynamc.GenerateString());
                 str1 = str1.Replace("[Caption]", "SWP Due Details");
                 // The asset base URL lets the page reference scripts, styles and images under the
@@ -99,17 +99,17 @@ namespace WMMobileAndriodGUI
                         strsplitlink = str[count].Split('=');
                         if (strsplitlink[0].ToString() == "Name")
                         {
-                            eventModel.EventResult.Name = strsplitlink[1];
+                            eventModel.EventResult.Name = WebUtility.HtmlEncode(strsplitlink[1]);
                         }
                         if (strsplitlink[0].ToString() == "MFScheme")
                         {
-                            eventModel.EventResult.Remarks = strsplitlink[1];
+                            eventModel.EventResult.Remarks = WebUtility.HtmlEncode(strsplitlink[1]);
                         }
                         try
                         {
                             if (strsplitlink[0].ToString() == "DueDate")
                             {
-                                eventModel.DueDate = strsplitlink[1];
+                                eventModel.DueDate = WebUtility.HtmlEncode(strsplitlink[1]);
                             }
                         }
                         catch { }
@@ -121,15 +121,15 @@ namespace WMMobileAndriodGUI
                         }
                         if (strsplitlink[0].ToString() == "RefNumber")
                         {
-                            eventModel.EventResult.RefNumber = strsplitlink[1];
+                            eventModel.EventResult.RefNumber = WebUtility.HtmlEncode(strsplitlink[1]);
                         }
                         if (strsplitlink[0].ToString() == "BankName")
                         {
-                            eventModel.EventResult.BankName = strsplitlink[1];
+                            eventModel.EventResult.BankName = WebUtility.HtmlEncode(strsplitlink[1]);
                         }
                         if (strsplitlink[0].ToString() == "AccountNumb")
                         {
-                            eventModel.EventResult.AccountNumber = strsplitlink[1];
+                            eventModel.EventResult.AccountNumber = WebUtility.HtmlEncode(strsplitlink[1]);
                         }
                     }
                 }
