@@ -180,7 +180,11 @@ namespace WMMobileAndriodGUI
                 {
                     portValModel.GroupName = portPolicyInfoData.LookUpResult[0].LookUpDescription;
                 }
-                GetFixedTermInvestData(Convert.ToBoolean(isGroupWise_M), isGroupWise_M ? CommonValues.GroupID : CommonValues.MemberID);
+                RunOnUiThread(() =>
+                {
+                    progressDialog.Dismiss();
+                    GetFixedTermInvestData(Convert.ToBoolean(isGroupWise_M), isGroupWise_M ? CommonValues.GroupID : CommonValues.MemberID);
+                });
 
             }
             catch
