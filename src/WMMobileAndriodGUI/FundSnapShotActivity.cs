@@ -249,6 +249,10 @@ namespace WMMobileAndriodGUI
                     }
 
                     fundSnapShotModel.FundPerformanceResult = new List<FundSnapShotFundPerformance>(fundSnapShotInfo.FundPerformance);
+                    fundSnapShotModel.FundPerformanceYValues = "";
+                    fundSnapShotModel.FundPerformanceXValuesAbs = "";
+                    fundSnapShotModel.FundPerformanceXValuesCAGR = "";
+                    fundSnapShotModel.FundPerformanceXValuesBenc = "";
                     if (fundSnapShotModel.FundPerformanceResult.Count > 0)
                     {
                         foreach (FundSnapShotFundPerformance objPerf in fundSnapShotModel.FundPerformanceResult)
@@ -296,6 +300,10 @@ namespace WMMobileAndriodGUI
                     // below keep the service order, while the Top 10 strings use descending
                     // allocation.
                     fundSnapShotModel.TotalCompwise = fundSnapShotModel.CompanyWiseAssetAllocResult.Sum(obj => obj.AllocPerc);
+                    fundSnapShotModel.AssetAllocCompXValues = "";
+                    fundSnapShotModel.AssetAllocCompYValues = "";
+                    fundSnapShotModel.AssetAllocCompXValues10 = "";
+                    fundSnapShotModel.AssetAllocCompYValues10 = "";
                     foreach (FundSnapShotCompSectAssetAlloc objSec in fundSnapShotModel.CompanyWiseAssetAllocResult)
                     {
                         fundSnapShotModel.AssetAllocCompXValues += string.IsNullOrEmpty(fundSnapShotModel.AssetAllocCompXValues) ?
@@ -330,6 +338,8 @@ namespace WMMobileAndriodGUI
                     }
 
                     fundSnapShotModel.SectorWiseAssetAllocResult = new List<FundSnapShotCompSectAssetAlloc>(fundSnapShotInfo.SectorWiseAssetAlloc);
+                    fundSnapShotModel.AssetAllocSectXValues = "";
+                    fundSnapShotModel.AssetAllocSectYValues = "";
                     foreach (FundSnapShotCompSectAssetAlloc objSec in fundSnapShotModel.SectorWiseAssetAllocResult)
                     {
                         // The totals cover the whole sector list. They are recomputed on each pass
@@ -340,6 +350,7 @@ namespace WMMobileAndriodGUI
                         fundSnapShotModel.AssetAllocSectXValues += string.IsNullOrEmpty(fundSnapShotModel.AssetAllocSectXValues) ?
                                                                     objSec.Description.Trim() + "(" + Math.Round(objSec.AllocPerc, 2) + "%)" :
                                                                      "~" + objSec.Description.Trim() + "(" + Math.Round(objSec.AllocPerc, 2) + "%)";
+                        fundSnapShotModel.AssetAllocSectXValues = fundSnapShotModel.AssetAllocSectXValues.Replace('\'', '^');
 
                         fundSnapShotModel.AssetAllocSectYValues += string.IsNullOrEmpty(fundSnapShotModel.AssetAllocSectYValues) ?
                                                                     objSec.AllocPerc.ToString() :
@@ -626,7 +637,7 @@ namespace WMMobileAndriodGUI
             public void ToastMessage(Java.Lang.String msg)
             {
                 CommonFunctions mCommonFunctions = new CommonFunctions();
-                mCommonFunctions.ShowAlert("My Wealth", Convert.ToString(msg), context);
+                ((Activity)context).RunOnUiThread(() => mCommonFunctions.ShowAlert("My Wealth", Convert.ToString(msg), context));
             }
 
             /// <summary>
