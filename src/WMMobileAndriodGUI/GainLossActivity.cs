@@ -206,15 +206,22 @@ namespace WMMobileAndriodGUI
                     gainLossInputInfo.GroupMembID = CommonValues.MemberID;
                 }
                 gainLossInputInfo.FundCateID = CommonValues.FundCategoryID;
-                // A new dialog replaces the field on every call; the completion handler dismisses
-                // whichever dialog the field holds when it runs.
-                progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
-                new Thread(new ThreadStart(() =>
+                // A new dialog replaces the field on every call, after any dialog still showing is
+                // dismissed; the completion handler dismisses whichever dialog the field holds when it runs.
+                this.RunOnUiThread(() =>
                 {
-                    CommonJson commonJson = new CommonJson();
-                    commonJson.GetGainLossReportJsonCompleted += commonJson_GetGainLossReportJsonCompleted;
-                    commonJson.GetGainLossReportJson(gainLossInputInfo);
-                })).Start();
+                    if (progressDialog != null && progressDialog.IsShowing)
+                    {
+                        progressDialog.Dismiss();
+                    }
+                    progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
+                    new Thread(new ThreadStart(() =>
+                    {
+                        CommonJson commonJson = new CommonJson();
+                        commonJson.GetGainLossReportJsonCompleted += commonJson_GetGainLossReportJsonCompleted;
+                        commonJson.GetGainLossReportJson(gainLossInputInfo);
+                    })).Start();
+                });
             }
             catch (Exception ex)
             {
