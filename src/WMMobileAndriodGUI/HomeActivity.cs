@@ -145,7 +145,11 @@ namespace WMMobileAndriodGUI
             {
                 LookUpOutputInfo lkOutput = e.Result;
                 homeModel.LookUpResult = new List<LookUpItemInfo>(lkOutput.LookUpResult);
-                GetHomeData(true, groupID_M, membID_M);
+                RunOnUiThread(() =>
+                {
+                    progressDialog.Dismiss();
+                    GetHomeData(true, groupID_M, membID_M);
+                });
             }
             catch (Exception ex)
             {
@@ -233,6 +237,7 @@ namespace WMMobileAndriodGUI
 				else
 				{
                     homeModel.HomeResult = new List<HomeItemInfo>(homeOutput.HomeResult);
+                    homeModel.IsRecordFound = null;
 					List<string> Ar = new List<string>();
 
                     Homeitem homeData = null;
