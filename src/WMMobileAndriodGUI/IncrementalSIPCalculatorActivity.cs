@@ -231,11 +231,16 @@ namespace WMMobileAndriodGUI
                         {
                             m1 = 0;
                         }
-                        this.IncrementalsipCalculator(Convert.ToDouble(data[0]), Convert.ToDouble(data[1]), Convert.ToDouble(data[2]), Convert.ToDouble(data[3]), y1, m1, Convert.ToDouble(data[6]), Convert.ToDouble(data[7]));
+                        this.IncrementalsipCalculator(ToDoubleOrZero(data[0]), ToDoubleOrZero(data[1]), ToDoubleOrZero(data[2]), ToDoubleOrZero(data[3]), y1, m1, ToDoubleOrZero(data[6]), ToDoubleOrZero(data[7]));
                     }
                 }
                 // Every hybrid URL is consumed, so the WebView never navigates to it.
                 return true;
+            }
+
+            private static double ToDoubleOrZero(string value)
+            {
+                return string.IsNullOrWhiteSpace(value) ? 0 : Convert.ToDouble(value);
             }
 
             public override void OnPageStarted(WebView view, string url, Bitmap favicon)
@@ -329,7 +334,7 @@ namespace WMMobileAndriodGUI
             [Android.Webkit.JavascriptInterface]
             public void ToastMessage(Java.Lang.String info1)
             {
-                new CommonFunctions().ShowAlert("My Wealth", Convert.ToString(info1), this.context);
+                ((Activity)this.context).RunOnUiThread(() => new CommonFunctions().ShowAlert("My Wealth", Convert.ToString(info1), this.context));
             }
         }
         #endregion
