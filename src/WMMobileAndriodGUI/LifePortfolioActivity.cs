@@ -91,7 +91,7 @@ namespace WMMobileAndriodGUI
                     }
                     CommonValues.PolicyOutput = null;
                 }
-                else
+                else if (CommonValues.LookUpOutput != null)
                 {
                     GetPortfolioValuationData(Convert.ToBoolean(isGroupWise_M), isGroupWise_M == true ? CommonValues.GroupID : CommonValues.MemberID);
                 }
@@ -224,7 +224,7 @@ namespace WMMobileAndriodGUI
                 if (response.LookUpResult != null)
                     portValModel.GroupName = response.LookUpResult[0].LookUpDescription;
 
-                GetPortfolioValuationData(Convert.ToBoolean(isGroupWise_M), isGroupWise_M == true ? CommonValues.GroupID : CommonValues.MemberID);
+                RunOnUiThread(() => GetPortfolioValuationData(Convert.ToBoolean(isGroupWise_M), isGroupWise_M == true ? CommonValues.GroupID : CommonValues.MemberID));
                 
             }
             catch (Exception)
@@ -263,6 +263,8 @@ namespace WMMobileAndriodGUI
                     portValInputInfo.MemberID = CommonValues.MemberID;      // Selected group member.
                 portValInputInfo.IFADetails = CommonValues.IFADetails;
 
+                if (progressDialog != null)
+                    progressDialog.Dismiss();
                 progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
                 new Thread(new ThreadStart(delegate
                 {
