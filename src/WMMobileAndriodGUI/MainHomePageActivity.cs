@@ -80,7 +80,7 @@ namespace WMMobileAndriodGUI
                     mainhome.StartDay = Convert.ToString(totaldays);
                 }
                 mainhome.ifaname = Cd3.ReadIFAName();
-                mainhome.groupname = WebUtility.HtmlEncode(CommonValues.LookUpOutput.LookUpResult[0].LookUpDescription);
+                mainhome.groupname = CommonValues.LookUpOutput == null ? string.Empty : WebUtility.HtmlEncode(CommonValues.LookUpOutput.LookUpResult[0].LookUpDescription);
                 mainhome.WMPROMessage = Cd3.ReadWMPROMessage();
 
                 var WmproHtml = new Views.WMProMessage { Model = mainhome };
@@ -94,7 +94,7 @@ namespace WMMobileAndriodGUI
                 }
                 else
                 {
-                    WmproPage = WmproPage.Replace("10", mainhome.StartDay);
+                    WmproPage = WmproPage.Replace("in 10 days", "in " + mainhome.StartDay + " days");
                 }
                 webView.LoadDataWithBaseURL("file:///android_asset/", WmproPage, "text/html", "UTF-8", null);
             }
@@ -258,7 +258,7 @@ namespace WMMobileAndriodGUI
                 {
                     CommonValues.LookUpOutput =  JsonConvert.DeserializeObject<LookUpOutputInfo>(result);
                     
-                    mainHomePageModel = new MainHomePageModel();
+                    mainHomePageModel = mainHomePageModel ?? new MainHomePageModel();
                     mainHomePageModel.UnreadMsg = CommonValues.unreadMsg.ToString();
                     var html = new Views.MainHomePage { Model = mainHomePageModel };
                     string page = WebUtility.HtmlDecode(html.GenerateString());
