@@ -175,7 +175,7 @@ namespace WMMobileAndriodGUI
             public void ToastMessage(Java.Lang.String info1)
             {
                 CommonFunctions ObjCommon = new CommonFunctions();
-                ObjCommon.ShowAlert("My Wealth", Convert.ToString(info1), context);
+                ((Activity)context).RunOnUiThread(() => ObjCommon.ShowAlert("My Wealth", Convert.ToString(info1), context));
             }
 
             [Export("getbuynoworderconfirm")]
@@ -430,6 +430,10 @@ namespace WMMobileAndriodGUI
                                     obj1.PayMode = PaymentMode;
                                     obj1.UMRN = umrn;
                                 }
+                                else if (PaymentMode == "1")
+                                {
+                                    obj1.PayMode = "1";
+                                }
                                 else
                                 {
                                     obj1.PayMode = "0";
@@ -451,6 +455,11 @@ namespace WMMobileAndriodGUI
                                 {
                                     obj1.PayMode = PaymentMode;
                                     obj1.UMRN = umrn;
+                                }
+                                else if (PaymentMode == "1")
+                                {
+                                    obj1.UMRN = "";
+                                    obj1.PayMode = "1";
                                 }
                                 else
                                 {
@@ -549,6 +558,11 @@ namespace WMMobileAndriodGUI
                 catch (Exception ex)
                 {
                     progressDialog.Cancel();
+                    CommonFunctions ObjCommon = new CommonFunctions();
+                    ((Activity)context).RunOnUiThread(() =>
+                    {
+                        ObjCommon.ShowAlert("My Wealth", ObjCommon.ExceptionMsg(), context);
+                    });
                 }
             }
 
@@ -571,10 +585,7 @@ namespace WMMobileAndriodGUI
                     revCOunt--;
                 }
                 string _string = selectedval;
-                foreach (char c in _string)
-                {
-                    OrderString.RemoveAt(Convert.ToInt32(selectedval));
-                }
+                OrderString.RemoveAt(Convert.ToInt32(_string));
 
                 AddtocartString.Clear();
 
@@ -978,7 +989,10 @@ namespace WMMobileAndriodGUI
             {
                 Result = e.Result;
                 nseConfirmationModel.LookUpResult = new List<LookUpItemInfo>(Result.LookUpResult);
-
+                RunOnUiThread(() =>
+                {
+                    progressDialog.Dismiss();
+                });
             }
             catch (Exception ex)
             {
