@@ -462,7 +462,7 @@ namespace WMMobileAndriodGUI
             {
 
                 CommonFunctions objCommonFunctions = new CommonFunctions();
-                objCommonFunctions.ShowAlert("My Wealth", Convert.ToString(info1), context);
+                ((Activity)context).RunOnUiThread(() => objCommonFunctions.ShowAlert("My Wealth", Convert.ToString(info1), context));
             }
             
             [Export("getdeleteorder")]
@@ -756,9 +756,12 @@ namespace WMMobileAndriodGUI
 
                 // Saving an empty list clears the stored cart once it is shown, so the same orders
                 // are not listed again on the next visit.
-                ConfigData configSetting = new ConfigData(this);
-                List<string> data = new List<string>();
-                configSetting.SaveAddTocart(data);
+                if (CommonValues.NSEBuyNow != "BuyAfter")
+                {
+                    ConfigData configSetting = new ConfigData(this);
+                    List<string> data = new List<string>();
+                    configSetting.SaveAddTocart(data);
+                }
             }
             catch (Java.Lang.Exception ex)
             {
