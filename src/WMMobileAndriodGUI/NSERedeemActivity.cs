@@ -222,8 +222,8 @@ namespace WMMobileAndriodGUI
 
         /// <summary>
         /// Keeps only the folio whose LookUpID equals CommonValues.NFolioID. For example, NFolioID
-        /// "12" leaves just the item with LookUpID "12". When the lookup returns nothing, the
-        /// previous folio list stays in the model.
+        /// "12" leaves just the item with LookUpID "12". When the lookup returns an empty list, the
+        /// folio list in the model is cleared.
         /// </summary>
         void wmService_GetLookUpCustFolioJsonCompleted(object sender, LookUpCompletedEventArgs e)
         {
@@ -241,6 +241,10 @@ namespace WMMobileAndriodGUI
                         // The comparison is an exact string match, so "012" would not match "12".
                         items = nseredeemmodel.AMCFolioCustLookUpResult.Where(p => p.LookUpID == CommonValues.NFolioID.ToString()).ToList();
                         nseredeemmodel.AMCFolioCustLookUpResult = items;
+                    }
+                    else
+                    {
+                        nseredeemmodel.AMCFolioCustLookUpResult = null;
                     }
 
                 }
@@ -311,8 +315,8 @@ namespace WMMobileAndriodGUI
         }
 
         /// <summary>
-        /// An empty or null result leaves AMCFolioLookUpResult unchanged, so the previous house's
-        /// folios would still render.
+        /// An empty result clears AMCFolioLookUpResult, so the previous house's folios do not
+        /// render.
         /// </summary>
         void wmService_GetLookUpFolioJsonCompleted(object sender, LookUpCompletedEventArgs e)
         {
@@ -325,6 +329,10 @@ namespace WMMobileAndriodGUI
                     if (lookUpOutputInfo.LookUpResult != null && lookUpOutputInfo.LookUpResult.Count() > 0)
                     {
                         nseredeemmodel.AMCFolioLookUpResult = new List<LookUpItemInfo>(lookUpOutputInfo.LookUpResult);
+                    }
+                    else
+                    {
+                        nseredeemmodel.AMCFolioLookUpResult = null;
                     }
 
                 }
@@ -630,7 +638,7 @@ namespace WMMobileAndriodGUI
                 CommonFunctions progDia = new CommonFunctions();
 
                 // Convert.ToString gives an empty string for a null message instead of throwing.
-                progDia.ShowAlert("My Wealth", Convert.ToString(info1), context);
+                ((Activity)context).RunOnUiThread(() => progDia.ShowAlert("My Wealth", Convert.ToString(info1), context));
             }
             /// <summary>
             /// Opens the best-funds-to-buy list, but only when a data service is available.
