@@ -329,7 +329,7 @@ namespace WMMobileAndriodGUI
 
                     if (switchAmt != "0")
                     {
-                            NSEData.AmountInvested = Convert.ToInt32(switchAmt);
+                            NSEData.AmountInvested = (int)Convert.ToDecimal(switchAmt);
                             NSEData.Redeemby = "Amount";
                             NSEData.RedeemType = "0";
                     }
@@ -499,7 +499,7 @@ namespace WMMobileAndriodGUI
 
                     if (RedeemAmt != "0")
                     {
-                        NSEData.AmountInvested = Convert.ToInt32(RedeemAmt);
+                        NSEData.AmountInvested = (int)Convert.ToDecimal(RedeemAmt);
                     }
                     else
                         NSEData.AmountInvested = Convert.ToInt32(0);
@@ -656,7 +656,7 @@ namespace WMMobileAndriodGUI
             public void ToastMessage(Java.Lang.String info1)
             {
                 var obj = new CommonFunctions();
-                obj.ShowAlert("My Wealth", Convert.ToString(info1), this.context);
+                ((Activity)this.context).RunOnUiThread(() => obj.ShowAlert("My Wealth", Convert.ToString(info1), this.context));
             }
 
             [JavascriptInterface]
