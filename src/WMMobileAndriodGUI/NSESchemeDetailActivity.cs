@@ -627,9 +627,13 @@ namespace WMMobileAndriodGUI
                             var res = nseSchemeModel.AMCFolioCustLookUpResult;
                             // The result is narrowed to the row whose LookUpID equals the chosen
                             // folio ID, so the list holds at most the matches for that one folio.
-                            // An empty or null reply leaves the previous list in place.
+                            // An empty reply clears the list.
                             res = nseSchemeModel.AMCFolioCustLookUpResult.Where(p => p.LookUpID == CommonValues.NFolioID.ToString()).ToList();
                             nseSchemeModel.AMCFolioCustLookUpResult = res;
+                        }
+                        else
+                        {
+                            nseSchemeModel.AMCFolioCustLookUpResult = null;
                         }
                        
                     }
@@ -909,14 +913,14 @@ namespace WMMobileAndriodGUI
                 // Stored before the lookup, because its completion filters the folio rows by this
                 // ID and the next page load sends it back to SetValues.
                 CommonValues.NFolioID = Foliono;
-                cma.GetCustFolioClass(amcID, Foliono);
+                cma.RunOnUiThread(() => cma.GetCustFolioClass(amcID, Foliono));
             }
             [Export("toastmessage")]
             [JavascriptInterface]
             public void ToastMessage(Java.Lang.String info1)
             {       
                 CommonFunctions commonsFunctions = new CommonFunctions();
-                commonsFunctions.ShowAlert("My Wealth", Convert.ToString(info1), context);
+                ((Activity)context).RunOnUiThread(() => commonsFunctions.ShowAlert("My Wealth", Convert.ToString(info1), context));
             }
             [Export("getconfirmorder")]
             [JavascriptInterface]
