@@ -323,6 +323,7 @@ namespace WMMobileAndriodGUI
                 else
                 {
                     onlineOrderStatusModel.BSEResult = new List<BSEAccountInfo>(orderDetailOutputData.BSEAccountData);
+                    onlineOrderStatusModel.IsRecordFound = new OnlineOrderStatusModel().IsRecordFound;
                 }
 
                 // The whole page is regenerated rather than patched, so the caption placeholder
@@ -458,7 +459,7 @@ namespace WMMobileAndriodGUI
             public void ToastMessage(Java.Lang.String info1)
             {
                 CommonFunctions commonFunctions = new CommonFunctions();
-                commonFunctions.ShowAlert("My Wealth", Convert.ToString(info1), context);
+                ((Activity)context).RunOnUiThread(() => commonFunctions.ShowAlert("My Wealth", Convert.ToString(info1), context));
             }
 
             [JavascriptInterface]
@@ -471,7 +472,7 @@ namespace WMMobileAndriodGUI
                 // arguments are not used.
                 if (wmService != null)
                 {
-                    DeleteBSEOrder(context);
+                    ((Activity)context).RunOnUiThread(() => DeleteBSEOrder(context));
                 }
             }
             /// <summary>
@@ -548,7 +549,7 @@ namespace WMMobileAndriodGUI
                 string strOutput = string.Empty;
                 WMServicesClient wmService = null;
 
-                progressDialog = ProgressDialog.Show(context, "", "Please wait...", true);
+                ((Activity)context).RunOnUiThread(() => progressDialog = ProgressDialog.Show(context, "", "Please wait...", true));
                 try
                 {
                     var clientCode = Java.Lang.String.ValueOf(info1.ToString());
