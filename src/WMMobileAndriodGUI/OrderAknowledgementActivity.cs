@@ -92,7 +92,7 @@ namespace WMMobileAndriodGUI
                     Model = orderaknowledgementmodel
                 };
 
-                string strHtml = System.Net.WebUtility.HtmlDecode(html.GenerateString());
+                string strHtml = html.GenerateString();
 
                 strHtml = strHtml.Replace("[Caption]", "Buy Mutual Fund");
                 
@@ -325,7 +325,7 @@ namespace WMMobileAndriodGUI
             public void ToastMessage(Java.Lang.String info1)
             {
                 CommonFunctions objCommon = new CommonFunctions();
-                objCommon.ShowAlert("My Wealth", Convert.ToString(info1), context);
+                cma.RunOnUiThread(() => objCommon.ShowAlert("My Wealth", Convert.ToString(info1), context));
             }
 
             private void wmService_GetBSEPaymentURLJsonCompleted(Object sender, GetBSEPaymentURLCompletedEventArgs e)
