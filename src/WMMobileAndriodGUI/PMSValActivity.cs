@@ -166,12 +166,12 @@ namespace WMMobileAndriodGUI
                 {
                     PMSValModel.LookUpResult = new List<LookUpItemInfo>(lookUpOutputInfo.LookUpResult);
                 }
-                if (lookUpOutputInfo.LookUpResult != null)
+                if (lookUpOutputInfo.LookUpResult != null && PMSValModel.LookUpResult.Count > 0)
                 {
-                    // Only null is guarded; a non-null but empty result makes index 0 throw.
+                    // Only a non-empty result supplies the group name.
                     PMSValModel.GroupName = lookUpOutputInfo.LookUpResult[0].LookUpDescription;
                 }
-                GetPMSValData(Convert.ToBoolean(isGroupWise_M), isGroupWise_M ? CommonValues.GroupID : CommonValues.MemberID);
+                RunOnUiThread(() => GetPMSValData(Convert.ToBoolean(isGroupWise_M), isGroupWise_M ? CommonValues.GroupID : CommonValues.MemberID));
             }
             catch
             {
@@ -220,8 +220,9 @@ namespace WMMobileAndriodGUI
                     PMSValInputInfo.MembID = CommonValues.MemberID;
                 }
                 PMSValInputInfo.IFADetails = CommonValues.IFADetails;
-                // A new dialog replaces the field each call; only the newest one is dismissed by
-                // the completion handler.
+                // Any earlier dialog is dismissed before a new one replaces the field.
+                if (progressDialog != null)
+                    progressDialog.Dismiss();
                 progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
                 new Thread(new ThreadStart(delegate
                 {
@@ -244,16 +245,15 @@ namespace WMMobileAndriodGUI
         void wmservicesClient_GetPMSValJsonCompleted(object sender, GetPMSValJsonCompletedEventArgs e)
         {
             PMSOutputInfo PMSValOutputInfo = null;
-            string strOutput = e.Result;
+            string strOutput = e.Error == null ? e.Result : null;
             try
             {
-                // An empty or null reply leaves the output null, so the next line throws rather
-                // than showing "no record".
+                // An empty or null reply leaves the output null, which is shown as "no record".
                 if (strOutput != "" && strOutput != null)
                 {
                     PMSValOutputInfo = JsonConvert.DeserializeObject<PMSOutputInfo>(strOutput);
                 }
-                if (PMSValOutputInfo.PMSValDetails == null)
+                if (PMSValOutputInfo == null || PMSValOutputInfo.PMSValDetails == null)
                 {
                     PMSValModel.PMSValResult = new List<PMSInfo>();
                     PMSValModel.IsRecordFound = CommonValues.NoRecordFound;
