@@ -88,7 +88,7 @@ namespace WMMobileAndriodGUI
                 {
                     // The lookup runs on a worker thread, and its completion handler goes on to
                     // the PPF fetch, which shows another progress dialog. The one shown here is
-                    // replaced in the field without being dismissed.
+                    // dismissed before that fetch shows its own.
                     progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
                     new System.Threading.Thread(new ThreadStart(delegate
                     {
@@ -165,7 +165,11 @@ namespace WMMobileAndriodGUI
                 else
                     ppfAccountsModel.LookUpResult = new List<LookUpItemInfo>(lookUpOutputInfo.LookUpResult);
 
-                GetPPFAccountsData(Convert.ToBoolean(isGroupWise_M), isGroupWise_M ? CommonValues.GroupID : CommonValues.MemberID);
+                RunOnUiThread(() =>
+                {
+                    progressDialog.Dismiss();
+                    GetPPFAccountsData(Convert.ToBoolean(isGroupWise_M), isGroupWise_M ? CommonValues.GroupID : CommonValues.MemberID);
+                });
 
             }
             catch { throw; }
