@@ -153,7 +153,11 @@ namespace WMMobileAndriodGUI
                 else
                     ppfAccountsModel.LookUpResult = new List<LookUpItemInfo>(lookUpOutputInfo.LookUpResult);
 
-                GetPPFAccountsData(Convert.ToBoolean(isGroupWise_M), isGroupWise_M ? CommonValues.GroupID : CommonValues.MemberID);
+                RunOnUiThread(() =>
+                {
+                    progressDialog.Dismiss();
+                    GetPPFAccountsData(Convert.ToBoolean(isGroupWise_M), isGroupWise_M ? CommonValues.GroupID : CommonValues.MemberID);
+                });
 
             }
             catch { throw; }
