@@ -267,14 +267,26 @@ namespace WMMobileAndriodGUI
 
             if (CommonValues.CheckPPF == "Y")
             {
-                GetPPFAccountsData(System.Convert.ToBoolean(isGroupWise_M), ((isGroupWise_M == true) ? CommonValues.GroupID : CommonValues.MemberID));
+                RunOnUiThread(() =>
+                {
+                    GetPPFAccountsData(System.Convert.ToBoolean(isGroupWise_M), ((isGroupWise_M == true) ? CommonValues.GroupID : CommonValues.MemberID));
+                });
             }
             else
             {
-                // Without PPF the model is marked empty, but this path never reloads the page or
-                // dismisses a dialog.
+                // Without PPF the model is marked empty, the page is reloaded and the dialog is
+                // dismissed.
                 ppfAccountsModel.PPFTransactionResult = new List<PPFTransactionInfo>();
                 ppfAccountsModel.IsRecordFound = CommonValues.NoRecordFound;
+                ppfAccountsModel.IsDataLoaded = true;
+                PPFAccounts view = new PPFAccounts { Model = ppfAccountsModel };
+                string page = WebUtility.HtmlDecode(view.GenerateString());
+                page = page.Replace("[Caption]", "PPF Accounts");
+                RunOnUiThread(() =>
+                {
+                    webstr.LoadDataWithBaseURL("file:///android_asset/", page, "text/html", "UTF-8", null);
+                    progressDialog.Dismiss();
+                });
             }
 
         }
@@ -324,8 +336,11 @@ namespace WMMobileAndriodGUI
                 ppfTransactionInfo.IsGroupWise = System.Convert.ToInt32(isGroupWise_M);
 
 
-                // Each call replaces the progressDialog field. If an earlier request is still
-                // running, its dialog is no longer referenced.
+                // Each call dismisses any earlier dialog before replacing the progressDialog field.
+                if (progressDialog != null)
+                {
+                    progressDialog.Dismiss();
+                }
                 progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
                 new System.Threading.Thread(new ThreadStart(delegate
                 {
