@@ -188,7 +188,12 @@ namespace WMMobileAndriodGUI
                     portValModel.FundType = "";
                 }
                 portValInputInfo.TranUptoDate = DateTime.Now;
-                progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
+                RunOnUiThread(() =>
+                {
+                    if (progressDialog != null)
+                        progressDialog.Dismiss();
+                    progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
+                });
                 new Thread(new ThreadStart(delegate
                 {
                     CommonJson commonJson = new CommonJson();
@@ -235,7 +240,7 @@ namespace WMMobileAndriodGUI
                         string graphYPer = "";
                         foreach (PortfolioValInfo info in portValModel.PortfolioValResult)
                         {
-                            if (!graphArrayY.Exists(delegate (string obj) { return obj.Equals(info.FundNameForChart); }))
+                            if (!graphArray.Exists(delegate (PortfolioValInfo obj) { return obj.FundNameForChart == info.FundNameForChart; }))
                             {
                                 PortfolioValInfo _info = new PortfolioValInfo();
                                 _info.FundNameForChart = info.FundNameForChart;
@@ -604,7 +609,7 @@ namespace WMMobileAndriodGUI
             public void ToastMessage(Java.Lang.String info1)
             {
                 CommonFunctions commonFunctions = new CommonFunctions();
-                commonFunctions.ShowAlert("My Wealth", System.Convert.ToString(info1), context);
+                ((Activity)context).RunOnUiThread(() => commonFunctions.ShowAlert("My Wealth", System.Convert.ToString(info1), context));
             }
             [JavascriptInterface]
             [Export("gainloss")]
