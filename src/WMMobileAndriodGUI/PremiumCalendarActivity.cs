@@ -316,9 +316,10 @@ namespace WMMobileAndriodGUI
                 inputInfo.FilterBy = 2;
                 inputInfo.IncludeLapsed = false;
                 inputInfo.IncludeRecord = false;
-                // The year is the current calendar year. The range runs from 1 April of that year
-                // to 31 March of the next, e.g. 2024 gives 01/Apr/2024 to 31/Mar/2025.
-                inputInfo.FinancialYear = DateTime.Today.Year;
+                // The year is the calendar year in which the current April–March year began. The
+                // range runs from 1 April of that year to 31 March of the next, e.g. 2024 gives
+                // 01/Apr/2024 to 31/Mar/2025.
+                inputInfo.FinancialYear = DateTime.Today.Month < 4 ? DateTime.Today.Year - 1 : DateTime.Today.Year;
                 inputInfo.StartDate = Convert.ToDateTime("01/Apr/" + inputInfo.FinancialYear.ToString());
                 inputInfo.EndDate = Convert.ToDateTime("31/Mar/" + (inputInfo.FinancialYear + 1).ToString());
 
@@ -333,7 +334,10 @@ namespace WMMobileAndriodGUI
 
                 // This dialog is dismissed in wmService_GetPremiumCalendarCompleted, or in either
                 // catch block when a step fails.
-                progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
+                this.RunOnUiThread(() =>
+                {
+                    progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
+                });
                 new System.Threading.Thread(new System.Threading.ThreadStart(() =>
                 {
                     var commJson = new CommonJson();
