@@ -75,7 +75,10 @@ namespace WMMobileAndriodGUI
             try
             {
                 Security objSecurity = new Security();
-                progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
+                RunOnUiThread(() =>
+                {
+                    progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
+                });
                 CommonFunctions objcf1 = new CommonFunctions();
 
 
@@ -125,14 +128,27 @@ namespace WMMobileAndriodGUI
                 }
 
                 recommOutModel.ThemeType = CommonValues.ThemeType;
+                foreach (RecommFundModels data in recommOutModel.FundPerformance)
+                {
+                    data.FundFullName = WebUtility.HtmlEncode(data.FundFullName);
+                    data.FundClass = WebUtility.HtmlEncode(data.FundClass);
+                }
+                if (recommOutModel.FundSubCategory != null)
+                {
+                    foreach (RecommFundSubCateModels data in recommOutModel.FundSubCategory)
+                    {
+                        data.FundSubCateName = WebUtility.HtmlEncode(data.FundSubCateName);
+                    }
+                }
 
                 RecommendedFund recommendedFundhtml = new RecommendedFund()
                 {
                     Model = recommOutModel
                 };
 
-                // The generated template is HTML-decoded, then its "[Caption]" placeholder is
-                // replaced.
+                // The generated template is HTML-decoded, for the header and theme markup it
+                // holds, then its "[Caption]" placeholder is replaced. The service's fund names
+                // and classes were encoded once more above, so they stay text.
                 var html = WebUtility.HtmlDecode(recommendedFundhtml.GenerateString());
                 html = html.Replace("[Caption]", "Recommended Funds");
 
