@@ -162,7 +162,7 @@ namespace WMMobileAndriodGUI
             public void ToastMessage(Java.Lang.String info1)
             {
                 CommonFunctions cmf = new CommonFunctions();
-               cmf.ShowAlert("My Wealth", Convert.ToString(info1), context);
+               ((Activity)context).RunOnUiThread(() => cmf.ShowAlert("My Wealth", Convert.ToString(info1), context));
             }
 
             [Export("getfundsname")]
@@ -604,9 +604,8 @@ namespace WMMobileAndriodGUI
                     objPurchaseharesOutputParam.Scheme = reedemmutualFundModel.FundName;
                     if (ReedemAmt != "0")
                     {
-                        // ToInt32 rejects decimals such as "500.50" with a FormatException. Only
-                        // Java exceptions are caught in this method, so it reaches the bridge
-                        // call.
+                        // ToInt32 rejects decimals such as "500.50" with a FormatException; the
+                        // catch at the end of this method shows an alert for it.
                         objPurchaseharesOutputParam.Amount = System.Convert.ToInt32(ReedemAmt);
                         objPurchaseharesOutputParam.FullyRedeem = "Amount";
                         CommonValues.TotalOrderAmt = System.Convert.ToDouble(ReedemAmt);
@@ -672,10 +671,15 @@ namespace WMMobileAndriodGUI
                 }
 
             }
-            catch (Java.Lang.Exception ex)
+            catch (System.Exception ex)
             {
-                throw ex;
-
+                CommonFunctions loObj = new CommonFunctions();
+                RunOnUiThread(() =>
+                {
+                    loObj.ShowAlert("My Wealth", loObj.ExceptionMsg(), this);
+                });
+                if (progressDialog != null)
+                    progressDialog.Dismiss();
             }
 
         }
