@@ -86,12 +86,12 @@ namespace WMMobileAndriodGUI
                 {
                     case "GetSIPDelayData":
                         // Fields in order are amount, years, annual return, delay, month, delay
-                        // month and delay year. Fields 4 and 5 may be empty and then count as 0;
+                        // month and delay year. Fields 4, 5 and 6 may be empty and then count as 0;
                         // the others must parse as numbers or Convert throws.
                         string[] strIn1 = resources[1].Split(new char[] { '~' });
 
                         if (sipCalculatorDelay != null)
-                            sipCalculatorDelay(Convert.ToDouble(strIn1[0]), Convert.ToInt32(strIn1[1]), Convert.ToDouble(strIn1[2]), Convert.ToInt32(strIn1[3]), string.IsNullOrEmpty(strIn1[4]) ? 0 : Convert.ToInt32(strIn1[4]), string.IsNullOrEmpty(strIn1[5]) ? 0 : Convert.ToInt32(strIn1[5]),Convert.ToInt32(strIn1[6]));
+                            sipCalculatorDelay(Convert.ToDouble(strIn1[0]), Convert.ToInt32(strIn1[1]), Convert.ToDouble(strIn1[2]), Convert.ToInt32(strIn1[3]), string.IsNullOrEmpty(strIn1[4]) ? 0 : Convert.ToInt32(strIn1[4]), string.IsNullOrEmpty(strIn1[5]) ? 0 : Convert.ToInt32(strIn1[5]), string.IsNullOrEmpty(strIn1[6]) ? 0 : Convert.ToInt32(strIn1[6]));
                         break;
                 }
 
@@ -206,6 +206,7 @@ namespace WMMobileAndriodGUI
                         sipDelayCalcModel.DelayedEndValue = 0;
                         sipDelayCalcModel.TotalCostOfDelay = 0;
                         CommonValues.IsDataLoaded = false;
+                        this.RunOnUiThread(() => this.progressDialog.Dismiss());
                     }
                 }
                 else
@@ -215,6 +216,7 @@ namespace WMMobileAndriodGUI
                     sipDelayCalcModel.DelayedEndValue = 0;
                     sipDelayCalcModel.TotalCostOfDelay = 0;
                     CommonValues.IsDataLoaded = false;
+                    this.RunOnUiThread(() => this.progressDialog.Dismiss());
                 }
             }
             catch (Exception)
@@ -322,7 +324,7 @@ namespace WMMobileAndriodGUI
             {
                 CommonFunctions commonFunctions = new CommonFunctions();
                 // The Java string is converted to a .NET string before it is shown in the alert.
-                commonFunctions.ShowAlert("My Wealth", Convert.ToString(info1), this.context);
+                ((Activity)this.context).RunOnUiThread(() => commonFunctions.ShowAlert("My Wealth", Convert.ToString(info1), this.context));
             }
         }
     }
