@@ -192,7 +192,7 @@ namespace WMMobileAndriodGUI
             public void ToastMessage(Java.Lang.String info1)
             {
                 CommonFunctions commFunc = new CommonFunctions();
-                commFunc.ShowAlert("My Wealth", Convert.ToString(info1), context);
+                cma.RunOnUiThread(() => commFunc.ShowAlert("My Wealth", Convert.ToString(info1), context));
             }
 
             [Android.Webkit.JavascriptInterface()]
@@ -548,7 +548,7 @@ namespace WMMobileAndriodGUI
             try
             {
                 lookUpOutputInfo = e.Result;
-                if (lookUpOutputInfo.LookUpResult == null)
+                if (lookUpOutputInfo == null || lookUpOutputInfo.LookUpResult == null)
                 {
                     sipPerfModel.LookUpFolino = new List<LookUpItemInfo>();
                 }
