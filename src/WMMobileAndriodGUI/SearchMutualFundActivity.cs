@@ -227,9 +227,12 @@ namespace WMMobileAndriodGUI
             // again.
             if (!isFundClassLoaded)
             {
-                // output is not null-checked on this branch, unlike the else branch.
-                searchMutualFundModel.AMCLookUpResult =
-                    new List<LookUpItemInfo>(output.LookUpResult);
+                // output is null-checked on this branch, as in the else branch.
+                if (output != null && output.LookUpResult != null)
+                {
+                    searchMutualFundModel.AMCLookUpResult =
+                        new List<LookUpItemInfo>(output.LookUpResult);
+                }
                 GetFundClass();
             }
             else
@@ -396,7 +399,10 @@ namespace WMMobileAndriodGUI
 
                 WMDataServiceFactory obj1 = new WMDataServiceFactory();
                 obj1.GetWMDataService();
-                progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
+                if (progressDialog == null || !progressDialog.IsShowing)
+                {
+                    progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
+                }
 
                 new System.Threading.Thread(new ThreadStart(delegate
                 {
@@ -559,7 +565,7 @@ namespace WMMobileAndriodGUI
             public void ToastMessage(Java.Lang.String info1)
             {
                 CommonFunctions obj = new CommonFunctions();
-                obj.ShowAlert("My Wealth", Convert.ToString(info1), context);
+                ((Activity)context).RunOnUiThread(() => obj.ShowAlert("My Wealth", Convert.ToString(info1), context));
             }
             [JavascriptInterface]
             [Export("getfundsnapshot")]
