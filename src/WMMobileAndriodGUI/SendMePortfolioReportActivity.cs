@@ -88,7 +88,7 @@ namespace WMMobileAndriodGUI
             }
         }
         /// <summary>
-        /// Runs on the thread that calls the JavaScript bridge; the selection, send-by and note
+        /// Runs on the UI thread, posted by the JavaScript bridge; the selection, send-by and note
         /// fields must be set by the bridge first.
         /// </summary>
         private void SaveServiceRequest()
@@ -189,7 +189,7 @@ namespace WMMobileAndriodGUI
             public new void ToastMessage(Java.Lang.String info1)
             {
                 CommonFunctions cmnfn = new CommonFunctions();
-                cmnfn.ShowAlert("My Wealth", Convert.ToString(info1), context);
+                spra.RunOnUiThread(() => cmnfn.ShowAlert("My Wealth", Convert.ToString(info1), context));
             }
             [Export("saveServiceRequest")]
             [JavascriptInterface]
@@ -200,7 +200,7 @@ namespace WMMobileAndriodGUI
                 spra.reportselection = Convert.ToString(checkedvalue);
                 spra.reportby = Convert.ToString(reportby);
                 spra.note = Convert.ToString(note);
-                spra.SaveServiceRequest();
+                spra.RunOnUiThread(() => spra.SaveServiceRequest());
             }
             [Export("call")]
             [JavascriptInterface]
