@@ -143,11 +143,20 @@ namespace WMMobileAndriodGUI
                 if (funcName == "GetSIPCalcData")
                 {
                     // Arguments arrive in the order amount~years~rate~compoundmode, and a
-                    // non-numeric piece throws on this URL thread.
+                    // missing or non-numeric piece shows an alert instead of calculating.
                     string[] values = stringArray[1].Split('~');
+                    double presentvalue = 0, ascertainvalue = 0, rateofinst = 0;
+                    int compoundmode = 0;
+                    if (values.Length < 4 || !double.TryParse(values[0], out presentvalue) || !double.TryParse(values[1], out ascertainvalue)
+                        || !double.TryParse(values[2], out rateofinst) || !int.TryParse(values[3], out compoundmode))
+                    {
+                        CommonFunctions comfunction = new CommonFunctions();
+                        comfunction.ShowAlert("My Wealth", comfunction.ExceptionMsg(), webView.Context);
+                        return true;
+                    }
                     if (sipcalc != null)
                     {
-                        sipcalc(Convert.ToDouble(values[0]), Convert.ToDouble(values[1]), Convert.ToDouble(values[2]), Convert.ToInt32(values[3]));
+                        sipcalc(presentvalue, ascertainvalue, rateofinst, compoundmode);
                     }
                 }
                 return true;
@@ -188,7 +197,7 @@ namespace WMMobileAndriodGUI
             public void ToastMessage(Java.Lang.String info1)
             {
                 CommonFunctions comFunction = new CommonFunctions();
-                comFunction.ShowAlert("My Wealth", Convert.ToString(info1), context);
+                ((Activity)context).RunOnUiThread(() => comFunction.ShowAlert("My Wealth", Convert.ToString(info1), context));
             }
         }
 
