@@ -221,6 +221,7 @@ namespace WMMobileAndriodGUI
 				// TranID is "member~security" in canonical integer form. For example, MembID "012"
 				// and ScriptID "345" give "12~345".
 				CommonValues.TranID = Convert.ToInt32(Convert.ToString(MembID)).ToString()+ "~" + Convert.ToInt32(Convert.ToString(ScriptID)).ToString();
+				webViewClient.onStockLedgerScripIndexChanged -= new HybridWebViewClient.StockLedgerScriptIndexChanged(GetStockLedgerData);
 				webViewClient.onStockLedgerScripIndexChanged += new HybridWebViewClient.StockLedgerScriptIndexChanged(GetStockLedgerData);
 				Views.StockLegder vmLedger = new Views.StockLegder() { Model = portValModel };
 				string page = WebUtility.HtmlDecode(vmLedger.GenerateString());
