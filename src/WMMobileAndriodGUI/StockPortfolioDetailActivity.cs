@@ -97,7 +97,7 @@ namespace WMMobileAndriodGUI
             }
             catch (System.Exception ex)
             {
-                
+                Toast.MakeText(this, ex.Message, ToastLength.Long).Show();
             }
         }
 
@@ -255,6 +255,7 @@ namespace WMMobileAndriodGUI
                 
                 portValModel.PortfolioValResult = new List<StockPortfolioValInfo>(o);
                 CommonValues.TranID = Convert.ToInt32(Convert.ToString(MembID)).ToString() + "~" + Convert.ToInt32(Convert.ToString(ScriptID));
+                webViewClient.onMemberIndexChanged -= GetPortfolioValuationData;
                 webViewClient.onMemberIndexChanged += GetPortfolioValuationData;
                 StockPortfolioDetail Views = new StockPortfolioDetail { Model = portValModel };
                 string page = WebUtility.HtmlDecode(Views.GenerateString());

@@ -87,7 +87,7 @@ namespace Android.App
 
 namespace Android.Widget
 {
-    public enum ToastLength { Short = 0 }
+    public enum ToastLength { Short = 0, Long = 1 }
 
     public class Toast : Java.Lang.Object
     {
