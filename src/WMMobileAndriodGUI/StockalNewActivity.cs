@@ -42,7 +42,7 @@ namespace WMMobileAndriodGUI
 
             webViewClient = new HybridWebViewClient(this);
             // This turns on remote debugging for every WebView in the process, not just this one.
-            Android.Webkit.WebView.SetWebContentsDebuggingEnabled(true);
+            Android.Webkit.WebView.SetWebContentsDebuggingEnabled((ApplicationInfo.Flags & Android.Content.PM.ApplicationInfoFlags.Debuggable) != 0);
             webView.SetWebViewClient(webViewClient);
             ImageView app_backarrow = FindViewById<ImageView>(Resource.Id.app_backarrow);
             ImageView imgview1 = FindViewById<ImageView>(Resource.Id.imgview1);
@@ -110,7 +110,7 @@ namespace WMMobileAndriodGUI
 
 
                 string funcName = stringArray[0];
-                NameValueCollection parameters = HttpUtility.ParseQueryString(stringArray[1]);
+                NameValueCollection parameters = HttpUtility.ParseQueryString(stringArray.Length > 1 ? stringArray[1] : string.Empty);
 
                 if (funcName == "UpdateLabel")
                 {
