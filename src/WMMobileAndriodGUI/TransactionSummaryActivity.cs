@@ -33,6 +33,7 @@ namespace WMMobileAndriodGUI
         TransactionSummaryModel model;
         ProgressDialog progressDialog;
         public WebView webstr;
+        static readonly object tranListLock = new object();
 
         protected override void OnCreate(Bundle savedInstanceState)
         {
@@ -157,7 +158,10 @@ namespace WMMobileAndriodGUI
                 // selections are never merged.
                 if (isFYChanged || isMembChanged)
                 {
-                    CommonValues.lstTranOutputInfo = new List<TransactionSummaryOutputInfo>();
+                    lock (tranListLock)
+                    {
+                        CommonValues.lstTranOutputInfo = new List<TransactionSummaryOutputInfo>();
+                    }
                 }
                 CommonValues.IsGroupWise = isGroupWise;
                 string[] strFinYr = FinancialYear.Split('-');
@@ -269,14 +273,19 @@ namespace WMMobileAndriodGUI
                     // New rows are appended to the shared list. The list the page shows has
                     // duplicate TranIDs removed, so a page that is fetched twice does not show its
                     // rows twice.
-                    CommonValues.lstTranOutputInfo.AddRange(lstNew);
-                    model.lstTransactionSummaryOutputInfo = GetDistinctList(CommonValues.lstTranOutputInfo);
+                    List<TransactionSummaryOutputInfo> gathered;
+                    lock (tranListLock)
+                    {
+                        CommonValues.lstTranOutputInfo.AddRange(lstNew);
+                        model.lstTransactionSummaryOutputInfo = GetDistinctList(CommonValues.lstTranOutputInfo);
+                        gathered = CommonValues.lstTranOutputInfo.ToList();
+                    }
 
 
                     List<TransactionSummaryOutputInfo> lstInvestor = new List<TransactionSummaryOutputInfo>();
                     // The investor and scheme filter choices come from all rows gathered so far,
                     // with the first row for each name kept.
-                    lstInvestor = (CommonValues.lstTranOutputInfo).DistinctBy<TransactionSummaryOutputInfo, string>(p => p.InvesterName).ToList();
+                    lstInvestor = gathered.DistinctBy<TransactionSummaryOutputInfo, string>(p => p.InvesterName).ToList();
                     if (lstInvestor != null && lstInvestor.Count() > 0)
                     {
                         foreach (var val in lstInvestor)
@@ -289,7 +298,7 @@ namespace WMMobileAndriodGUI
                     model.lstDistinctInvestor = lstInv;
 
                     List<TransactionSummaryOutputInfo> lstScheme = new List<TransactionSummaryOutputInfo>();
-                    lstScheme = (CommonValues.lstTranOutputInfo).DistinctBy<TransactionSummaryOutputInfo, string>(p => p.SchemeName).ToList();
+                    lstScheme = gathered.DistinctBy<TransactionSummaryOutputInfo, string>(p => p.SchemeName).ToList();
                     if (lstScheme != null && lstScheme.Count() > 0)
                     {
                         foreach (var val in lstScheme)
