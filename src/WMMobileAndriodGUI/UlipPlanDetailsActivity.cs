@@ -316,7 +316,7 @@ namespace WMMobileAndriodGUI
                     portValModel.GroupName = lookUpOutput.LookUpResult[0].LookUpDescription;
                 }
 
-                GetPortfolioValuationData(Convert.ToBoolean(isGroupWise_M), isGroupWise_M ? CommonValues.GroupID : CommonValues.MemberID);
+                RunOnUiThread(() => GetPortfolioValuationData(Convert.ToBoolean(isGroupWise_M), isGroupWise_M ? CommonValues.GroupID : CommonValues.MemberID));
             }
             catch (Exception Ex)
             {
