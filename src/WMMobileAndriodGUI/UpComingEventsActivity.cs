@@ -68,7 +68,7 @@ namespace WMMobileAndriodGUI
             public void ToastMessage(Java.Lang.String info1)
             {
                 CommonFunctions commFunction = new CommonFunctions();
-                commFunction.ShowAlert("My Wealth", Convert.ToString(info1), context);
+                ((Activity)context).RunOnUiThread(() => commFunction.ShowAlert("My Wealth", Convert.ToString(info1), context));
             }
 
             [JavascriptInterface, Export("lifeportfolio")]
@@ -620,7 +620,10 @@ namespace WMMobileAndriodGUI
                 if (LkUpOutInfo.LookUpResult != null)
                     eventModel.GroupName = LkUpOutInfo.LookUpResult[0].LookUpDescription;
 
-                GetEventData(Convert.ToBoolean(isGroupWise_M), isGroupWise_M == true ? CommonValues.GroupID : CommonValues.MemberID, eventDays);
+                this.RunOnUiThread(() =>
+                {
+                    GetEventData(Convert.ToBoolean(isGroupWise_M), isGroupWise_M == true ? CommonValues.GroupID : CommonValues.MemberID, eventDays);
+                });
             }
             catch (System.Exception ex)
             {
@@ -700,6 +703,8 @@ namespace WMMobileAndriodGUI
 
 
 
+                if (progressDialog != null)
+                    progressDialog.Dismiss();
                 progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
                 new Thread(new ThreadStart(delegate
                 {
