@@ -88,7 +88,7 @@ namespace WMMobileAndriodGUI
         }
         /// <summary>
         /// Raised on a WCF async callback, not the UI thread; only RunOnUiThread touches views
-        /// here, while StartActivity, the WebView call and Dismiss run on the callback thread.
+        /// here, while StartActivity and Dismiss run on the callback thread.
         /// </summary>
         private void wmservicesClient_ActivateUserJsonCompleted(object sender, ActivateUserJsonCompletedEventArgs e)
         {
@@ -161,7 +161,7 @@ namespace WMMobileAndriodGUI
                             // Any status other than "S" or "V" asks the page to show its own
                             // failure message.
                             string javaScriptFxn = "showMessage();";
-                            webView.LoadUrl("javascript:" + javaScriptFxn);
+                            RunOnUiThread(() => webView.LoadUrl("javascript:" + javaScriptFxn));
                         }
                     }
                 }
