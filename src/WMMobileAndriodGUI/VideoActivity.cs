@@ -378,10 +378,13 @@ namespace WMMobileAndriodGUI
                     }
                     finally
                     {
-                        if (progressDialog != null)
+                        RunOnUiThread(() =>
                         {
-                            progressDialog.Dismiss();
-                        }
+                            if (progressDialog != null)
+                            {
+                                progressDialog.Dismiss();
+                            }
+                        });
                     }
 
                 }).Start();
