@@ -14,6 +14,20 @@ namespace WMMobileAndriodGUI.Views
     {
         public ActiveSIPModel Model { get; set; }
 
+        private static string JsEncode(object value)
+        {
+            var s = Convert.ToString(value);
+            var sb = new System.Text.StringBuilder(s.Length);
+            foreach (char ch in s)
+            {
+                if (ch == '\\' || ch == '\'' || ch == '"' || ch == '<' || ch == '>' || ch == '&' || ch < ' ' || ch == '\u2028' || ch == '\u2029')
+                    sb.Append("\\u").Append(((int)ch).ToString("x4"));
+                else
+                    sb.Append(ch);
+            }
+            return sb.ToString();
+        }
+
         public override void Execute()
         {
 WriteLiteral("<html>\r\n\t<head>\r\n\t\t<meta");
@@ -84,12 +98,12 @@ WriteLiteral(" type=\"text/javascript\"");
 
 WriteLiteral(">\r\n            function GetSIPDetails(fundName,folioNumber,sipAmount,sipStartDate,s" +
 "ipEndDate,frequencyDesc,investedTillDate,marketValue,absRet,xirr)\r\n            {" +
-"\r\n                document.getElementById(\'lblScheme\').innerHTML = fundName;\r\n   " +
-"             \r\n                document.getElementById(\'lblFolioNo\').innerHTML = fol" +
-"ioNumber;\r\n                document.getElementById(\'lblSIPAmount\').innerHTML = si" +
-"pAmount;\r\n                document.getElementById(\'lblSIPStartDate\').innerHTML = s" +
-"ipStartDate;\r\n                document.getElementById(\'lblSIPEndDate\').innerHTML = " +
-"sipEndDate;\r\n                document.getElementById(\'lblFrequency\').innerHTML = fr" +
+"\r\n                document.getElementById(\'lblScheme\').textContent = fundName;\r\n   " +
+"             \r\n                document.getElementById(\'lblFolioNo\').textContent = fol" +
+"ioNumber;\r\n                document.getElementById(\'lblSIPAmount\').textContent = si" +
+"pAmount;\r\n                document.getElementById(\'lblSIPStartDate\').textContent = s" +
+"ipStartDate;\r\n                document.getElementById(\'lblSIPEndDate\').textContent = " +
+"sipEndDate;\r\n                document.getElementById(\'lblFrequency\').textContent = fr" +
 "equencyDesc;\r\n\r\n              \r\n            }\r\n\r\n            function OnMemberChanged" +
 "() {\r\n                var groupMembID = document.getElementById(\'selectGroupMembers" +
 "\').value;\r\n                var isGroupWise;\r\n                if (groupMembID == 0) {" +
@@ -331,25 +345,25 @@ WriteLiteral(" data-effect=\"mfp-move-from-top\"");
 
 WriteAttribute("onclick", "\r\n                                    onclick=\"", "\"", new System.Tuple<string, object, bool>[]{
     System.Tuple.Create<string, object, bool>("", "GetSIPDetails(\'", true),
-    System.Tuple.Create<string, object, bool>("", w.FundName, false),
+    System.Tuple.Create<string, object, bool>("", JsEncode(w.FundName), false),
     System.Tuple.Create<string, object, bool>("", "\',\'", true),
-    System.Tuple.Create<string, object, bool>("", w.FolioNumber, false),
+    System.Tuple.Create<string, object, bool>("", JsEncode(w.FolioNumber), false),
     System.Tuple.Create<string, object, bool>("", "\',\'", true),
-    System.Tuple.Create<string, object, bool>("", w.SIPAmount, false),
+    System.Tuple.Create<string, object, bool>("", JsEncode(w.SIPAmount), false),
     System.Tuple.Create<string, object, bool>("", "\',\'", true),
-    System.Tuple.Create<string, object, bool>("", w.SIPStartDate, false),
+    System.Tuple.Create<string, object, bool>("", JsEncode(w.SIPStartDate), false),
     System.Tuple.Create<string, object, bool>("", "\',\'", true),
-    System.Tuple.Create<string, object, bool>("", w.SIPEndDate, false),
+    System.Tuple.Create<string, object, bool>("", JsEncode(w.SIPEndDate), false),
     System.Tuple.Create<string, object, bool>("", "\',\'", true),
-    System.Tuple.Create<string, object, bool>("", w.FrequencyDesc, false),
+    System.Tuple.Create<string, object, bool>("", JsEncode(w.FrequencyDesc), false),
     System.Tuple.Create<string, object, bool>("", "\',\'", true),
-    System.Tuple.Create<string, object, bool>("", w.InvestedTillDate, false),
+    System.Tuple.Create<string, object, bool>("", JsEncode(w.InvestedTillDate), false),
     System.Tuple.Create<string, object, bool>("", "\',\'", true),
-    System.Tuple.Create<string, object, bool>("", w.MarketValue, false),
+    System.Tuple.Create<string, object, bool>("", JsEncode(w.MarketValue), false),
     System.Tuple.Create<string, object, bool>("", "\',\'", true),
-    System.Tuple.Create<string, object, bool>("", w.AbsRet, false),
+    System.Tuple.Create<string, object, bool>("", JsEncode(w.AbsRet), false),
     System.Tuple.Create<string, object, bool>("", "\',\'", true),
-    System.Tuple.Create<string, object, bool>("", w.XIRR, false),
+    System.Tuple.Create<string, object, bool>("", JsEncode(w.XIRR), false),
     System.Tuple.Create<string, object, bool>("", "\')", true)});
 
 WriteLiteral(">\r\n                            <td");
