@@ -269,7 +269,7 @@ WriteLiteral("</a>\r\n");
 
                                var equityperc = Convert.ToDecimal(row.EquityAUM);
                                 var totalAUM = Convert.ToDecimal(row.Total);
-                                var percent = (equityperc / totalAUM) * 100;
+                                var percent = totalAUM == 0 ? 0 : (equityperc / totalAUM) * 100;
                                 var strPercent = percent.ToString("0.00");
                                 
 
@@ -303,7 +303,7 @@ WriteLiteral("</a>\r\n");
 
                                var debitperc = Convert.ToDecimal(row.DebitAUM);
                                 var totalAUM1 = Convert.ToDecimal(row.Total);
-                                var percent1 = (debitperc / totalAUM1) * 100;
+                                var percent1 = totalAUM1 == 0 ? 0 : (debitperc / totalAUM1) * 100;
                                 var strPercent1 = percent1.ToString("0.00");
                                 
 
@@ -339,7 +339,7 @@ WriteLiteral("</a>\r\n");
                                 var strPercent2 = "";
                                 decimal percent2 = 0;
                                 var totalAUM2 = Convert.ToDecimal(row.Total);
-                                percent2 = (hybridperc / totalAUM2) * 100;
+                                percent2 = totalAUM2 == 0 ? 0 : (hybridperc / totalAUM2) * 100;
                                 strPercent2 = percent2.ToString("0.00");
                                 
 
