@@ -172,7 +172,7 @@ namespace WMMobileAndriodGUI.Views
 
                   var amcID = document.getElementById('combobox').value;
 
-                  var investtag = amcID.split('~')[12].toString();
+                  var investtag = (amcID.split('~')[12] || '').toString();
 
                   if (investtag == 'X') {
                       $('#divDivident').css(""display"", ""block"");
