@@ -164,6 +164,10 @@ WriteLiteral(@"></script>
 
               //  var Othertime = timeSelected;
                 timeZone = document.getElementById('clock1').value;
+                if (timeZone == 'Other') {
+                    AlertMessage('Select Time');
+                    return;
+                }
             }
 
             // alert(timeZone);
@@ -224,7 +228,7 @@ WriteLiteral(@"></script>
             //var time = ""11"";
 
             if (latestdate == day1 && latestyear == today_year && latestmonth == today_month) {
-                if ((time >= '09' && time < '11') && min >= '1') {
+                if (time < '11') {
 
                     if (selection == '9-11') {
 
@@ -280,7 +284,7 @@ WriteLiteral(@"></script>
                     }
                 }
 
-                else if ((time >= '11' && time < '13') && min >= '1') {
+                else if (time >= '11' && time < '13') {
 
                     if (selection == '11-1') {
                         document.getElementById('lnk11to1').className = 'aButton selected';
@@ -324,7 +328,7 @@ WriteLiteral(@"></script>
                     }
                 }
 
-                else if ((time >= '13' && time < '15') && min >= '1') {
+                else if (time >= '13' && time < '15') {
                     if (selection == '1-3') {
                         document.getElementById('lnk1to3').className = 'aButton selected';
                         document.getElementById('lnk11to1').className = 'aButton';
@@ -357,7 +361,7 @@ WriteLiteral(@"></script>
                     }
                 }
 
-                else if ((time >= '15' && time < '17') && min >= '1') {
+                else if (time >= '15' && time < '17') {
                     if (selection == '3-5') {
                         document.getElementById('lnk3to5').className = 'aButton selected';
                         document.getElementById('lnk1to3').className = 'aButton';
@@ -381,7 +385,7 @@ WriteLiteral(@"></script>
 
                 }
 
-                else if ((time >= '17' && time < '19') && min >= '1') {
+                else if (time >= '17' && time < '19') {
                     document.getElementById('lnk5to7').className = 'aButton selected';
                     document.getElementById('lnk1to3').className = 'aButton';
                     document.getElementById('lnk11to1').className = 'aButton';
