@@ -166,7 +166,7 @@ namespace WMMobileAndriodGUI.Views
 "ullYear();\r\n            var latestmonth = (\"0\" + (today1.getMonth() + 1)).slice(-2);\r\n            va" +
 "r min = today1.getMinutes();\r\n            var time = currentHours;\r\n            //var min = \"01\"" +
 ";\r\n            //var time = \"11\";\r\n\r\n            if (latestdate == day1 && latestyear == today_ye" +
-"ar && latestmonth == today_month) {\r\n                if ((time >= \'09\' && time < \'11\') && min >= \'1" +
+"ar && latestmonth == today_month && time >= \'09\') {\r\n                if ((time >= \'09\' && time < \'11\') && min >= \'1" +
 "\') {\r\n\r\n                    if (selection == \'9-11\') {\r\n\r\n                        document.g" +
 "etElementById(\'lnk9to11\').className = \'aButton selected\';\r\n                        document.getE" +
 "lementById(\'lnk11to1\').className = \'aButton\';\r\n                        document.getElementById(\'lnk1" +
