@@ -110,8 +110,9 @@ WriteLiteral(@">
             function SetValues(folifundID, isDataLoaded, dataCount)
             {
                 document.getElementById('divGroupMembers').style.display = '';
+                var bottomContainer = document.getElementById('bottomBlueContainerSmall');
                 if (dataCount == '0') {
-                    document.getElementById('bottomBlueContainerSmall').style.display = 'none';
+                    if (bottomContainer) bottomContainer.style.display = 'none';
                     if (isDataLoaded == 'True') {
                         document.getElementById('divFolioSummaryData').style.display = '';
                     }
@@ -120,12 +121,13 @@ WriteLiteral(@">
                     }
                 }
                 else {
-                    document.getElementById('bottomBlueContainerSmall').style.display = '';
+                    if (bottomContainer) bottomContainer.style.display = '';
 
                     document.getElementById('divFolioSummaryData').style.display = '';
                 }
 
-                document.getElementById('selectGroupMembers').value = folifundID;
+                var selectMembers = document.getElementById('selectGroupMembers');
+                if (selectMembers) selectMembers.value = folifundID;
             }
 
             function OnFolioFundChanged()
