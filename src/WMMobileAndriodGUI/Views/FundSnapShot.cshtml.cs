@@ -106,11 +106,11 @@ WriteLiteral(">\r\n\r\n            window.onload = function () {\r\n\r\n        
 "NavPopUp\').style.display = \'none\';\r\n\r\n        //    }\r\n\r\n            //funct" +
 "ion NavpopupOpen() {\r\n            //    document.getElementById(\'divNavPopUp\').s" +
 "tyle.display = \'block\';\r\n            //}\r\n            function GetDate() {\r\n    " +
-"            var now = new Date();\r\n\r\n                var day = (\"0\" + now.getDate()" +
-").slice(-2);\r\n                var month = (\"0\" + (now.getMonth() + 1)).slice(-2);" +
-"\r\n                var month1 = (\"0\" + (now.getMonth())).slice(-2);\r\n              " +
-"  var today = now.getFullYear() + \"-\" + (month) + \"-\" + (day - 1);\r\n              " +
-"  var Endtoday = now.getFullYear() + \"-\" + (month1) + \"-\" + (day);\r\n              " +
+"            var now = new Date();\r\n                var prev = new Date(now.getFullYear(), now.getMonth(), now.getDate() - 1);\r\n                var prev1 = new Date(now.getFullYear(), now.getMonth() - 1, now.getDate());\r\n\r\n                var day = (\"0\" + prev.getDate()" +
+").slice(-2);\r\n                var month = (\"0\" + (prev.getMonth() + 1)).slice(-2);" +
+"\r\n                var day1 = (\"0\" + prev1.getDate()).slice(-2);\r\n                var month1 = (\"0\" + (prev1.getMonth() + 1)).slice(-2);\r\n              " +
+"  var today = prev.getFullYear() + \"-\" + (month) + \"-\" + (day);\r\n              " +
+"  var Endtoday = prev1.getFullYear() + \"-\" + (month1) + \"-\" + (day1);\r\n              " +
 "  //AlertMessage(today);\r\n                $(\'#txtDate\').val(today);\r\n             " +
 "   $(\'#txtDate1\').val(Endtoday);\r\n\r\n            }\r\n            function ChangeNav" +
 "() {\r\n                var Todate;\r\n                var Fromdate;\r\n                " +
@@ -143,8 +143,8 @@ WriteLiteral(">\r\n\r\n            window.onload = function () {\r\n\r\n        
             Write(Model.DataCount);
 
 WriteLiteral("\';\r\n\r\n\r\n\r\n                if (dataCount != 0) {\r\n                    docu" +
-"ment.getElementById(\'divData\').style.display = \'block\';\r\n                    doc" +
-"ument.getElementById(\'bottomBlueContainerSmall\').style.display = \'block\';\r\n      " +
+"ment.getElementById(\'divData\').style.display = \'block\';\r\n                    if (doc" +
+"ument.getElementById(\'bottomBlueContainerSmall\')) document.getElementById(\'bottomBlueContainerSmall\').style.display = \'block\';\r\n      " +
 "              SetFundPerformanceChart(1);\r\n\r\n                    document.getE" +
 "lementById(\'hdnNAVXValues\').value = \'");
 
@@ -169,8 +169,8 @@ WriteLiteral("\';\r\n                    document.getElementById(\'hdnNAVInterva
             Write(Model.NAVInterval);
 
 WriteLiteral("\';\r\n                }\r\n                else {\r\n                    docu" +
-"ment.getElementById(\'divData\').style.display = \'none\';\r\n                    doc" +
-"ument.getElementById(\'bottomBlueContainerSmall\').style.display = \'none\';\r\n       " +
+"ment.getElementById(\'divData\').style.display = \'none\';\r\n                    if (doc" +
+"ument.getElementById(\'bottomBlueContainerSmall\')) document.getElementById(\'bottomBlueContainerSmall\').style.display = \'none\';\r\n       " +
 "         }\r\n            }\r\n\r\n            function SetFundPerformanceChart(val) {" +
 "\r\n\r\n\r\n                var x = [];\r\n                var y = [];\r\n                va" +
 "r tempx;\r\n                var tempy;\r\n                var min;\r\n                va" +
@@ -1682,7 +1682,7 @@ WriteLiteral("></script>\r\n    <script");
 WriteLiteral(" type=\"text/javascript\"");
 
 WriteLiteral(">\r\n        $(document).ready(function () {\r\n            $(\".grpahORtable div" +
-"\").on(\"click\", function () {\r\n                $(\"div .div_1\").toggleClass(\"sele" +
+"\").on(\"click\", function () {\r\n                $(this).parent().children(\".div_1\").toggleClass(\"sele" +
 "cted\");\r\n            });\r\n\r\n            $(\"#FPTbl\").on(\"click\", function () {\r\n\t" +
 "\t\r\n                $(this).addClass(\"div_1 selected\");\r\n                $(\"#FPGr" +
 "ph\").removeClass(\"selected\");\r\n                $(\".accoSlideDiv_1\").show();\r\n    " +
@@ -1692,18 +1692,18 @@ WriteLiteral(">\r\n        $(document).ready(function () {\r\n            $(\".g
 "          $(\".accoSlideDiv_1\").hide();\r\n                $(\".accoSlideDiv_2\").show(" +
 ");\r\n            });\r\n\r\n            $(\"#FPTbl_1\").on(\"click\", function () {\r\n\t\t" +
 "\r\n                $(this).addClass(\"div_1 selected\");\r\n                $(\"#FPGrp" +
-"h\").removeClass(\"selected\");\r\n                $(\".accoSlideDiv_1\").show();\r\n      " +
-"          $(\".accoSlideDiv_2\").hide();\r\n            });\r\n            $(\"#FPGrph_1" +
+"h_1\").removeClass(\"selected\");\r\n                $(\"#divAssetAllocCompTable\").show();\r\n      " +
+"          $(\"#divAssetAllocCompGraph\").hide();\r\n            });\r\n            $(\"#FPGrph_1" +
 "\").on(\"click\", function () {\r\n                \r\n                $(this).addClass(" +
-"\"div_1 selected\");\r\n                $(\"#FPTbl\").removeClass(\"selected\");\r\n        " +
-"        $(\".accoSlideDiv_1\").hide();\r\n                $(\".accoSlideDiv_2\").show();\r" +
+"\"div_1 selected\");\r\n                $(\"#FPTbl_1\").removeClass(\"selected\");\r\n        " +
+"        $(\"#divAssetAllocCompTable\").hide();\r\n                $(\"#divAssetAllocCompGraph\").show();\r" +
 "\n            });\r\n\r\n    \t\t\t$(\"#FPTbl_2\").on(\"click\", function () {\r\n\t\t\r\n\r\n\t\t\t\t$(t" +
-"his).addClass(\"div_1 selected\");\r\n                $(\"#FPGrph\").removeClass(\"selec" +
-"ted\");\r\n                $(\".accoSlideDiv_1\").show();\r\n                $(\".accoSl" +
-"ideDiv_2\").hide();\r\n            });\r\n            $(\"#FPGrph_2\").on(\"click\", func" +
+"his).addClass(\"div_1 selected\");\r\n                $(\"#FPGrph_2\").removeClass(\"selec" +
+"ted\");\r\n                $(\"#divAssetAllocSectTable\").show();\r\n                $(\"#divAs" +
+"setAllocSectGraph\").hide();\r\n            });\r\n            $(\"#FPGrph_2\").on(\"click\", func" +
 "tion () {\r\n                \r\n                $(this).addClass(\"div_1 selected\")" +
-";\r\n                $(\"#FPTbl\").removeClass(\"selected\");\r\n                $(\".acco" +
-"SlideDiv_1\").hide();\r\n                $(\".accoSlideDiv_2\").show();\r\n            });" +
+";\r\n                $(\"#FPTbl_2\").removeClass(\"selected\");\r\n                $(\"#divAss" +
+"etAllocSectTable\").hide();\r\n                $(\"#divAssetAllocSectGraph\").show();\r\n            });" +
 "\r\n        });\r\n        \r\n\r\n        $(\'#accordion\').bind(\'accordionchange\',\r\n " +
 "           function () {\r\n                document.getElementById(\'txt\').value = $" +
 "(this).accordion(\'option\', \'active\');\r\n            });\r\n    </script>\r\n    <scr" +
