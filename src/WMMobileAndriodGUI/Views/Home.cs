@@ -287,6 +287,10 @@ WriteLiteral("            </select>\r\n");
             
             #line 276 "..\..\Views\Home.cshtml"
             }
+            else
+            {
+WriteLiteral("            <input type=\"hidden\" id=\"selectGroupMembers\" value=\"0\" />\r\n");
+            }
 
 #line default
 #line hidden
