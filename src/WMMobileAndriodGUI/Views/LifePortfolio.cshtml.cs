@@ -251,6 +251,10 @@ namespace WMMobileAndriodGUI.Views
                 WriteLiteral("            </select>\r\n");
 
             }
+            else
+            {
+                WriteLiteral("            <select id=\"selectGroupMembers\" class=\"wpSelectOpt\" onchange=\"OnMemberChanged();\">\r\n                <option value=\"0\">All Family</option>\r\n            </select>\r\n");
+            }
 
             WriteLiteral("        </div>\r\n        <!-- selectOptionContainer div end -->\r\n        <di" +
 "v");
