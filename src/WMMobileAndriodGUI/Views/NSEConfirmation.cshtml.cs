@@ -234,7 +234,7 @@ WriteLiteral(@">
                 }
 
             }
-            else {
+            else if (document.getElementById('selectpaymode')) {
                 Paymode = document.getElementById('selectpaymode').value;
                 if (Paymode == 3) {
                     var skillsSelect = document.getElementById(""selectunr"");
@@ -746,10 +746,8 @@ WriteLiteral("</td>\r\n\r\n                        </tr>\r\n");
                 
                 #line 517 "NSEConfirmation.cshtml"
                       }
-
-                 }
-                 else
-                 {
+                      else
+                      {
 
                 
                 #line default
@@ -777,6 +775,7 @@ WriteLiteral("</td>\r\n\r\n                </tr>\r\n");
 
                 
                 #line 527 "NSEConfirmation.cshtml"
+                      }
                  }
 
                 
