@@ -831,7 +831,7 @@ namespace WMMobileAndriodGUI.Views
 "n;\r\n                }\r\n                if (SIPAmt == \'\') {\r\n                    AlertMess" +
 "age(\"Select SIP Amount\");\r\n                    isValid = false;\r\n                    SIPAm" +
 "t.focus();\r\n                    return;\r\n                }\r\n                if (Sipdays ==" +
-" \'\') {\r\n                    AlertMessage(\"Select SIP Days\");\r\n                    isVali" +
+" \'\' || skillsSelect12.value == \'0\') {\r\n                    AlertMessage(\"Select SIP Days\");\r\n                    isVali" +
 "d = false;\r\n                    SIPAmt.focus();\r\n                    return;\r\n              " +
 "  }\r\n\r\n\r\n\r\n\r\n\r\n                var SIPFreq = \"0\";\r\n\r\n                if (document.g" +
 "etElementById(\'lnkInstallments1\').className == \'aButton selected\') {\r\n                 " +
@@ -852,7 +852,7 @@ namespace WMMobileAndriodGUI.Views
 "Name = skillsSelect.options[skillsSelect.selectedIndex].text;\r\n\r\n            var isfol" +
 "io = \'");
 
-            Write((object)Model.IsFolio);
+            Write(Model.IsFolio == true ? 1 : 0);
 
             WriteLiteral("\';\r\n            if (isfolio == 1) {\r\n                var FolioSelect = doc" +
 "ument.getElementById(\"txtFolio1\");\r\n            }\r\n\r\n\r\n            //  var Folio = do" +
