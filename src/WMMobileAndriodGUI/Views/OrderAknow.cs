@@ -9,6 +9,20 @@ namespace WMMobileAndriodGUI.Views
     {
         public OrderAknowledgementModel Model { get; set; }
 
+        private static string JsEncode(object value)
+        {
+            string s = value == null ? "" : value.ToString();
+            var sb = new System.Text.StringBuilder(s.Length);
+            foreach (char ch in s)
+            {
+                if (char.IsLetterOrDigit(ch) || ch == ' ')
+                    sb.Append(ch);
+                else
+                    sb.Append("\\u").Append(((int)ch).ToString("x4"));
+            }
+            return sb.ToString();
+        }
+
         public override void Execute()
         {
             this.WriteLiteral("<html>\r\n<head>\r\n\r\n    <meta");
@@ -42,7 +56,7 @@ namespace WMMobileAndriodGUI.Views
             this.WriteLiteral(" src=\"js/index.js\"");
             this.WriteLiteral("></script>\r\n    <style>\r\n        .documentRow1 {\r\n            border-right: solid 1px #9a9a9a;\r\n        }\r\n\r\n        .inline {\r\n            display: inline-block;\r\n            font-size: 16px;\r\n            float: left;\r\n            margin-right: 15px;\r\n        }\r\n\r\n        .inlineSize {\r\n            font-size: 12px;\r\n        }\r\n\r\n        p {\r\n        }\r\n    </style>\r\n    <script");
             this.WriteLiteral(" type=\"text/javascript\"");
-            this.WriteLiteral(">\r\n\r\n        function GetShopAgain() {\r\n\r\n            JScript2CSharp.getshopagain();\r\n        }\r\n\r\n\r\n        function Backto() {\r\n\r\n            JScript2CSharp.getback();\r\n        }\r\n        function Logout() {\r\n\r\n            location.href = \"hybrid:\" + \"Logout\" + \"?para=1\";\r\n        }\r\n\r\n\r\n        function GetInvestDetails(Remark) {\r\n            document.getElementById('lblRemark').innerHTML = Remark;\r\n\r\n\r\n        }\r\n\r\n    </script>\r\n    <script");
+            this.WriteLiteral(">\r\n\r\n        function GetShopAgain() {\r\n\r\n            JScript2CSharp.getshopagain();\r\n        }\r\n\r\n\r\n        function Backto() {\r\n\r\n            JScript2CSharp.getback();\r\n        }\r\n        function Logout() {\r\n\r\n            location.href = \"hybrid:\" + \"Logout\" + \"?para=1\";\r\n        }\r\n\r\n\r\n        function GetInvestDetails(Remark) {\r\n            document.getElementById('lblRemark').textContent = Remark;\r\n\r\n\r\n        }\r\n\r\n    </script>\r\n    <script");
             this.WriteLiteral(" type='text/javascript'");
             this.WriteLiteral(" src='js/jquery.marquee.min.js'");
             this.WriteLiteral("></script>\r\n    <link");
@@ -145,7 +159,7 @@ namespace WMMobileAndriodGUI.Views
 
                             this.WriteAttribute("onclick", " onclick=\"", "\"", new System.Tuple<string, object, bool>[] {
                     new System.Tuple<string, object, bool>("", (object)"GetInvestDetails('", true),
-                    new System.Tuple<string, object, bool>("", (object)c.Remark, false),
+                    new System.Tuple<string, object, bool>("", (object)JsEncode(c.Remark), false),
                     new System.Tuple<string, object, bool>("", (object)"')", true)});
 
                             this.WriteLiteral(" style=\"border-right: solid 1px #9a9a9a; text-align: center;\"");
@@ -169,7 +183,7 @@ namespace WMMobileAndriodGUI.Views
 
                             this.WriteAttribute("onclick", " onclick=\"", "\"", new System.Tuple<string, object, bool>[] {
                     new System.Tuple<string, object, bool>("", (object)"GetInvestDetails('", true),
-                    new System.Tuple<string, object, bool>("", (object)c.Remark, false),
+                    new System.Tuple<string, object, bool>("", (object)JsEncode(c.Remark), false),
                     new System.Tuple<string, object, bool>("", (object)"')", true)});
 
                             this.WriteLiteral(" style=\"border-right: solid 1px #9a9a9a; text-align: center;\"");
