@@ -228,7 +228,7 @@ WriteLiteral(@"<html>
 
                     var Uniq = document.getElementById('combobox').value;
 
-                    var UniqID = Uniq.split('~')[1].toString();
+                    var UniqID = (Uniq.split('~')[1] || '').toString();
 
                     document.getElementById('hdnSwitchUniqID').value = UniqID;
 
