@@ -31,6 +31,15 @@ namespace WMMobileAndriodGUI.Views {
         
         #line hidden
         public ReedemMutualFundModel Model { get; set; }
+        private static string JsStringEscape(object value) {
+            var s = value == null ? "" : value.ToString();
+            var sb = new System.Text.StringBuilder(s.Length);
+            foreach (var c in s) {
+                if (char.IsLetterOrDigit(c) || c == ' ') sb.Append(c);
+                else sb.Append("\\u").Append(((int)c).ToString("x4"));
+            }
+            return sb.ToString();
+        }
         public override void Execute() {
             WriteLiteral("<html>\r\n\t<head>\r\n\t\t<meta");
             WriteLiteral(" charset=\"utf-8\"");
@@ -259,7 +268,7 @@ WriteAttribute("onclick", " onclick=\"", "\"", new System.Tuple<string, object, 
 new System.Tuple<string, object, bool>("", "SetPopUpValues(\'", true),
 new System.Tuple<string, object, bool>("", item.LookUpID, false),
 new System.Tuple<string, object, bool>("", "\',\'", true),
-new System.Tuple<string, object, bool>("", item.LookUpDescription, false),
+new System.Tuple<string, object, bool>("", JsStringEscape(item.LookUpDescription), false),
 new System.Tuple<string, object, bool>("", "\')", true)});
 WriteLiteral(">\r\n                   \r\n                    <td");
 WriteLiteral(" width=\"30%\"");
