@@ -289,23 +289,23 @@ namespace WMMobileAndriodGUI.Views
                     WriteAttribute("onclick", "\r\n                                onclick=\"", "\"", new global::System.Tuple<string, object, bool>[]
                     {
                     new global::System.Tuple<string, object, bool>("", "SetPopUpValues(\'", true),
-                    new global::System.Tuple<string, object, bool>("", item.NAV, false),
+                    new global::System.Tuple<string, object, bool>("", JsArg(item.NAV), false),
                     new global::System.Tuple<string, object, bool>("", "\',\'", true),
-                    new global::System.Tuple<string, object, bool>("", item.AsOn, false),
+                    new global::System.Tuple<string, object, bool>("", JsArg(item.AsOn), false),
                     new global::System.Tuple<string, object, bool>("", "\',\'", true),
-                    new global::System.Tuple<string, object, bool>("", item.UnitsAccumulated, false),
+                    new global::System.Tuple<string, object, bool>("", JsArg(item.UnitsAccumulated), false),
                     new global::System.Tuple<string, object, bool>("", "\',\'", true),
-                    new global::System.Tuple<string, object, bool>("", item.TotalInvested, false),
+                    new global::System.Tuple<string, object, bool>("", JsArg(item.TotalInvested), false),
                     new global::System.Tuple<string, object, bool>("", "\',\'", true),
-                    new global::System.Tuple<string, object, bool>("", item.AveragePrice, false),
+                    new global::System.Tuple<string, object, bool>("", JsArg(item.AveragePrice), false),
                     new global::System.Tuple<string, object, bool>("", "\',\'", true),
-                    new global::System.Tuple<string, object, bool>("", item.PresentValue, false),
+                    new global::System.Tuple<string, object, bool>("", JsArg(item.PresentValue), false),
                     new global::System.Tuple<string, object, bool>("", "\',\'", true),
-                    new global::System.Tuple<string, object, bool>("", item.DividendPaid, false),
+                    new global::System.Tuple<string, object, bool>("", JsArg(item.DividendPaid), false),
                     new global::System.Tuple<string, object, bool>("", "\',\'", true),
-                    new global::System.Tuple<string, object, bool>("", item.TotalValue, false),
+                    new global::System.Tuple<string, object, bool>("", JsArg(item.TotalValue), false),
                     new global::System.Tuple<string, object, bool>("", "\',\'", true),
-                    new global::System.Tuple<string, object, bool>("", item.FundName, false),
+                    new global::System.Tuple<string, object, bool>("", JsArg(item.FundName), false),
                     new global::System.Tuple<string, object, bool>("", "\')", true),
                     });
                     WriteLiteral(">\r\n                                <td align=\"left\">\r\n");
@@ -434,6 +434,20 @@ namespace WMMobileAndriodGUI.Views
 
         public SIPComparison()
         {
+        }
+
+        private static string JsArg(object value)
+        {
+            var s = System.Net.WebUtility.HtmlEncode(Convert.ToString(value));
+            var sb = new System.Text.StringBuilder();
+            foreach (var c in s)
+            {
+                if (char.IsLetterOrDigit(c) || c == ' ' || c == '.' || c == ',' || c == '-')
+                    sb.Append(c);
+                else
+                    sb.Append("\\u").Append(((int)c).ToString("x4"));
+            }
+            return sb.ToString();
         }
     }
 }
