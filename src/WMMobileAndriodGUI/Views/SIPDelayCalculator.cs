@@ -106,12 +106,12 @@ namespace WMMobileAndriodGUI.Views
 "                {\r\n" +
 "                    if (delay.value == '') {\r\n" +
 "\r\n" +
-"                        var Year = (parseInt(delayYear.value) * 12);\r\n" +
+"                        var Year = ((parseInt(delayYear.value) || 0) * 12);\r\n" +
 "                        Dealy =   parseInt(Year) + 0;\r\n" +
 "                    }\r\n" +
 "                    else\r\n" +
 "                    {\r\n" +
-"                        var Year = (parseInt(delayYear.value) * 12);\r\n" +
+"                        var Year = ((parseInt(delayYear.value) || 0) * 12);\r\n" +
 "                        Dealy = parseInt(Year) + parseInt(delay.value);\r\n" +
 "                    }\r\n" +
 "                }\r\n" +
