@@ -174,7 +174,7 @@ WriteLiteral(@"';
                 //var skillsSelect = document.getElementById(""combobox"");
                 //var scheme = skillsSelect.options[skillsSelect.selectedIndex].text;
 
-                $(""#comboboxs option"").each(function () {
+                $(""#combobox1 option"").each(function () {
                     if ($(this).text() == scheme) {
                         $(this).attr('selected', 'selected');
                     }
