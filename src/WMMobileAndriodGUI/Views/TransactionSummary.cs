@@ -269,7 +269,7 @@ WriteLiteral("\');\r\n                var AvailableRecords = parseInt(\'");
 
             
             #line 102 "..\..\Views\TransactionSummary.cshtml"
-                                            Write(Model.lstTransactionSummaryOutputInfo.Count());
+                                            Write(Model.lstTransactionSummaryOutputInfo == null ? 0 : Model.lstTransactionSummaryOutputInfo.Count());
 
             
             #line default
@@ -302,7 +302,7 @@ WriteLiteral(@"') - 10);
         }
 
         function OnMemberChanged(page, scrollTop, isFYChanged, isMembChanged) {
-            var groupMembID = document.getElementById('selectGroupMembers').value;
+            var groupMembID = document.getElementById('selectGroupMembers') ? document.getElementById('selectGroupMembers').value : 0;
             var isGroupWise;
             if (groupMembID == 0) {
                 isGroupWise = 1;
