@@ -94,8 +94,8 @@ WriteLiteral("></script>\r\n\r\n    <script");
 WriteLiteral(" type=\"text/javascript\"");
 
 WriteLiteral(">\r\n        function AlertMessage(msg) {\r\n            JScript2CSharp.toastmessage(msg)\r\n        }\r\n        " +
-"function OnMemberChanged() {\r\n            var groupMembID = document.getElement" +
-"ById(\'selectGroupMembers\').value;\r\n            var isGroupWise;\r\n            if (" +
+"function OnMemberChanged() {\r\n            var groupMembElem = document.getElement" +
+"ById(\'selectGroupMembers\');\r\n            var groupMembID = groupMembElem ? groupMembElem.value : 0;\r\n            var isGroupWise;\r\n            if (" +
 "groupMembID == 0) {\r\n                isGroupWise = 1;\r\n            }\r\n            e" +
 "lse {\r\n                isGroupWise = 0;\r\n            }\r\n            var days = doc" +
 "ument.getElementById(\'ddlSelectDays\').value;\r\n            var parameters = isGro" +
