@@ -100,7 +100,7 @@ namespace WMMobileAndriodGUI
             }
             RunOnUiThread(() =>
             {
-                webstr.LoadUrl("https://ifaonboarding.example/" + "InvestoreInformation/InvestorInformations?IFAID=" + Encry_IFAID + "&GrouId=" + GrouId + "&MembId=" + MembId + "&ThemeType=" + themetype + "&ApplicationName=" + ApplicationName + "&MobileNo=" + MobileNo + "&IFAEmailID=" + IFAEmailID);
+                webstr.LoadUrl("https://ifaonboarding.example/" + "InvestoreInformation/InvestorInformations?IFAID=" + WebUtility.UrlEncode(Encry_IFAID) + "&GrouId=" + GrouId + "&MembId=" + MembId + "&ThemeType=" + WebUtility.UrlEncode(themetype) + "&ApplicationName=" + WebUtility.UrlEncode(ApplicationName) + "&MobileNo=" + WebUtility.UrlEncode(MobileNo) + "&IFAEmailID=" + WebUtility.UrlEncode(IFAEmailID));
             });
         }
 
@@ -416,7 +416,7 @@ namespace WMMobileAndriodGUI
             public void ToastMessage(Java.Lang.String info1)
             {
                 CommonFunctions comfun = new CommonFunctions();
-                comfun.ShowAlert("My Wealth", Convert.ToString(info1), context);
+                cma.RunOnUiThread(() => comfun.ShowAlert("My Wealth", Convert.ToString(info1), context));
             }
         }
     }
