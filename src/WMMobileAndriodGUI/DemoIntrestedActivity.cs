@@ -117,8 +117,8 @@ namespace WMMobileAndriodGUI
             {
 
 
-                // Reading e.Result throws if the call failed, and the empty catch then leaves the
-                // user on this screen with no message.
+                // Reading e.Result throws if the call failed, and the catch then shows the user
+                // a message on this screen.
                 DemoRegistrationOutputInfo registerOutput = e.Result;
 
                 ConfigData configData = new ConfigData(this);
@@ -131,6 +131,7 @@ namespace WMMobileAndriodGUI
             }
             catch (Exception ex)
             {
+                RunOnUiThread(() => new CommonFunctions().ShowAlert("My Wealth", "Demo registration could not be completed. Please try again.", this));
             }
         }
 
@@ -206,7 +207,7 @@ namespace WMMobileAndriodGUI
             public void ToastMessage(Java.Lang.String info1)
             {
                 CommonFunctions wmService = new CommonFunctions();
-                wmService.ShowAlert("My Wealth",Convert.ToString(info1), context);
+                cma.RunOnUiThread(() => wmService.ShowAlert("My Wealth",Convert.ToString(info1), context));
 
             }
             [JavascriptInterface]
