@@ -101,6 +101,7 @@ namespace WMMobileAndriodGUI.Tests
         [Fact]
         public void UnpaidComplianceFeeShowsTheWMProMessage()
         {
+            DateTime themeDate = Store.Data.Adviser.ThemeModifiedOn;
             Billing.SetPaid(true);
             try
             {
@@ -111,9 +112,14 @@ namespace WMMobileAndriodGUI.Tests
                 Assert.Equal("MainHomePageActivity", AppHost.TopName);
                 Assert.Contains("compliance subscription is due", page);
                 Assert.DoesNotContain("Welcome", page);
+                Store.Locked(() => Store.Data.Adviser.ThemeModifiedOn = themeDate.AddDays(1));
+                Restart("SplashActivity");
+                Assert.Contains(AppHost.DialogTexts, d => d.Contains("Service is temporary unavailable"));
+                Assert.DoesNotContain(AppHost.DialogTexts, d => d.Contains("Downloading theme"));
             }
             finally
             {
+                Store.Locked(() => Store.Data.Adviser.ThemeModifiedOn = themeDate);
                 Billing.SetPaid(false);
             }
         }
@@ -236,6 +242,7 @@ namespace WMMobileAndriodGUI.Tests
             AppHost.Call("J2CMenu", "changepassword");
             AppHost.Call("JScript2CSharp", "savepassword", "abc", "rajesh.mehta");
             Assert.Equal("ChangePasswordActivity", AppHost.TopName);
+            Assert.Contains(AppHost.DialogTexts, d => d.Contains("Password could not be changed"));
             AppHost.StartSplash();
             AppHost.Call("JScript2CSharp", "login", "rajesh.mehta", "abc");
             Assert.Contains("javascript:showMessage();", AndroidHost.UrlsOpened);
