@@ -219,7 +219,7 @@ namespace WMMobileAndriodGUI
 
                 CommonFunctions commonfunctions = new CommonFunctions();
 
-                commonfunctions.ShowAlert("My Wealth", Convert.ToString(info1), context);
+                ria.RunOnUiThread(() => commonfunctions.ShowAlert("My Wealth", Convert.ToString(info1), context));
 
             }
             [Export("saveServiceRequest"), Android.Webkit.JavascriptInterface]
@@ -231,7 +231,7 @@ namespace WMMobileAndriodGUI
                 ria.timezone = Convert.ToString(timeZone);
                 ria.reportby = Convert.ToString(reportby);
                 ria.note = Convert.ToString(note);
-                ria.SaveServiceRequest();
+                ria.RunOnUiThread(() => ria.SaveServiceRequest());
             }
 
             [Export("call"), Android.Webkit.JavascriptInterface]
