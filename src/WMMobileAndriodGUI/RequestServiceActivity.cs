@@ -127,7 +127,7 @@ namespace WMMobileAndriodGUI
             public void ToastMessage(Java.Lang.String info1)
             {
                 CommonFunctions obj = new CommonFunctions();
-                obj.ShowAlert(AppResources.Common_Alert_MyWealth, Convert.ToString(info1), context);
+                rsa.RunOnUiThread(() => obj.ShowAlert(AppResources.Common_Alert_MyWealth, Convert.ToString(info1), context));
             }
 
             [Android.Webkit.JavascriptInterface, Java.Interop.Export("callme")]
@@ -165,7 +165,7 @@ namespace WMMobileAndriodGUI
                 rsa.timezone = Convert.ToString(timeZone);
                 rsa.department = Convert.ToString(department);
                 rsa.note = Convert.ToString(note);
-                rsa.SaveServiceRequest();
+                rsa.RunOnUiThread(() => rsa.SaveServiceRequest());
             }
         }
     }
