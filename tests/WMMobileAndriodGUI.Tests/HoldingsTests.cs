@@ -152,6 +152,9 @@ namespace WMMobileAndriodGUI.Tests
             Assert.Contains(AndroidHost.UrlsOpened, u => u.EndsWith("/EDocket/D1003.pdf"));
             page = AppHost.Url("hybrid:GetEDocketData?0~273232");
             Assert.DoesNotContain("KYC acknowledgement", page);
+            page = AppHost.Start("EDocketsActivity", ("IsGroupWise", 0), ("GroupMembID", 273233));
+            Assert.Contains("KYC acknowledgement", page);
+            Assert.DoesNotContain("Jeevan Suraksha", page);
         }
 
         [Fact]
