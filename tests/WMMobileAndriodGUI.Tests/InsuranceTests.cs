@@ -125,6 +125,10 @@ namespace WMMobileAndriodGUI.Tests
             string page = AppHost.Call("JScript2CSharp", "GetPolicyDetails", poliKey, memb, poliType, prodType, "plan");
             Assert.Equal(screen, AppHost.TopName);
             Assert.Contains(shown, page);
+            int open = AndroidHost.Activities.Count;
+            AppHost.Url("hybrid:GetPolicyDetails?6502~S~M");
+            Assert.Equal("NLAdvPolicyDetails_MotorActivity", AppHost.TopName);
+            Assert.Equal(open + 1, AndroidHost.Activities.Count);
         }
 
         static void OpenHealthClaim()
@@ -172,6 +176,7 @@ namespace WMMobileAndriodGUI.Tests
             OpenHealthClaim();
             ClaimDetail("273231", "Rajesh Mehta", "In-house claims desk", "2");
             Assert.DoesNotContain(AppHost.DialogTexts, d => d.Contains("Claim Intimation Send Successfully"));
+            Assert.DoesNotContain(AppHost.DialogTexts, d => d.Contains("Please wait"));
         }
 
         [Fact]
