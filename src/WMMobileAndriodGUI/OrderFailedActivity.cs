@@ -95,7 +95,7 @@ namespace WMMobileAndriodGUI
                     Model = orderaknowledgementmodel
                 };
 
-                string strHtml = System.Net.WebUtility.HtmlDecode(html.GenerateString());
+                string strHtml = html.GenerateString();
 
                 if (CommonValues.SIPType == "2")
                 {
