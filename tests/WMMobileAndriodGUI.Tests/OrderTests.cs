@@ -54,6 +54,13 @@ namespace WMMobileAndriodGUI.Tests
             string page = AppHost.Call("JScript2CSharp", "getbuynoworderconfirm", Start(10));
             Assert.Equal("BSESIPAknowledgementActivity", AppHost.TopName);
             Assert.Contains("successfully invested in " + Fund, page);
+            // First instalment not paid now: the SIP starts on the chosen date, not the order page's 15/02/2027.
+            SipOrder("KONK7000000012345");
+            AppHost.Call("JScript2CSharp", "getbuynoworderconfirm", "0" + Start(12).Substring(1));
+            AppHost.Start("HomePageActivity");
+            AppHost.Call("JScript2CSharp", "mutualfundportfolio", "0", "1", "0");
+            AppHost.Call("JScript2CSharp", "activesip", "0", "1");
+            Assert.Contains("'1029384/55','5000','" + DateTime.Today.AddDays(12).ToString("dd-MMM-yyyy", CultureInfo.InvariantCulture) + "'", Html());
         }
 
         [Fact]
