@@ -110,7 +110,11 @@ namespace WMMobileAndriodGUI
                 portValModel.LookUpResult = new List<LookUpItemInfo>(lookUpOutput.LookUpResult);
                 portValModel.GroupName = lookUpOutput.LookUpResult[0].LookUpDescription;
             }
-            GetRecurringDepositData(isGroupWise_M, isGroupWise_M ? CommonValues.GroupID : CommonValues.MemberID);
+            RunOnUiThread(() =>
+            {
+                progressDialog.Dismiss();
+                GetRecurringDepositData(isGroupWise_M, isGroupWise_M ? CommonValues.GroupID : CommonValues.MemberID);
+            });
         }
 
         private void GetRecurringDepositData(bool isGroupWise, int groupMembID)
