@@ -113,7 +113,11 @@ namespace WMMobileAndriodGUI
             {
                 ActResult = e.Result;
                 activeSIPModel.LookUpResult = new List<LookUpItemInfo>(ActResult.LookUpResult);
-                GetActiveSIPData(CommonValues.IsGroupWise, CommonValues.IsGroupWise ? CommonValues.GroupID : CommonValues.MemberID);
+                RunOnUiThread(() =>
+                {
+                    progressDialog.Dismiss();
+                    GetActiveSIPData(CommonValues.IsGroupWise, CommonValues.IsGroupWise ? CommonValues.GroupID : CommonValues.MemberID);
+                });
             }
             catch (Exception ex)
             {
