@@ -211,7 +211,11 @@ namespace WMMobileAndriodGUI
                     // alert.
                     portValModel.GroupName = lifePortfolioOutputInfo.LookUpResult[0].LookUpDescription;
                 }
-                GetPortfolioValuationData(System.Convert.ToBoolean(isGroupWise_M), isGroupWise_M ? CommonValues.GroupID : CommonValues.MemberID);
+                RunOnUiThread(() =>
+                {
+                    progressDialog.Dismiss();
+                    GetPortfolioValuationData(System.Convert.ToBoolean(isGroupWise_M), isGroupWise_M ? CommonValues.GroupID : CommonValues.MemberID);
+                });
             }
             catch (Exception ex)
             {
