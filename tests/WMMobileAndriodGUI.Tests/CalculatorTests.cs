@@ -58,6 +58,9 @@ namespace WMMobileAndriodGUI.Tests
             Assert.Contains("value=\"" + now + "\"", html);
             Assert.Contains("value=\"" + later + "\"", html);
             Assert.Contains("value=\"" + Math.Round(now - later, 2) + "\"", html);
+            // Delay years left blank, three delay months: the page sends an empty last field.
+            AppHost.Url("hybrid:GetSIPDelayData?1000~5~12~3~0~3~");
+            Assert.Contains("value=\"" + Math.Round(Annuity(1000, 0.01, 57), 2) + "\"", Html);
             AppHost.Url("hybrid:GetSIPDelayData?1000~1~12~24~0~0~2");
             Assert.Contains(AppHost.DialogTexts, d => d.Contains("Unable to complete your request"));
         }

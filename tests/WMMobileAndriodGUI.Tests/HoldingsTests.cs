@@ -45,9 +45,11 @@ namespace WMMobileAndriodGUI.Tests
         public void DepositAndBullionMenusShowTheHoldings(string export, string activity, string row)
         {
             AppHost.Start("HomePageActivity");
+            CommonValues.LookUpOutput = null; // not cached: the screen looks the members up first
             string page = AppHost.Call("J2CMenu", export);
             Assert.Equal(activity, AppHost.TopName);
             Assert.Contains(row, page);
+            Assert.DoesNotContain(AppHost.DialogTexts, d => d.EndsWith("Please wait..."));
         }
 
         [Fact]
@@ -104,9 +106,11 @@ namespace WMMobileAndriodGUI.Tests
         public void UpcomingAndOutstandingEvents()
         {
             AppHost.Start("HomePageActivity");
+            CommonValues.LookUpOutput = null; // not cached: the screen looks the members up first
             string page = AppHost.Call("J2CMenu", "geteventdata");
             Assert.Equal("UpComingEventsActivity", AppHost.TopName);
             Assert.Contains("SWP Due 5000", page);
+            Assert.DoesNotContain(AppHost.DialogTexts, d => d.EndsWith("Please wait..."));
             Assert.DoesNotContain("Premium Outstanding", page);
             page = AppHost.Call("J2CMenu", "getoutstandingeventdata");
             Assert.Contains("Premium Outstanding 2500", page);
