@@ -60,6 +60,9 @@ namespace WMMobileAndriodGUI.Tests
             Assert.Contains("Aravali Bluechip Fund - Growth", page);
             Assert.Contains("Kiran Rao", page);
             Assert.Contains("Nifty 50 TRI", page);
+            string html = Html();
+            AppHost.Url("hybrid:GetFundSnapShot?1"); // the same data loaded again: the charts' strings are not doubled
+            Assert.Equal(html, Html());
         }
 
         [Fact]

@@ -158,7 +158,7 @@ namespace WMMobileAndriodGUI.Tests
         [Fact]
         public void NseOnlinePurchaseIsListedForPayment()
         {
-            NseBuyNow("10000", "1029384/55");
+            Assert.Contains("Investment 10000 Folio No. 1029384/55", NseBuyNow("10000", "1029384/55"));
             AppHost.Call("JScript2CSharp", "getbuynoworderconfirm", "0", "", "");
             Assert.Equal("NSEOrderAknowledgementActivity", AppHost.TopName);
             string page = NseOrders("2");
@@ -174,9 +174,11 @@ namespace WMMobileAndriodGUI.Tests
             NseAccount();
             AndroidHost.Start("BSESIPOrederActivity");
             Assert.Contains(Fund, AppHost.Url("hybrid:GetAMCData?0~1~AR"));
+            CommonValues.LookUpOutput = null; // the confirmation then reads the group members itself
             string page = AppHost.Call("JScript2CSharp", "getbuynoworder", "~FundCOde~" + Fund + "~10000~1~AR~Aravali Mutual Fund~0~Z", "", Fund, "10000", "1~AR", "Aravali Mutual Fund", "101~101", "0", "Z");
             Assert.Equal("NSEConfirmationActivity", AppHost.TopName);
             Assert.Contains("NSE IIN 5011234501", page);
+            Assert.DoesNotContain(AppHost.DialogTexts, d => d.Contains("Please wait"));
         }
 
         [Fact]
@@ -253,6 +255,8 @@ namespace WMMobileAndriodGUI.Tests
             NseAccount();
             Assert.Equal("NSERedeemActivity", AppHost.TopName);
             Assert.Contains("1029384/55", AppHost.Url("hybrid:GetSearchMutualFundResult?1~AR"));
+            Assert.DoesNotContain("1029384/55", AppHost.Url("hybrid:GetSearchMutualFundResult?4~SH")); // no folio there
+            AppHost.Url("hybrid:GetSearchMutualFundResult?1~AR");
             Assert.Contains(Fund, AppHost.Call("JScript2CSharp", "getReedemfolio", "1~AR", "5001", ""));
             string page = AppHost.Call("JScript2CSharp", "setpopUpValues", "101~101", "5001", Fund, "1029384/55", "Aravali Mutual Fund", "", "1~AR");
             Assert.Equal("NSERedeemDetailActivity", AppHost.TopName);
