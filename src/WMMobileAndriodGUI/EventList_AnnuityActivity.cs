@@ -54,7 +54,7 @@ namespace WMMobileAndriodGUI
                 webView.SetWebViewClient(webViewClient);
 
                 var EventType = Intent.GetStringExtra("Event");
-                policyDetailsModel.Eventtype = EventType;
+                policyDetailsModel.Eventtype = WebUtility.HtmlEncode(EventType);
                 policyDetailsModel.ThemeType = CommonValues.ThemeType;
 
                 var view = new EventList_Annuity { Model = policyDetailsModel };
@@ -165,15 +165,15 @@ namespace WMMobileAndriodGUI
 
                         if (arrSplit[0].ToString() == "Name")
                         {
-                            policyDetailsModel.PolicyBasicDetails.MemberName = arrSplit[1];
+                            policyDetailsModel.PolicyBasicDetails.MemberName = WebUtility.HtmlEncode(arrSplit[1]);
                         }
                         if (arrSplit[0].ToString() == "Insurer")
                         {
-                            policyDetailsModel.PolicyBasicDetails.Insurer = arrSplit[1];
+                            policyDetailsModel.PolicyBasicDetails.Insurer = WebUtility.HtmlEncode(arrSplit[1]);
                         }
                         if (arrSplit[0].ToString() == "Product")
                         {
-                            policyDetailsModel.PolicyBasicDetails.Plan = arrSplit[1];
+                            policyDetailsModel.PolicyBasicDetails.Plan = WebUtility.HtmlEncode(arrSplit[1]);
                         }
                         // A bad date is skipped on its own, and parsing continues with the next
                         // pair.
@@ -197,7 +197,7 @@ namespace WMMobileAndriodGUI
                         }
                         if (arrSplit[0].ToString() == "PolicyNumb")
                         {
-                            policyDetailsModel.PolicyBasicDetails.PolicyNumber = arrSplit[1];
+                            policyDetailsModel.PolicyBasicDetails.PolicyNumber = WebUtility.HtmlEncode(arrSplit[1]);
                         }
                         if (arrSplit[0].ToString() == "SumAssu")
                         {
