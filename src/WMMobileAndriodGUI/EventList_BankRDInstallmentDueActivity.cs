@@ -58,7 +58,7 @@ namespace WMMobileAndriodGUI
                 }
                 webView.SetWebViewClient(webViewClient);
                 string eventModelType = Intent.GetStringExtra("Event");
-                eventModel.Eventtype = eventModelType;
+                eventModel.Eventtype = WebUtility.HtmlEncode(eventModelType);
                 eventModel.ThemeType = CommonValues.ThemeType;
                 var renderer = new EventList_BankRDInstallmentDue { Model = eventModel };
                 string result = renderer.GenerateString();
@@ -102,17 +102,17 @@ namespace WMMobileAndriodGUI
                         string[] Nominees = value[i].Split('=');
                         if (Nominees[0].ToString() == "Name")
                         {
-                            eventModel.EventResult.Name = Nominees[1];
+                            eventModel.EventResult.Name = WebUtility.HtmlEncode(Nominees[1]);
                         }
                         if (Nominees[0].ToString() == "Insurer")
                         {
-                            eventModel.EventResult.Remarks = Nominees[1];
+                            eventModel.EventResult.Remarks = WebUtility.HtmlEncode(Nominees[1]);
                         }
                         try
                         {
                             if (Nominees[0].ToString() == "Plan Name")
                             {
-                                eventModel.EventResult.BankName = Nominees[1];
+                                eventModel.EventResult.BankName = WebUtility.HtmlEncode(Nominees[1]);
                             }
                         }
                         catch
@@ -125,7 +125,7 @@ namespace WMMobileAndriodGUI
                         }
                         if (Nominees[0].ToString() == "PolicyNumb")
                         {
-                            eventModel.EventResult.RefNumber = Nominees[1];
+                            eventModel.EventResult.RefNumber = WebUtility.HtmlEncode(Nominees[1]);
                         }
                         if (Nominees[0].ToString() == "Sum")
                         {
@@ -133,7 +133,7 @@ namespace WMMobileAndriodGUI
                         }
                         if (Nominees[0].ToString() == "Renewal Date")
                         {
-                            eventModel.DueDate = Nominees[1];
+                            eventModel.DueDate = WebUtility.HtmlEncode(Nominees[1]);
                         }
                     }
                 }
@@ -160,11 +160,11 @@ namespace WMMobileAndriodGUI
                         string[] Nominees = value[i].Split('=');
                         if (Nominees[0].ToString() == "Name")
                         {
-                            eventModel.EventResult.Name = Nominees[1];
+                            eventModel.EventResult.Name = WebUtility.HtmlEncode(Nominees[1]);
                         }
                         if (Nominees[0].ToString() == "MFScheme")
                         {
-                            eventModel.EventResult.Remarks = Nominees[1];
+                            eventModel.EventResult.Remarks = WebUtility.HtmlEncode(Nominees[1]);
                         }
                         try
                         {
@@ -183,11 +183,11 @@ namespace WMMobileAndriodGUI
                         }
                         if (Nominees[0].ToString() == "RefNumber")
                         {
-                            eventModel.EventResult.RefNumber = Nominees[1];
+                            eventModel.EventResult.RefNumber = WebUtility.HtmlEncode(Nominees[1]);
                         }
                         if (Nominees[0].ToString() == "BankName")
                         {
-                            eventModel.EventResult.BankName = Nominees[1];
+                            eventModel.EventResult.BankName = WebUtility.HtmlEncode(Nominees[1]);
                         }
                     }
                 }
