@@ -45,7 +45,7 @@ namespace WMMobileAndriodGUI
                 GetData(OtherInformation);
                 webView.SetWebViewClient(webViewClient);
                 string eventModelType = Intent.GetStringExtra("Event");
-                eventModel.Eventtype = eventModelType;
+                eventModel.Eventtype = WebUtility.HtmlEncode(eventModelType);
                 eventModel.ThemeType = CommonValues.ThemeType;
                 var renderer = new EventList_BankRDMaturity { Model = eventModel };
                 string result = renderer.GenerateString();
@@ -76,11 +76,11 @@ namespace WMMobileAndriodGUI
                         string[] Nominees = value[i].Split('=');
                         if (Nominees[0].ToString() == "Name")
                         {
-                            eventModel.EventResult.Name = Nominees[1];
+                            eventModel.EventResult.Name = WebUtility.HtmlEncode(Nominees[1]);
                         }
                         if (Nominees[0].ToString() == "MFScheme")
                         {
-                            eventModel.EventResult.EventType = Nominees[1];
+                            eventModel.EventResult.EventType = WebUtility.HtmlEncode(Nominees[1]);
                         }
                         try
                         {
@@ -97,7 +97,7 @@ namespace WMMobileAndriodGUI
                         {
                             if (Nominees[0].ToString() == "AccOpenDate")
                             {
-                                eventModel.InvestmentDate = Nominees[1];
+                                eventModel.InvestmentDate = WebUtility.HtmlEncode(Nominees[1]);
                             }
                         }
                         catch
@@ -115,11 +115,11 @@ namespace WMMobileAndriodGUI
                         }
                         if (Nominees[0].ToString() == "RefNumber")
                         {
-                            eventModel.EventResult.RefNumber = Nominees[1];
+                            eventModel.EventResult.RefNumber = WebUtility.HtmlEncode(Nominees[1]);
                         }
                         if (Nominees[0].ToString() == "BankName")
                         {
-                            eventModel.EventResult.BankName = Nominees[1];
+                            eventModel.EventResult.BankName = WebUtility.HtmlEncode(Nominees[1]);
                         }
 
                     }
