@@ -37,7 +37,7 @@ namespace WMMobileAndriodGUI
                 GetFMPData(OtherInformation);
                 webView.SetWebViewClient(webViewClient);
                 string eventModelType = Intent.GetStringExtra("Event");
-                eventModel.Eventtype = eventModelType;
+                eventModel.Eventtype = WebUtility.HtmlEncode(eventModelType);
                 eventModel.ThemeType = CommonValues.ThemeType;
                 var renderer = new EventList_FMPMaturity { Model = eventModel };
                 string result = renderer.GenerateString();
@@ -64,17 +64,17 @@ namespace WMMobileAndriodGUI
                     string[] Nominees = value[i].Split('=');
                     if (Nominees[0].ToString() == "Name")
                     {
-                        eventModel.EventResult.Name = Nominees[1];
+                        eventModel.EventResult.Name = WebUtility.HtmlEncode(Nominees[1]);
                     }
                     if (Nominees[0].ToString() == "MFScheme")
                     {
-                        eventModel.EventResult.Remarks = Nominees[1];
+                        eventModel.EventResult.Remarks = WebUtility.HtmlEncode(Nominees[1]);
                     }
                     try
                     {
                         if (Nominees[0].ToString() == "DueDate")
                         {
-                            eventModel.MaturityDate = Convert.ToString(Nominees[1]);
+                            eventModel.MaturityDate = WebUtility.HtmlEncode(Nominees[1]);
                         }
                     }
                     catch
@@ -85,7 +85,7 @@ namespace WMMobileAndriodGUI
                     {
                         if (Nominees[0].ToString() == "InvestmentDate")
                         {
-                            eventModel.InvestmentDate = Convert.ToString(Nominees[1]);
+                            eventModel.InvestmentDate = WebUtility.HtmlEncode(Nominees[1]);
                         }
                     }
                     catch
@@ -96,7 +96,7 @@ namespace WMMobileAndriodGUI
                     {
                         if (Nominees[0].ToString() == "NAVDate")
                         {
-                            eventModel.NAVDate = Nominees[1];
+                            eventModel.NAVDate = WebUtility.HtmlEncode(Nominees[1]);
                         }
 
                     }
@@ -114,15 +114,15 @@ namespace WMMobileAndriodGUI
                     }
                     if (Nominees[0].ToString() == "RefNumber")
                     {
-                        eventModel.EventResult.RefNumber = Nominees[1];
+                        eventModel.EventResult.RefNumber = WebUtility.HtmlEncode(Nominees[1]);
                     }
                     if (Nominees[0].ToString() == "BankName")
                     {
-                        eventModel.EventResult.BankName = Nominees[1];
+                        eventModel.EventResult.BankName = WebUtility.HtmlEncode(Nominees[1]);
                     }
                     if (Nominees[0].ToString() == "AccountNumb")
                     {
-                        eventModel.EventResult.AccountNumber = Nominees[1];
+                        eventModel.EventResult.AccountNumber = WebUtility.HtmlEncode(Nominees[1]);
                     }
                 }
             }
