@@ -58,7 +58,7 @@ namespace WMMobileAndriodGUI
                 webView.SetWebViewClient(webViewClient);
 
                 var EventType = Intent.GetStringExtra("Event");
-                eventModel.Eventtype = EventType;
+                eventModel.Eventtype = WebUtility.HtmlEncode(EventType);
                 eventModel.ThemeType = CommonValues.ThemeType;
 
                 var view = new WMMobileAndriodGUI.Views.EventList_MISIncomeMaturity { Model = eventModel };
@@ -160,21 +160,21 @@ namespace WMMobileAndriodGUI
 
                         if (arrSplit[0].ToString() == "Name")
                         {
-                            eventModel.EventResult.Name = arrSplit[1];
+                            eventModel.EventResult.Name = WebUtility.HtmlEncode(arrSplit[1]);
                         }
                         if (arrSplit[0].ToString() == "MFScheme")
                         {
-                            eventModel.EventResult.Remarks = arrSplit[1];
+                            eventModel.EventResult.Remarks = WebUtility.HtmlEncode(arrSplit[1]);
                         }
                         try
                         {
                         if (arrSplit[0].ToString() == "MaturityDate")
                         {
-                            eventModel.MaturityDate = arrSplit[1];
+                            eventModel.MaturityDate = WebUtility.HtmlEncode(arrSplit[1]);
                         }
                         if (arrSplit[0].ToString() == "InvestmentDate")
                         {
-                            eventModel.InvestmentDate = arrSplit[1];
+                            eventModel.InvestmentDate = WebUtility.HtmlEncode(arrSplit[1]);
                         }
                         }
                         catch { }
@@ -185,11 +185,11 @@ namespace WMMobileAndriodGUI
                         }
                         if (arrSplit[0].ToString() == "AccountNumb")
                         {
-                            eventModel.EventResult.RefNumber = arrSplit[1];
+                            eventModel.EventResult.RefNumber = WebUtility.HtmlEncode(arrSplit[1]);
                         }
                         if (arrSplit[0].ToString() == "BankName")
                         {
-                            eventModel.EventResult.BankName = arrSplit[1];
+                            eventModel.EventResult.BankName = WebUtility.HtmlEncode(arrSplit[1]);
                         }
                         if (arrSplit[0].ToString() == "MonthlyIncome")
                         {
@@ -197,11 +197,11 @@ namespace WMMobileAndriodGUI
                         }
                         if (arrSplit[0].ToString() == "MISCreditBank")
                         {
-                            eventModel.CreditBank = arrSplit[1];
+                            eventModel.CreditBank = WebUtility.HtmlEncode(arrSplit[1]);
                         }
                         if (arrSplit[0].ToString() == "MISCreditAccNo")
                         {
-                            eventModel.CreditAccountNo = arrSplit[1];
+                            eventModel.CreditAccountNo = WebUtility.HtmlEncode(arrSplit[1]);
                         }
                     }
                 }
