@@ -50,7 +50,7 @@ namespace WMMobileAndriodGUI
                 webView.SetWebViewClient(webViewClient);
 
                 string eventtype = Intent.GetStringExtra("Event");
-                policyDetailsModel.Eventtype = eventtype;
+                policyDetailsModel.Eventtype = WebUtility.HtmlEncode(eventtype);
                 policyDetailsModel.ThemeType = CommonValues.ThemeType;
 
                 EventList_Maturity homedynamc = new EventList_Maturity { Model = policyDetailsModel };
@@ -89,15 +89,15 @@ namespace WMMobileAndriodGUI
                         strsplitlink = str[count].Split('=');
                         if (strsplitlink[0].ToString() == "Name")
                         {
-                            policyDetailsModel.PolicyBasicDetails.MemberName = strsplitlink[1];
+                            policyDetailsModel.PolicyBasicDetails.MemberName = WebUtility.HtmlEncode(strsplitlink[1]);
                         }
                         if (strsplitlink[0].ToString() == "Insurer")
                         {
-                            policyDetailsModel.PolicyBasicDetails.Insurer = strsplitlink[1];
+                            policyDetailsModel.PolicyBasicDetails.Insurer = WebUtility.HtmlEncode(strsplitlink[1]);
                         }
                         if (strsplitlink[0].ToString() == "Product")
                         {
-                            policyDetailsModel.PolicyBasicDetails.Plan = strsplitlink[1];
+                            policyDetailsModel.PolicyBasicDetails.Plan = WebUtility.HtmlEncode(strsplitlink[1]);
                         }
                         // Both dates share one catch, so a bad CashflowDate or CommDate skips only
                         // that pair and the loop goes on.
@@ -121,7 +121,7 @@ namespace WMMobileAndriodGUI
                         }
                         if (strsplitlink[0].ToString() == "PolicyNumb")
                         {
-                            policyDetailsModel.PolicyBasicDetails.PolicyNumber = strsplitlink[1];
+                            policyDetailsModel.PolicyBasicDetails.PolicyNumber = WebUtility.HtmlEncode(strsplitlink[1]);
                         }
                         if (strsplitlink[0].ToString() == "SumAssu")
                         {
