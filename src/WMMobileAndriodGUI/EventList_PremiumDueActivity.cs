@@ -45,8 +45,8 @@ namespace WMMobileAndriodGUI
 
                 webViewClient = new HybridWebViewClient();
                 GetPremiumDueData(OtherInformation);
-                policyDetailsModel.PolicyBasicDetails.PayURL = Intent.GetStringExtra("PayURL");
-                policyDetailsModel.PolicyBasicDetails.PaymMode = Intent.GetStringExtra("PayMode");
+                policyDetailsModel.PolicyBasicDetails.PayURL = WebUtility.HtmlEncode(Intent.GetStringExtra("PayURL"));
+                policyDetailsModel.PolicyBasicDetails.PaymMode = WebUtility.HtmlEncode(Intent.GetStringExtra("PayMode"));
                 try
                 {
                     policyDetailsModel.PolicyBasicDetails.Premium = Convert.ToDouble(Intent.GetStringExtra("PAmt"));
@@ -56,7 +56,7 @@ namespace WMMobileAndriodGUI
 
                 webView.SetWebViewClient(webViewClient);
 
-                policyDetailsModel.Eventtype = Intent.GetStringExtra("Event");
+                policyDetailsModel.Eventtype = WebUtility.HtmlEncode(Intent.GetStringExtra("Event"));
                 policyDetailsModel.ThemeType = CommonValues.ThemeType;
 
                 LoadPage();
@@ -124,7 +124,7 @@ namespace WMMobileAndriodGUI
         private void commonJson_GetPremiumDueCompleted(object sender, GetPremiumDueCompletedEventArgs e)
         {
             PremiumDueOutputInfo outputInfo = e.Result;
-            string policyNumber = policyDetailsModel.PolicyBasicDetails.PolicyNumber;
+            string policyNumber = WebUtility.HtmlDecode(policyDetailsModel.PolicyBasicDetails.PolicyNumber);
             policyDetailsModel.PremiumDueResult = new List<PremiumDueInfo>();
             if (outputInfo != null && outputInfo.PremiumDueData != null)
             {
@@ -170,15 +170,15 @@ namespace WMMobileAndriodGUI
 
                     if (arrSplit[0].ToString() == "Name")
                     {
-                        policyDetailsModel.PolicyBasicDetails.MemberName = arrSplit[1];
+                        policyDetailsModel.PolicyBasicDetails.MemberName = WebUtility.HtmlEncode(arrSplit[1]);
                     }
                     if (arrSplit[0].ToString() == "Insurer")
                     {
-                        policyDetailsModel.PolicyBasicDetails.Insurer = arrSplit[1];
+                        policyDetailsModel.PolicyBasicDetails.Insurer = WebUtility.HtmlEncode(arrSplit[1]);
                     }
                     if (arrSplit[0].ToString() == "Product")
                     {
-                        policyDetailsModel.PolicyBasicDetails.Plan = arrSplit[1];
+                        policyDetailsModel.PolicyBasicDetails.Plan = WebUtility.HtmlEncode(arrSplit[1]);
                     }
                     try
                     {
@@ -194,7 +194,7 @@ namespace WMMobileAndriodGUI
                     catch { }
                     if (arrSplit[0].ToString() == "PolicyNumb")
                     {
-                        policyDetailsModel.PolicyBasicDetails.PolicyNumber = arrSplit[1];
+                        policyDetailsModel.PolicyBasicDetails.PolicyNumber = WebUtility.HtmlEncode(arrSplit[1]);
                     }
                     if (arrSplit[0].ToString() == "SumAssu")
                     {
