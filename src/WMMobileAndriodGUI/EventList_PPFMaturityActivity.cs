@@ -36,7 +36,7 @@ namespace WMMobileAndriodGUI
                 GetData(OtherInformation);
                 webView.SetWebViewClient(webViewClient);
                 string eventModelType = Intent.GetStringExtra("Event");
-                eventModel.Eventtype = eventModelType;
+                eventModel.Eventtype = WebUtility.HtmlEncode(eventModelType);
                 eventModel.ThemeType = CommonValues.ThemeType;
                 var renderer = new EventList_PPFMaturity { Model = eventModel };
                 string result = renderer.GenerateString();
@@ -67,21 +67,21 @@ namespace WMMobileAndriodGUI
                         string[] Nominees = value[i].Split('=');
                         if (Nominees[0].ToString() == "Name")
                         {
-                            eventModel.EventResult.Name = Nominees[1];
+                            eventModel.EventResult.Name = WebUtility.HtmlEncode(Nominees[1]);
                         }
                         if (Nominees[0].ToString() == "MFScheme")
                         {
-                            eventModel.EventResult.Remarks = Nominees[1];
+                            eventModel.EventResult.Remarks = WebUtility.HtmlEncode(Nominees[1]);
                         }
                         try
                         {
                             if (Nominees[0].ToString() == "MaturityDate")
                             {
-                                eventModel.MaturityDate = Nominees[1];
+                                eventModel.MaturityDate = WebUtility.HtmlEncode(Nominees[1]);
                             }
                             if (Nominees[0].ToString() == "AccoOpenDate")
                             {
-                                eventModel.InvestmentDate = Nominees[1];
+                                eventModel.InvestmentDate = WebUtility.HtmlEncode(Nominees[1]);
                             }
                         }
                         catch
@@ -94,11 +94,11 @@ namespace WMMobileAndriodGUI
                         }
                         if (Nominees[0].ToString() == "AccountNumb")
                         {
-                            eventModel.EventResult.RefNumber = Nominees[1];
+                            eventModel.EventResult.RefNumber = WebUtility.HtmlEncode(Nominees[1]);
                         }
                         if (Nominees[0].ToString() == "BankName")
                         {
-                            eventModel.EventResult.BankName = Nominees[1];
+                            eventModel.EventResult.BankName = WebUtility.HtmlEncode(Nominees[1]);
                         }
                     }
                 }
