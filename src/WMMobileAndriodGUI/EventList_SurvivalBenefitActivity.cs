@@ -51,7 +51,7 @@ namespace WMMobileAndriodGUI
 
 
                 string eventtype = Intent.GetStringExtra("Event");
-                policyDetailsModel.Eventtype = eventtype;
+                policyDetailsModel.Eventtype = WebUtility.HtmlEncode(eventtype);
                 policyDetailsModel.ThemeType = CommonValues.ThemeType;
 
                 EventList_SurvivalBenefit homedynamc = new EventList_SurvivalBenefit { Model = policyDetailsModel };
@@ -92,15 +92,15 @@ namespace WMMobileAndriodGUI
                         strsplitlink = str[count].Split('=');
                         if (strsplitlink[0].ToString() == "Name")
                         {
-                            policyDetailsModel.PolicyBasicDetails.MemberName = strsplitlink[1];
+                            policyDetailsModel.PolicyBasicDetails.MemberName = WebUtility.HtmlEncode(strsplitlink[1]);
                         }
                         if (strsplitlink[0].ToString() == "Insurer")
                         {
-                            policyDetailsModel.PolicyBasicDetails.Insurer = strsplitlink[1];
+                            policyDetailsModel.PolicyBasicDetails.Insurer = WebUtility.HtmlEncode(strsplitlink[1]);
                         }
                         if (strsplitlink[0].ToString() == "Product")
                         {
-                            policyDetailsModel.PolicyBasicDetails.Plan = strsplitlink[1];
+                            policyDetailsModel.PolicyBasicDetails.Plan = WebUtility.HtmlEncode(strsplitlink[1]);
                         }
                         try
                         {
@@ -127,7 +127,7 @@ namespace WMMobileAndriodGUI
                         }
                         if (strsplitlink[0].ToString() == "PolicyNumb")
                         {
-                            policyDetailsModel.PolicyBasicDetails.PolicyNumber = strsplitlink[1];
+                            policyDetailsModel.PolicyBasicDetails.PolicyNumber = WebUtility.HtmlEncode(strsplitlink[1]);
                         }
                         if (strsplitlink[0].ToString() == "SumAssu")
                         {
