@@ -886,7 +886,7 @@ namespace WMMobileAndriodGUI
             public void ToastMessage(Java.Lang.String info1)
             {
                 CommonFunctions cf = new CommonFunctions();
-                cf.ShowAlert("My Wealth", Convert.ToString(info1), context);
+                cma.RunOnUiThread(() => cf.ShowAlert("My Wealth", Convert.ToString(info1), context));
             }
             [Export("regtypechange")]
             [JavascriptInterface]
