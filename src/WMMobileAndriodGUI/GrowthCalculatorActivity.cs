@@ -263,7 +263,7 @@ namespace WMMobileAndriodGUI
             public void ToastMessage(Java.Lang.String info1)
             {
                 CommonFunctions cmnfn = new CommonFunctions();
-                cmnfn.ShowAlert("My Wealth", Convert.ToString(info1), context);
+                ((Activity)context).RunOnUiThread(() => cmnfn.ShowAlert("My Wealth", Convert.ToString(info1), context));
             }
             [Export("amcfundselection")]
             [JavascriptInterface]
