@@ -132,7 +132,7 @@ namespace WMMobileAndriodGUI
             public void ToastMessage(Java.Lang.String info1)
             {
                 CommonFunctions comFunction = new CommonFunctions();
-                comFunction.ShowAlert("My Wealth", Convert.ToString(info1), context);
+                ((Activity)context).RunOnUiThread(() => comFunction.ShowAlert("My Wealth", Convert.ToString(info1), context));
             }
         }
     }
