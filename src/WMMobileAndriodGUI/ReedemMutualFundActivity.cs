@@ -458,7 +458,7 @@ namespace WMMobileAndriodGUI
             public void ToastMessage(Java.Lang.String info1)
             {
                 var common = new CommonFunctions();
-                common.ShowAlert("My Wealth", Convert.ToString(info1), context);
+                cma.RunOnUiThread(() => common.ShowAlert("My Wealth", Convert.ToString(info1), context));
             }
             [Export("bestmftobuy"), JavascriptInterface]
             public void BestMFToBuy()
