@@ -197,7 +197,7 @@ namespace WMMobileAndriodGUI
             public void ToastMessage(Java.Lang.String info1)
             {
                 CommonFunctions comFunction = new CommonFunctions();
-                comFunction.ShowAlert("My Wealth", Convert.ToString(info1), context);
+                osa.RunOnUiThread(() => comFunction.ShowAlert("My Wealth", Convert.ToString(info1), context));
             }
 
             /// <summary>
