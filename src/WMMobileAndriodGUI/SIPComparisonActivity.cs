@@ -368,7 +368,7 @@ namespace WMMobileAndriodGUI
             public new void ToastMessage(Java.Lang.String info1)
             {
                 CommonFunctions cmnfn = new CommonFunctions();
-                cmnfn.ShowAlert("My Wealth",  Convert.ToString(info1), context);
+                ((Activity)context).RunOnUiThread(() => cmnfn.ShowAlert("My Wealth",  Convert.ToString(info1), context));
             }
             [Export("amcfundselection")]
             [JavascriptInterface]
