@@ -23,7 +23,7 @@ namespace WMMobileAndriodGUI
             {
                 Name = "BasicHttpBinding_IWMServices",
                 MaxBufferSize = int.MaxValue,
-                MaxReceivedMessageSize = 2147483647,
+                MaxReceivedMessageSize = int.MaxValue,
                 SendTimeout = new TimeSpan(0, 10, 0),
                 OpenTimeout = new TimeSpan(0, 10, 0),
                 ReceiveTimeout = new TimeSpan(0, 10, 0),
