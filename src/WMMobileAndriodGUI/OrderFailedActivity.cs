@@ -88,7 +88,7 @@ namespace WMMobileAndriodGUI
                 if (ShowComeSoon == 1)
                 {
                     CommonFunctions CommonFunctions = new CommonFunctions();
-                    ((OrderFailedActivity)this).RunOnUiThread(() => { CommonFunctions.ShowAlert("My Wealth", "Request Saved Successfully", this); });
+                    RunOnUiThread(() => { CommonFunctions.ShowAlert("My Wealth", "Request Saved Successfully", this); });
                 }
                 var html = new WMMobileAndriodGUI.Views.OrderAknow()
                 {
