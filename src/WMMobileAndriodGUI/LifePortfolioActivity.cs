@@ -348,9 +348,9 @@ namespace WMMobileAndriodGUI
                 if (wmService != null)
                 {
                     Intent intent = new Intent(context, typeof(PolicyDetailsActivity));
-                    intent.PutExtra("PoliKey", (Java.Lang.Integer)Java.Lang.Integer.ValueOf(PoliKey.ToString()));
-                    intent.PutExtra("ProductID", (Java.Lang.Integer)Java.Lang.Integer.ValueOf(ProductID.ToString()));
-                    intent.PutExtra("MemberID", (Java.Lang.Integer)Java.Lang.Integer.ValueOf(MemberID.ToString()));
+                    intent.PutExtra("PoliKey", Java.Lang.Integer.ValueOf(PoliKey.ToString()));
+                    intent.PutExtra("ProductID", Java.Lang.Integer.ValueOf(ProductID.ToString()));
+                    intent.PutExtra("MemberID", Java.Lang.Integer.ValueOf(MemberID.ToString()));
                     context.StartActivity(intent);
                 }
             }
@@ -365,8 +365,8 @@ namespace WMMobileAndriodGUI
                 if (wmService != null)
                 {
                     Intent intent = new Intent(context, typeof(InsuranceSummaryActivity));
-                    intent.PutExtra("IsGroupWise", (Java.Lang.Integer)Java.Lang.Integer.ValueOf(isGroupWise.ToString()));
-                    intent.PutExtra("GroupMembID", (Java.Lang.Integer)Java.Lang.Integer.ValueOf(groupMembID.ToString()));
+                    intent.PutExtra("IsGroupWise", Java.Lang.Integer.ValueOf(isGroupWise.ToString()));
+                    intent.PutExtra("GroupMembID", Java.Lang.Integer.ValueOf(groupMembID.ToString()));
                     context.StartActivity(intent);
                 }
             }
@@ -381,8 +381,8 @@ namespace WMMobileAndriodGUI
                 if (wmService != null)
                 {
                     Intent intent = new Intent(context, typeof(CashFlowActivity));
-                    intent.PutExtra("IsGroupWise", (Java.Lang.Integer)Java.Lang.Integer.ValueOf(isGroupWise.ToString()));
-                    intent.PutExtra("GroupMembID", (Java.Lang.Integer)Java.Lang.Integer.ValueOf(groupMembID.ToString()));
+                    intent.PutExtra("IsGroupWise", Java.Lang.Integer.ValueOf(isGroupWise.ToString()));
+                    intent.PutExtra("GroupMembID", Java.Lang.Integer.ValueOf(groupMembID.ToString()));
                     context.StartActivity(intent);
                 }
             }
@@ -398,8 +398,8 @@ namespace WMMobileAndriodGUI
                 if (wmService != null)
                 {
                     Intent intent = new Intent(context, typeof(PremiumCalendarActivity));
-                    intent.PutExtra("IsGroupWise", (Java.Lang.Integer)Java.Lang.Integer.ValueOf(isGroupWise.ToString()));
-                    intent.PutExtra("GroupMembID", (Java.Lang.Integer)Java.Lang.Integer.ValueOf(groupMembID.ToString()));
+                    intent.PutExtra("IsGroupWise", Java.Lang.Integer.ValueOf(isGroupWise.ToString()));
+                    intent.PutExtra("GroupMembID", Java.Lang.Integer.ValueOf(groupMembID.ToString()));
                     context.StartActivity(intent);
                 }
             }
@@ -415,9 +415,9 @@ namespace WMMobileAndriodGUI
                 if (wmService != null)
                 {
                     Intent intent = new Intent(context, typeof(UpComingEventsActivity));
-                    intent.PutExtra("IsGroupWise", (Java.Lang.Integer)Java.Lang.Integer.ValueOf(isGroupWise.ToString()));
-                    intent.PutExtra("GroupMembID", (Java.Lang.Integer)Java.Lang.Integer.ValueOf(groupMembID.ToString()));
-                    intent.PutExtra("EventType", (Java.Lang.Integer)Java.Lang.Integer.ValueOf(eventType.ToString()));
+                    intent.PutExtra("IsGroupWise", Java.Lang.Integer.ValueOf(isGroupWise.ToString()));
+                    intent.PutExtra("GroupMembID", Java.Lang.Integer.ValueOf(groupMembID.ToString()));
+                    intent.PutExtra("EventType", Java.Lang.Integer.ValueOf(eventType.ToString()));
                     context.StartActivity(intent);
                 }
             }
@@ -432,9 +432,9 @@ namespace WMMobileAndriodGUI
                 if (wmService != null)
                 {
                     Intent intent = new Intent(context, typeof(UpComingEventsActivity));
-                    intent.PutExtra("IsGroupWise", (Java.Lang.Integer)Java.Lang.Integer.ValueOf(isGroupWise.ToString()));
-                    intent.PutExtra("GroupMembID", (Java.Lang.Integer)Java.Lang.Integer.ValueOf(groupMembID.ToString()));
-                    intent.PutExtra("EventType", (Java.Lang.Integer)Java.Lang.Integer.ValueOf(eventType.ToString()));
+                    intent.PutExtra("IsGroupWise", Java.Lang.Integer.ValueOf(isGroupWise.ToString()));
+                    intent.PutExtra("GroupMembID", Java.Lang.Integer.ValueOf(groupMembID.ToString()));
+                    intent.PutExtra("EventType", Java.Lang.Integer.ValueOf(eventType.ToString()));
                     context.StartActivity(intent);
                 }
             }
@@ -449,8 +449,8 @@ namespace WMMobileAndriodGUI
                 if (wmService != null)
                 {
                     Intent intent = new Intent(context, typeof(LifePortfolioActivity));
-                    intent.PutExtra("IsGroupWise", (Java.Lang.Integer)Java.Lang.Integer.ValueOf(isGroupWise.ToString()));
-                    intent.PutExtra("GroupMembID", (Java.Lang.Integer)Java.Lang.Integer.ValueOf(groupMembID.ToString()));
+                    intent.PutExtra("IsGroupWise", Java.Lang.Integer.ValueOf(isGroupWise.ToString()));
+                    intent.PutExtra("GroupMembID", Java.Lang.Integer.ValueOf(groupMembID.ToString()));
                     context.StartActivity(intent);
                 }
             }
@@ -465,9 +465,9 @@ namespace WMMobileAndriodGUI
                 if (wmService != null)
                 {
                     Intent intent = new Intent(context, typeof(PortfolioValuationActivity));
-                    intent.PutExtra("IsGroupWise", (Java.Lang.Integer)Java.Lang.Integer.ValueOf(isGroupWise.ToString()));
-                    intent.PutExtra("GroupMembID", (Java.Lang.Integer)Java.Lang.Integer.ValueOf(groupMembID.ToString()));
-                    intent.PutExtra("FundCateID", (Java.Lang.Integer)Java.Lang.Integer.ValueOf(fundCateID.ToString()));
+                    intent.PutExtra("IsGroupWise", Java.Lang.Integer.ValueOf(isGroupWise.ToString()));
+                    intent.PutExtra("GroupMembID", Java.Lang.Integer.ValueOf(groupMembID.ToString()));
+                    intent.PutExtra("FundCateID", Java.Lang.Integer.ValueOf(fundCateID.ToString()));
                     context.StartActivity(intent);
                 }
             }
@@ -482,8 +482,8 @@ namespace WMMobileAndriodGUI
                 if (wmService != null)
                 {
                     Intent intent = new Intent(context, typeof(UlipPlanDetailsActivity));
-                    intent.PutExtra("IsGroupWise", (Java.Lang.Integer)Java.Lang.Integer.ValueOf(isGroupWise.ToString()));
-                    intent.PutExtra("GroupMembID", (Java.Lang.Integer)Java.Lang.Integer.ValueOf(groupMembID.ToString()));
+                    intent.PutExtra("IsGroupWise", Java.Lang.Integer.ValueOf(isGroupWise.ToString()));
+                    intent.PutExtra("GroupMembID", Java.Lang.Integer.ValueOf(groupMembID.ToString()));
                     context.StartActivity(intent);
                 }
             }
