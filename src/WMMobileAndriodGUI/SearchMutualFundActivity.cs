@@ -328,7 +328,7 @@ namespace WMMobileAndriodGUI
                     if (isCalledFromSearch == true && SchemeID != "0")
                     {
                         Intent FundSnapIntent = new Intent(this, typeof(FundSnapShotActivity));
-                        FundSnapIntent.PutExtra("FundID", Java.Lang.Integer.ValueOf(((object)SchemeID).ToString()));
+                        FundSnapIntent.PutExtra("FundID", Java.Lang.Integer.ValueOf(SchemeID.ToString()));
 
 
                         // The name, unique number and distributor id come from the last category
@@ -336,7 +336,7 @@ namespace WMMobileAndriodGUI
                         // FundID and no extras. If SearchCatWisedata is still null, this throws.
                         foreach (var item in CommonValues.SearchCatWisedata.Where(p => p.FundID== Convert.ToInt32(SchemeID)).ToList())
                         {
-                            FundSnapIntent.PutExtra("ExploreSchme_FundName", Java.Lang.String.ValueOf((((object)item.FundName).ToString())));
+                            FundSnapIntent.PutExtra("ExploreSchme_FundName", Java.Lang.String.ValueOf(item.FundName.ToString()));
                             FundSnapIntent.PutExtra("ExploreSchme_Amcid", Java.Lang.Integer.ValueOf(CommonValues.ExploreSchme_AmcID));
                             FundSnapIntent.PutExtra("ExploreSchme_Uniqueno", Java.Lang.Integer.ValueOf(item.UniqueNo));
                             FundSnapIntent.PutExtra("ExploreSchme_Distid", Java.Lang.Integer.ValueOf(item.DistID));
@@ -356,10 +356,10 @@ namespace WMMobileAndriodGUI
                     if (isCalledFromSearch == true && SchemeID != "0")
                     {
                         Intent FundSnapIntent = new Intent(this, typeof(FundSnapShotActivity));
-                        FundSnapIntent.PutExtra("FundID", Java.Lang.Integer.ValueOf(((object)SchemeID).ToString()));
+                        FundSnapIntent.PutExtra("FundID", Java.Lang.Integer.ValueOf(SchemeID.ToString()));
                         foreach (var item in CommonValues.SearchCatWisedata.Where(p => p.FundID == Convert.ToInt32(SchemeID)).ToList())
                         {
-                            FundSnapIntent.PutExtra("ExploreSchme_FundName", Java.Lang.String.ValueOf((((object)item.FundName).ToString())));
+                            FundSnapIntent.PutExtra("ExploreSchme_FundName", Java.Lang.String.ValueOf(item.FundName.ToString()));
                             FundSnapIntent.PutExtra("ExploreSchme_Amcid", Java.Lang.Integer.ValueOf(CommonValues.ExploreSchme_AmcID));
                             FundSnapIntent.PutExtra("ExploreSchme_Uniqueno", Java.Lang.Integer.ValueOf(item.UniqueNo));
                             FundSnapIntent.PutExtra("ExploreSchme_Distid", Java.Lang.Integer.ValueOf(item.DistID));
@@ -576,11 +576,11 @@ namespace WMMobileAndriodGUI
                 if (wmService != null)
                 {
                     Intent FundSnapIntent = new Intent(context, typeof(FundSnapShotActivity));
-                    FundSnapIntent.PutExtra("FundID", Java.Lang.Integer.ValueOf(((object)fundID).ToString()));
-                    FundSnapIntent.PutExtra("ExploreSchme_FundName", Java.Lang.String.ValueOf((((object)fundName).ToString())));
+                    FundSnapIntent.PutExtra("FundID", Java.Lang.Integer.ValueOf(fundID.ToString()));
+                    FundSnapIntent.PutExtra("ExploreSchme_FundName", Java.Lang.String.ValueOf(fundName.ToString()));
                     FundSnapIntent.PutExtra("ExploreSchme_Amcid", Java.Lang.Integer.ValueOf(CommonValues.ExploreSchme_AmcID));
-                    FundSnapIntent.PutExtra("ExploreSchme_Uniqueno", Java.Lang.Integer.ValueOf(((object)uniqueno).ToString()));
-                    FundSnapIntent.PutExtra("ExploreSchme_Distid", Java.Lang.Integer.ValueOf(((object)Distid).ToString()));
+                    FundSnapIntent.PutExtra("ExploreSchme_Uniqueno", Java.Lang.Integer.ValueOf(uniqueno.ToString()));
+                    FundSnapIntent.PutExtra("ExploreSchme_Distid", Java.Lang.Integer.ValueOf(Distid.ToString()));
                     context.StartActivity(FundSnapIntent);
                     CommonValues.schemeid = 0;
                 }
@@ -647,7 +647,7 @@ namespace WMMobileAndriodGUI
                         // CommonValues rather than from their arguments.
                         CommonValues.IsCat = Convert.ToInt32(param[6]);
                         CommonValues.IsSearch = Convert.ToInt32(param[8]);
-                        searchMutualFund(Convert.ToInt32(param[0]), ((object)param[1]).ToString(), Convert.ToChar(param[2]), Convert.ToInt32(param[3]),
+                        searchMutualFund(Convert.ToInt32(param[0]), param[1].ToString(), Convert.ToChar(param[2]), Convert.ToInt32(param[3]),
                             Convert.ToBoolean(param[4]), param[5],Convert.ToInt32(param[6]),param[7],Convert.ToInt32(param[8]));
                     }
                 }
