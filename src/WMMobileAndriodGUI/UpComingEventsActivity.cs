@@ -43,7 +43,7 @@ namespace WMMobileAndriodGUI
             public JScript2CSharp(Context context)
                 : base(context)
             {
-                this.context = context as Context;
+                this.context = context;
             }
 
             [JavascriptInterface, Export("geteventdata")]
@@ -566,7 +566,7 @@ namespace WMMobileAndriodGUI
                 CommonFunctions commFunction = new CommonFunctions();
                 this.RunOnUiThread(() =>
                 {
-                    commFunction.ShowAlert("My Wealth", commFunction.ExceptionMsg(), (Activity)this);
+                    commFunction.ShowAlert("My Wealth", commFunction.ExceptionMsg(), this);
                 });
 
                 if (progressDialog != null)
@@ -631,7 +631,7 @@ namespace WMMobileAndriodGUI
                 CommonFunctions commFunction = new CommonFunctions();
                 this.RunOnUiThread(() =>
                 {
-                    commFunction.ShowAlert("My Wealth", commFunction.ExceptionMsg(), (Activity)this);
+                    commFunction.ShowAlert("My Wealth", commFunction.ExceptionMsg(), this);
                 });
 
                 if (progressDialog != null)
@@ -742,7 +742,7 @@ namespace WMMobileAndriodGUI
                 CommonFunctions commFunction = new CommonFunctions();
                 this.RunOnUiThread(() =>
                 {
-                    commFunction.ShowAlert("My Wealth", commFunction.ExceptionMsg(), (Activity)this);
+                    commFunction.ShowAlert("My Wealth", commFunction.ExceptionMsg(), this);
                 });
 
                 if (progressDialog != null)
@@ -805,7 +805,7 @@ namespace WMMobileAndriodGUI
                 CommonFunctions commFunction = new CommonFunctions();
                 this.RunOnUiThread(() =>
                 {
-                    commFunction.ShowAlert("My Wealth", commFunction.ExceptionMsg(), (Activity)this);
+                    commFunction.ShowAlert("My Wealth", commFunction.ExceptionMsg(), this);
                 });
 
                 if (progressDialog != null)
@@ -888,7 +888,7 @@ namespace WMMobileAndriodGUI
                 CommonFunctions commFunction = new CommonFunctions();
                 this.RunOnUiThread(() =>
                 {
-                    commFunction.ShowAlert("My Wealth", commFunction.ExceptionMsg(), (Activity)this);
+                    commFunction.ShowAlert("My Wealth", commFunction.ExceptionMsg(), this);
                 });
 
                 if (progressDialog != null)
@@ -975,7 +975,7 @@ namespace WMMobileAndriodGUI
                 CommonFunctions commFunction = new CommonFunctions();
                 this.RunOnUiThread(() =>
                 {
-                    commFunction.ShowAlert("My Wealth", commFunction.ExceptionMsg(), (Activity)this);
+                    commFunction.ShowAlert("My Wealth", commFunction.ExceptionMsg(), this);
                 });
 
                 if (progressDialog != null)
