@@ -193,7 +193,7 @@ namespace WMMobileAndriodGUI
             Bralerio.AppServices.Info.JalmeVia.WM.LookUpOutputInfo _lookUpResTemp = null;
             try
             {
-                _lookUpResTemp = (Bralerio.AppServices.Info.JalmeVia.WM.LookUpOutputInfo)e.Result;
+                _lookUpResTemp = e.Result;
 
                 if (_lookUpResTemp.LookUpResult == null)
                 {
@@ -234,7 +234,7 @@ namespace WMMobileAndriodGUI
             Bralerio.AppServices.Info.JalmeVia.WM.LookUpOutputInfo _lookUpResTemp = null;
             try
             {
-                _lookUpResTemp = (Bralerio.AppServices.Info.JalmeVia.WM.LookUpOutputInfo)e.Result;
+                _lookUpResTemp = e.Result;
 
                 if (_lookUpResTemp.LookUpResult == null)
                 {
@@ -304,7 +304,7 @@ namespace WMMobileAndriodGUI
             Bralerio.AppServices.Info.JalmeVia.WM.BSEOrderOutputInfo _amcCodeResTemp = null;
             try
             {
-                _amcCodeResTemp = (Bralerio.AppServices.Info.JalmeVia.WM.BSEOrderOutputInfo)e.Result;
+                _amcCodeResTemp = e.Result;
                 if (_amcCodeResTemp == null || _amcCodeResTemp.AMCCode == null)
                 {
                     BuyMutualFundMFSchemeModel buyMutual = new BuyMutualFundMFSchemeModel();
@@ -375,7 +375,7 @@ namespace WMMobileAndriodGUI
             Bralerio.AppServices.Info.JalmeVia.WM.LookUpOutputInfo _lookUpResTemp = null;
             try
             {
-                _lookUpResTemp = (Bralerio.AppServices.Info.JalmeVia.WM.LookUpOutputInfo)e.Result;
+                _lookUpResTemp = e.Result;
 
                 if (_lookUpResTemp.LookUpResult == null)
                 {
@@ -465,7 +465,7 @@ namespace WMMobileAndriodGUI
             Bralerio.AppServices.Info.JalmeVia.WM.LookUpOutputInfo _lookUpResTemp = null;
             try
             {
-                _lookUpResTemp = (Bralerio.AppServices.Info.JalmeVia.WM.LookUpOutputInfo)e.Result;
+                _lookUpResTemp = e.Result;
                 var model = new BuyMutualFundMFSchemeModel();
                 if (_lookUpResTemp.LookUpResult == null)
                 {
