@@ -105,7 +105,7 @@ namespace WMMobileAndriodGUI.Activities.Insurance
             {
 
                 CommonFunctions commonFunction = new CommonFunctions();
-                RunOnUiThread(() => commonFunction.ShowAlert("My Wealth", ((System.Exception)ex).Message.ToString(), this));
+                RunOnUiThread(() => commonFunction.ShowAlert("My Wealth", ex.Message.ToString(), this));
                 if (progressDialog != null)
                 {
                     progressDialog.Dismiss();
@@ -192,7 +192,7 @@ namespace WMMobileAndriodGUI.Activities.Insurance
             {
 
                 CommonFunctions commonFunction = new CommonFunctions();
-                RunOnUiThread(() => commonFunction.ShowAlert("Wealth Magic", ((System.Exception)ex).Message.ToString(), this));
+                RunOnUiThread(() => commonFunction.ShowAlert("Wealth Magic", ex.Message.ToString(), this));
                 if (progressDialog != null)
                 {
                     progressDialog.Dismiss();
@@ -221,7 +221,7 @@ namespace WMMobileAndriodGUI.Activities.Insurance
             {
 
                 CommonFunctions commonFunction = new CommonFunctions();
-                RunOnUiThread(() => commonFunction.ShowAlert("My Wealth", ((System.Exception)ex).Message.ToString(), this));
+                RunOnUiThread(() => commonFunction.ShowAlert("My Wealth", ex.Message.ToString(), this));
                 if (progressDialog != null)
                 {
                     progressDialog.Dismiss();
@@ -252,7 +252,7 @@ namespace WMMobileAndriodGUI.Activities.Insurance
             catch (System.Exception ex)
             {
                 CommonFunctions commonFunction = new CommonFunctions();
-                RunOnUiThread(() => commonFunction.ShowAlert("My Wealth", ((System.Exception)ex).Message.ToString(), this));
+                RunOnUiThread(() => commonFunction.ShowAlert("My Wealth", ex.Message.ToString(), this));
                 if (progressDialog != null)
                 {
                     progressDialog.Dismiss();
@@ -332,7 +332,7 @@ namespace WMMobileAndriodGUI.Activities.Insurance
             {
 
                 CommonFunctions commonFunction = new CommonFunctions();
-                RunOnUiThread(() => commonFunction.ShowAlert("My Wealth", ((System.Exception)ex).Message.ToString(), this));
+                RunOnUiThread(() => commonFunction.ShowAlert("My Wealth", ex.Message.ToString(), this));
                 if (progressDialog != null)
                 {
                     progressDialog.Dismiss();
@@ -380,7 +380,7 @@ namespace WMMobileAndriodGUI.Activities.Insurance
                     // name=value pairs; it also becomes the value SetValues sends to the next
                     // page.
                     CommonValues.PoliKeyProdID = requests[1];
-                    string[] para = ((string)requests[1]).Split('~');
+                    string[] para = requests[1].Split('~');
                     Intent intent = new Intent(context, typeof(PolicyDetails_BasicActivity));
                     nlPoliType = para[1];
                     proType = para[2];
