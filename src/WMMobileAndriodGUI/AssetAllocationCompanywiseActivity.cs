@@ -53,7 +53,7 @@ namespace WMMobileAndriodGUI
                 webViewClient = new HybridWebViewClient();
 
                 webView.SetWebViewClient(webViewClient);
-                CommonValues.IsGroupWise = Convert.ToBoolean(((int)this.Intent.GetIntExtra("IsGroupWise", 0)));
+                CommonValues.IsGroupWise = Convert.ToBoolean(this.Intent.GetIntExtra("IsGroupWise", 0));
                 assetAllocModel = new AssetAllocationModel();
                 assetAllocModel.ThemeType = CommonValues.ThemeType;
                 if (CommonValues.IsGroupWise)
@@ -61,8 +61,8 @@ namespace WMMobileAndriodGUI
                     CommonValues.MemberID = 0;
                 }
                 else
-                    CommonValues.MemberID = (int)this.Intent.GetIntExtra("GroupMembID", 0);
-                CommonValues.FundCategoryID = (int)this.Intent.GetIntExtra("FundCateID", 0);
+                    CommonValues.MemberID = this.Intent.GetIntExtra("GroupMembID", 0);
+                CommonValues.FundCategoryID = this.Intent.GetIntExtra("FundCateID", 0);
 
                 if (CommonValues.LookUpOutput != null)
                 {

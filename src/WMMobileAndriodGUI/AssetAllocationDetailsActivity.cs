@@ -53,16 +53,16 @@ namespace WMMobileAndriodGUI
 
                 webView.SetWebViewClient(webViewClient);
 
-                CommonValues.IsGroupWise = Convert.ToBoolean(((int)this.Intent.GetIntExtra("IsGroupWise", 0)));
+                CommonValues.IsGroupWise = Convert.ToBoolean(this.Intent.GetIntExtra("IsGroupWise", 0));
                 model = new NewAssetAllocationModel();
                 if (CommonValues.IsGroupWise)
                 {
                     CommonValues.MemberID = 0;
                 }
                 else
-                    CommonValues.MemberID = (int)this.Intent.GetIntExtra("GroupMembID", 0);
+                    CommonValues.MemberID = this.Intent.GetIntExtra("GroupMembID", 0);
 
-                CommonValues.FundCategoryID = (int)this.Intent.GetIntExtra("FundCateID", 0);
+                CommonValues.FundCategoryID = this.Intent.GetIntExtra("FundCateID", 0);
 
 
                 model.ThemeType = CommonValues.ThemeType;
