@@ -328,7 +328,7 @@ namespace WMMobileAndriodGUI
                 webView.Settings.JavaScriptEnabled = true;
                 webView.AddJavascriptInterface(new JScript2CSharp(this), "JScript2CSharp");
                 webView.AddJavascriptInterface(new Class.J2CMenu(this), "J2CMenu");
-                webstr = (WebView)webView;
+                webstr = webView;
                 webViewClient = new HybridWebViewClient();
 
                 // CartVal is '@'-separated. Field 2 is the AMC id and field 3 is the fund id that
@@ -369,14 +369,14 @@ namespace WMMobileAndriodGUI
                 {
                     progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
                     ProgressDialog listDialog = progressDialog;
-                    Thread thread = new Thread((ThreadStart)(() =>
+                    Thread thread = new Thread(() =>
                     {
                         RunOnUiThread(() =>
                         {
                             listDialog.Dismiss();
                             GetBSEAmcList();
                         });
-                    }));
+                    });
                     thread.Start();
                 }
 
@@ -476,7 +476,7 @@ namespace WMMobileAndriodGUI
                 buymutualfundMFSchemeModel.SelAMCID = AMCID.ToString();
                 buymutualfundMFSchemeModel.selSchemeName = "";
             }
-            Thread thread = new Thread((ThreadStart)(() =>
+            Thread thread = new Thread(() =>
             {
                 // Cached fund and folio lists are cleared before the lookup, so a failed chain
                 // leaves them empty instead of holding another AMC's data.
@@ -484,7 +484,7 @@ namespace WMMobileAndriodGUI
                 CommonValues.LookUpFundInfoData = null;
                 buymutualfundMFSchemeModel.LookUpFolino = null;
                 GetAMCCode(AMCID.ToString());
-            }));
+            });
             thread.Start();
         }
         private void GetBSEAmcList()
@@ -509,12 +509,12 @@ namespace WMMobileAndriodGUI
                 }
                 objLookUpInput.IFADetails = CommonValues.IFADetails;
                 progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
-                Thread thread = new Thread((ThreadStart)(() =>
+                Thread thread = new Thread(() =>
                 {
                     CommonJson commJson = new CommonJson();
                     commJson.GetLookupJsonCompleted += wmService_GetBSEAmcListJsonCompleted;
                     commJson.GetLookupJson(objLookUpInput);
-                }));
+                });
                 thread.Start();
             }
             catch (Exception ex)
