@@ -104,7 +104,7 @@ namespace WMMobileAndriodGUI
                 inputInfo.Duration = Duration;
                 inputInfo.existingSIP = existingSIP;
                 inputInfo.RateofReturn = rateofreturn;
-                inputInfo.month = (int)month;
+                inputInfo.month = month;
                 CommonValues.costofinvest = CostOfinvest;
                 // Results are parked in CommonValues. The completion handler copies them into the
                 // model, because the JSON call on the thread does not return them.
