@@ -546,7 +546,7 @@ namespace WMMobileAndriodGUI
             {
 
                 wmDataService = new WMDataServiceFactory();
-                wmService = wmDataService.GetWMDataService((Context)context);
+                wmService = wmDataService.GetWMDataService(context);
                 // Navigation happens only when a data service is available. Otherwise the call
                 // does nothing.
                 if (wmService != null)
@@ -648,7 +648,7 @@ namespace WMMobileAndriodGUI
             {
 
                 wmDataService = new WMDataServiceFactory();
-                wmService = wmDataService.GetWMDataService((Context)context);
+                wmService = wmDataService.GetWMDataService(context);
                 if (wmService != null)
                 {
                     Intent intent = new Intent(context, typeof(BestMutualFundToBuyActivity));
