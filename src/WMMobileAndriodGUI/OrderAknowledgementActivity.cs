@@ -85,7 +85,7 @@ namespace WMMobileAndriodGUI
                 if (ShowComeSoon == 1)
                 {
                     CommonFunctions CommonFunctions = new CommonFunctions();
-                    ((OrderAknowledgementActivity)this).RunOnUiThread(() => { CommonFunctions.ShowAlert("My Wealth", "Request Saved Successfully", this); });
+                    RunOnUiThread(() => { CommonFunctions.ShowAlert("My Wealth", "Request Saved Successfully", this); });
                 }
                 var html = new WMMobileAndriodGUI.Views.OrderAcknowledgement()
                 {
@@ -339,17 +339,17 @@ namespace WMMobileAndriodGUI
                         Intent BuyNow = new Intent(context, typeof(BuyNowActivity));
                         CommonValues.BSEURL = ObjOutput.BSEPaymentURL;
                         context.StartActivity(BuyNow);
-                        ((Android.App.Dialog)progressDialog).Cancel();
+                        progressDialog.Cancel();
                         CommonValues.BSEClientCode = "";
                     }
                     else
                     {
-                        ((Android.App.Dialog)progressDialog).Cancel();
+                        progressDialog.Cancel();
                     }
                 }
                 catch (Exception ex)
                 {
-                    ((Android.App.Dialog)progressDialog).Cancel();
+                    progressDialog.Cancel();
                 }
             }
 
