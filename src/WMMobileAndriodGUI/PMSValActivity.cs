@@ -324,7 +324,7 @@ namespace WMMobileAndriodGUI
                     // Logging out clears the saved group and cached lookups so the next sign-in
                     // does not reuse the previous client's data.
                     case "Logout":
-                        ConfigData config = new ConfigData(((Android.Views.View)webView).Context);
+                        ConfigData config = new ConfigData(webView.Context);
                         config.SaveGrouID("");
                         CommonValues.GroupID = 0;
                         CommonValues.PolicyOutput = null;
