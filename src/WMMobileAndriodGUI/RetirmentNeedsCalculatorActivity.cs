@@ -495,7 +495,7 @@ namespace WMMobileAndriodGUI
             double PresentValue = 0;
             try
             {
-                PresentValue = (double)(Financial.Pmt(growthRate / 100 / 12, duration * 12, 0, FV * -1, PaymentDue.BeginningOfPeriod));
+                PresentValue = Financial.Pmt(growthRate / 100 / 12, duration * 12, 0, FV * -1, PaymentDue.BeginningOfPeriod);
             }
             catch (Exception ex)
             {
