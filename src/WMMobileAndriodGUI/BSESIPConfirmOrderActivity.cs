@@ -431,8 +431,8 @@ namespace WMMobileAndriodGUI
                             // The call is asynchronous, and the handler is attached right after
                             // it. The result arrives later through the completed event, where the
                             // progress dialog is closed.
-                            wmService.SaveBSESIPOrderJsonAsync(XMLData);
                             wmService.SaveBSESIPOrderJsonCompleted += new EventHandler<SaveBSESIPOrderJsonCompletedEventArgs>(wmService_SaveBSESIPOrderJsonCompleted);
+                            wmService.SaveBSESIPOrderJsonAsync(XMLData);
                         }
                     }
                     catch (Java.Lang.Exception ex)
@@ -507,8 +507,8 @@ namespace WMMobileAndriodGUI
                         }
                         XMLData = JsonConvert.SerializeObject(oInfo);
 
-                        wmService.SaveBSESIPOrderJsonAsync(XMLData);
                         wmService.SaveBSESIPOrderJsonCompleted += new EventHandler<SaveBSESIPOrderJsonCompletedEventArgs>(wmService_SaveBSESIPOrderJsonCompleted);
+                        wmService.SaveBSESIPOrderJsonAsync(XMLData);
                     }
                 }
                 catch (Java.Lang.Exception ex)

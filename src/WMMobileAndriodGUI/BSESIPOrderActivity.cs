@@ -268,11 +268,11 @@ namespace WMMobileAndriodGUI
                     SIPType = Convert.ToInt32(Type),
                     IFADetails = CommonValues.IFADetails
                 });
-                // The completion handler is attached after the async call has started. A
-                // completion raised before the subscription would not reach the handler.
+                // The completion handler is attached before the async call starts, so an early
+                // completion still reaches it.
+                wmService.GetMandateIDJsonCompleted += new EventHandler<GetMandateIDJsonCompletedEventArgs>(wmService_GetIMandateIDJsonCompleted);
                 wmService.GetMandateIDJsonAsync(
                     JsonInPut);
-                wmService.GetMandateIDJsonCompleted += new EventHandler<GetMandateIDJsonCompletedEventArgs>(wmService_GetIMandateIDJsonCompleted);
 
             }
 
@@ -299,11 +299,11 @@ namespace WMMobileAndriodGUI
                     SIPType = 0,
                     IFADetails = CommonValues.IFADetails
                 });
-                // The handler is subscribed after the request is sent, the same order as in
+                // The handler is subscribed before the request is sent, the same order as in
                 // GetBSEChangeMandateID.
+                wmService.GetMandateIDJsonCompleted += new EventHandler<GetMandateIDJsonCompletedEventArgs>(wmService_GetMandateIDJsonCompleted);
                 wmService.GetMandateIDJsonAsync(
                     JsonInPut);
-                wmService.GetMandateIDJsonCompleted += new EventHandler<GetMandateIDJsonCompletedEventArgs>(wmService_GetMandateIDJsonCompleted);
             }
             catch (Exception)
             {

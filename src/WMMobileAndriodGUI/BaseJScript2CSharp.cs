@@ -172,8 +172,8 @@ namespace WMMobileAndriodGUI
                 // into the request.
                 inputInfo.FileID = fileID.ToString();
                 inputInfo.IFADetails = CommonValues.IFADetails;
-                wmService.GetEDocketFileUrlAsync(inputInfo);
                 wmService.GetEDocketFileUrlCompleted += wmService_GetEDocketFileUrlCompleted;
+                wmService.GetEDocketFileUrlAsync(inputInfo);
             }
             catch
             {

@@ -80,8 +80,8 @@ namespace WMMobileAndriodGUI
                 mdtInput.SIPType = 0;
                 mdtInput.IFADetails = CommonValues.IFADetails;
                 jsonInput = JsonConvert.SerializeObject(mdtInput);
-                wmService.GetMandateIDJsonAsync(jsonInput);
                 wmService.GetMandateIDJsonCompleted += wmService_GetMandateIDJsonCompleted;
+                wmService.GetMandateIDJsonAsync(jsonInput);
             }
             catch (Exception er)
             {
@@ -174,8 +174,8 @@ namespace WMMobileAndriodGUI
                 objInput.Totalamount = Convert.ToString(CommonValues.TotalOrderAmt);
                 objInput.IFADetails = CommonValues.IFADetails;
                 jsonInput = JsonConvert.SerializeObject(objInput);
-                wmServiceClient.GetNetPaymentGatewayJsonAsync(jsonInput);
                 wmServiceClient.GetNetPaymentGatewayJsonCompleted += wmService_GetNetPaymentGatewayJsonCompleted;
+                wmServiceClient.GetNetPaymentGatewayJsonAsync(jsonInput);
             }
             catch (Exception er)
             {

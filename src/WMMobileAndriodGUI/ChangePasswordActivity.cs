@@ -72,8 +72,8 @@ namespace WMMobileAndriodGUI
                 WMDataServiceFactory wmDataService = new WMDataServiceFactory();
                 WMServicesClient wmService = wmDataService.GetWMDataService();
                 jsonInput = Newtonsoft.Json.JsonConvert.SerializeObject(input);
-                wmService.GetLoginDetailsJsonAsync(jsonInput);
                 wmService.GetLoginDetailsJsonCompleted += new EventHandler<GetLoginDetailsJsonCompletedEventArgs>(wmService_GetLoginDetailsJsonCompleted);
+                wmService.GetLoginDetailsJsonAsync(jsonInput);
 
             }
             catch (Exception)
@@ -200,8 +200,8 @@ namespace WMMobileAndriodGUI
                     WMDataServiceFactory wmDataService = new WMDataServiceFactory();
                     WMServicesClient wmService = wmDataService.GetWMDataService();
                     jsonInput = Newtonsoft.Json.JsonConvert.SerializeObject(input);
-                    wmService.SavePasswordJsonAsync(jsonInput);
                     wmService.SavePasswordJsonCompleted += new EventHandler<SavePasswordJsonCompletedEventArgs>(wmService_SavePasswordJsonCompleted);
+                    wmService.SavePasswordJsonAsync(jsonInput);
 
                 }
                 catch (Exception)

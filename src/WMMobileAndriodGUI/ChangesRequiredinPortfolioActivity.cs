@@ -121,9 +121,9 @@ namespace WMMobileAndriodGUI
                 WMServicesClient wmService = wmDataService.GetWMDataService();
                 string jsonInput = string.Empty;
                 jsonInput = Newtonsoft.Json.JsonConvert.SerializeObject(input);
+                wmService.SaveServiceRequestJsonCompleted += new EventHandler<SaveServiceRequestJsonCompletedEventArgs>(wmService_SaveServiceRequestJsonCompleted);
                 wmService.SaveServiceRequestJsonAsync(jsonInput);
 
-                wmService.SaveServiceRequestJsonCompleted += new EventHandler<SaveServiceRequestJsonCompletedEventArgs>(wmService_SaveServiceRequestJsonCompleted);
             }
             catch (Java.Lang.Exception ex)
             {

@@ -127,8 +127,8 @@ namespace WMMobileAndriodGUI
 
                 if (wmService != null)
                 {
-                    wmService.GetLookUpAsync(inputInfo);
                     wmService.GetLookUpCompleted += new EventHandler<GetLookUpCompletedEventArgs>(wmService_GetClaimLookUpCompleted);
+                    wmService.GetLookUpAsync(inputInfo);
                 }
             }
             catch (System.Exception ex)
@@ -227,8 +227,8 @@ namespace WMMobileAndriodGUI
 
                 if (wmService != null)
                 {
-                    wmService.GetLookUpAsync(inputInfo);
                     wmService.GetLookUpCompleted += new EventHandler<GetLookUpCompletedEventArgs>(wmService_GetLookUpCompleted);
+                    wmService.GetLookUpAsync(inputInfo);
                 }
             }
             catch (System.Exception ex)
@@ -554,8 +554,8 @@ namespace WMMobileAndriodGUI
 
                 System.Threading.Thread th = new Thread(() =>
                 {
-                    wmService.GetNLLookUpAsync(inputInfo); 
                     wmService.GetNLLookUpCompleted += new EventHandler<GetNLLookUpCompletedEventArgs>(wmService_GetNLLookUpCompleted);
+                    wmService.GetNLLookUpAsync(inputInfo); 
                 });
 
                 th.Start();
@@ -728,8 +728,8 @@ namespace WMMobileAndriodGUI
                 // the call runs on a new thread.
                 if(progressDialog!=null && progressDialog.IsShowing)
                 {
-                    wmService.GetNLClaimIntemateMailDetailsAsync(inputInfo);
                     wmService.GetNLClaimIntemateMailDetailsCompleted += new EventHandler<GetNLClaimIntemateMailDetailsCompletedEventArgs>(wmService_GetNLClaimIntemateMailDetailsCompleted);
+                    wmService.GetNLClaimIntemateMailDetailsAsync(inputInfo);
                 }
                 else
                 {
@@ -737,8 +737,8 @@ namespace WMMobileAndriodGUI
 
                     System.Threading.Thread th = new Thread(() =>
                     {
-                        wmService.GetNLClaimIntemateMailDetailsAsync(inputInfo);
                         wmService.GetNLClaimIntemateMailDetailsCompleted += new EventHandler<GetNLClaimIntemateMailDetailsCompletedEventArgs>(wmService_GetNLClaimIntemateMailDetailsCompleted);
+                        wmService.GetNLClaimIntemateMailDetailsAsync(inputInfo);
                     });
 
                     th.Start();
@@ -880,8 +880,8 @@ namespace WMMobileAndriodGUI
 
                 if (progressDialog != null && progressDialog.IsShowing)
                 {
-                    wmService.GetNLClaimIntemateDetailsAsync(inputInfo);
                     wmService.GetNLClaimIntemateDetailsCompleted += new EventHandler<GetNLClaimIntemateDetailsCompletedEventArgs>(wmService_GetNLClaimIntemateDetailsCompleted);
+                    wmService.GetNLClaimIntemateDetailsAsync(inputInfo);
                 }
                 else
                 {
@@ -889,8 +889,8 @@ namespace WMMobileAndriodGUI
 
                     System.Threading.Thread th = new Thread(() =>
                     {
-                        wmService.GetNLClaimIntemateDetailsAsync(inputInfo);
                         wmService.GetNLClaimIntemateDetailsCompleted += new EventHandler<GetNLClaimIntemateDetailsCompletedEventArgs>(wmService_GetNLClaimIntemateDetailsCompleted);
+                        wmService.GetNLClaimIntemateDetailsAsync(inputInfo);
                     });
 
                     th.Start();

@@ -205,10 +205,10 @@ namespace WMMobileAndriodGUI
                 // on the input type form the wire contract.
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(lookUpInputInfo);
 
-                wmService.GetLookUpJsonAsync(jsonData);
-                // Attached right after the call is started, on this same client. The handler is
+                // Attached before the call is started, on this same client. The handler is
                 // the only thing that turns the service reply into the public event.
                 wmService.GetLookUpJsonCompleted += new EventHandler<GetLookUpJsonCompletedEventArgs>(wmService_GetLookUpJsonCompleted);
+                wmService.GetLookUpJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -256,8 +256,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(lookUpInputInfo);
 
-                wmService.GetNLLookUpJsonAsync(jsonData);
                 wmService.GetNLLookUpJsonCompleted += new EventHandler<GetNLLookUpJsonCompletedEventArgs>(wmService_GetNLLookUpJsonCompleted);
+                wmService.GetNLLookUpJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -298,8 +298,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(inputInfo);
 
-                wmService.GetSearchMutualFundInfoJsonAsync(jsonData);
                 wmService.GetSearchMutualFundInfoJsonCompleted += new EventHandler<GetSearchMutualFundInfoJsonCompletedEventArgs>(wmService_GetSearchMutualFundInfoJsonCompleted);
+                wmService.GetSearchMutualFundInfoJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -341,8 +341,8 @@ namespace WMMobileAndriodGUI
 
                 // The service operation is named GetHomeData, while the public event is named
                 // GetHomeJsonCompleted.
-                wmService.GetHomeDataJsonAsync(jsonData);
                 wmService.GetHomeDataJsonCompleted += new EventHandler<GetHomeDataJsonCompletedEventArgs>(wmService_GetHomeDataJsonCompleted);
+                wmService.GetHomeDataJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -383,8 +383,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetMFPortFolioValuationJsonAsync(jsonData);
                 wmService.GetMFPortFolioValuationJsonCompleted += new EventHandler<GetMFPortFolioValuationJsonCompletedEventArgs>(wmService_GetMFPortFolioValuationJsonCompleted);
+                wmService.GetMFPortFolioValuationJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -425,8 +425,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetFolioLedgerReportJsonAsync(jsonData);
                 wmService.GetFolioLedgerReportJsonCompleted += new EventHandler<GetFolioLedgerReportJsonCompletedEventArgs>(wmService_GetFolioLedgerReportJsonCompleted);
+                wmService.GetFolioLedgerReportJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -465,8 +465,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetFundSnapShotInfoJsonAsync(jsonData);
                 wmService.GetFundSnapShotInfoJsonCompleted += new EventHandler<GetFundSnapShotInfoJsonCompletedEventArgs>(wmService_GetFundSnapShotInfoJsonCompleted);
+                wmService.GetFundSnapShotInfoJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -505,8 +505,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetGainLossReportJsonAsync(jsonData);
                 wmService.GetGainLossReportJsonCompleted += new EventHandler<GetGainLossReportJsonCompletedEventArgs>(wmService_GetGainLossReportJsonCompleted);
+                wmService.GetGainLossReportJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -546,8 +546,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetAssetAllocationReportJsonAsync(jsonData);
                 wmService.GetAssetAllocationReportJsonCompleted += new EventHandler<GetAssetAllocationReportJsonCompletedEventArgs>(wmService_GetAssetAllocationReportJsonCompleted);
+                wmService.GetAssetAllocationReportJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -587,8 +587,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.shortLongTermGainsInputInfoJsonAsync(jsonData);
                 wmService.shortLongTermGainsInputInfoJsonCompleted += new EventHandler<shortLongTermGainsInputInfoJsonCompletedEventArgs>(wmService_shortLongTermGainsInputInfoJsonCompleted);
+                wmService.shortLongTermGainsInputInfoJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -627,8 +627,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetActiveSIPReportJsonAsync(jsonData);
                 wmService.GetActiveSIPReportJsonCompleted += new EventHandler<GetActiveSIPReportJsonCompletedEventArgs>(wmService_GetActiveSIPReportJsonCompleted);
+                wmService.GetActiveSIPReportJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -668,9 +668,9 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetFixedTermInvestDetailsJsonAsync(jsonData);
                 wmService.GetFixedTermInvestDetailsJsonCompleted +=
                     new EventHandler<GetFixedTermInvestDetailsJsonCompletedEventArgs>(wmService_GetFixedTermInvestDetailsCompleted);
+                wmService.GetFixedTermInvestDetailsJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -709,9 +709,9 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetBullionValuationDetailsJsonAsync(jsonData);
                 wmService.GetBullionValuationDetailsJsonCompleted +=
                     new EventHandler<GetBullionValuationDetailsJsonCompletedEventArgs>(wmService_GetBullionValuationDetailsJsonCompleted);
+                wmService.GetBullionValuationDetailsJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -750,9 +750,9 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetPPFTransactionDetailsJsonAsync(jsonData);
                 wmService.GetPPFTransactionDetailsJsonCompleted +=
                     new EventHandler<GetPPFTransactionDetailsJsonCompletedEventArgs>(wmService_GetPPFTransactionDetailsJsonCompleted);
+                wmService.GetPPFTransactionDetailsJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -793,8 +793,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetLIPortFolioValuationJsonAsync(jsonData);
                 wmService.GetLIPortFolioValuationJsonCompleted += new EventHandler<GetLIPortFolioValuationJsonCompletedEventArgs>(wmService_GetLifePortFolioJsonCompleted);
+                wmService.GetLIPortFolioValuationJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -834,8 +834,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetPolicyDetailsJsonAsync(jsonData);
                 wmService.GetPolicyDetailsJsonCompleted += new EventHandler<GetPolicyDetailsJsonCompletedEventArgs>(wmService_GetPolicyDetailsJsonCompleted);
+                wmService.GetPolicyDetailsJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -875,8 +875,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetNLPortFolioValuationJsonAsync(jsonData);
                 wmService.GetNLPortFolioValuationJsonCompleted += new EventHandler<GetNLPortFolioValuationJsonCompletedEventArgs>(wmService_GetNLPortFolioValuationJsonCompleted);
+                wmService.GetNLPortFolioValuationJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -916,8 +916,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetNLPolicyDetailsJsonAsync(jsonData);
                 wmService.GetNLPolicyDetailsJsonCompleted += new EventHandler<GetNLPolicyDetailsJsonCompletedEventArgs>(wmService_GetNLPolicyDetailsJsonCompleted);
+                wmService.GetNLPolicyDetailsJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -957,8 +957,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetNLPolicyMotorDetailsJsonAsync(jsonData);
                 wmService.GetNLPolicyMotorDetailsJsonCompleted += new EventHandler<GetNLPolicyMotorDetailsJsonCompletedEventArgs>(wmService_GetNLPolicyMotorDetailsJsonCompleted);
+                wmService.GetNLPolicyMotorDetailsJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -998,8 +998,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetEventListDataJsonAsync(jsonData);
                 wmService.GetEventListDataJsonCompleted += new EventHandler<GetEventListDataJsonCompletedEventArgs>(wmService_GetEventListJsonCompleted);
+                wmService.GetEventListDataJsonAsync(jsonData);
             }
             catch (Exception)
             {
@@ -1038,8 +1038,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetOutstandingEventListDataJsonAsync(jsonData);
                 wmService.GetOutstandingEventListDataJsonCompleted += new EventHandler<GetOutstandingEventListDataJsonCompletedEventArgs>(wmService_GetOutstandingEventListJsonCompleted);
+                wmService.GetOutstandingEventListDataJsonAsync(jsonData);
             }
             catch (Exception)
             {
@@ -1077,8 +1077,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetAppConfigSettingJsonAsync(jsonData);
                 wmService.GetAppConfigSettingJsonCompleted += new EventHandler<GetAppConfigSettingJsonCompletedEventArgs>(wmService_GetAppConfigSettingJsonCompleted);
+                wmService.GetAppConfigSettingJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -1118,8 +1118,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetBestMutualFundToBuyJsonAsync(jsonData);
                 wmService.GetBestMutualFundToBuyJsonCompleted += new EventHandler<GetBestMutualFundToBuyJsonCompletedEventArgs>(wmService_GetBestMutualFundToBuyJsonCompleted);
+                wmService.GetBestMutualFundToBuyJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -1158,8 +1158,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetEDocketDataJsonAsync(jsonData);
                 wmService.GetEDocketDataJsonCompleted += new EventHandler<GetEDocketDataJsonCompletedEventArgs>(wmService_GetEDocketDataJsonCompleted);
+                wmService.GetEDocketDataJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -1199,8 +1199,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.SaveServiceRequestJsonAsync(jsonData);
                 wmService.SaveServiceRequestJsonCompleted += new EventHandler<SaveServiceRequestJsonCompletedEventArgs>(wmService_SaveServiceRequestJsonCompleted);
+                wmService.SaveServiceRequestJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -1246,8 +1246,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetSIPDelayCalculatorDataJsonAsync(jsonData);
                 wmService.GetSIPDelayCalculatorDataJsonCompleted += new EventHandler<GetSIPDelayCalculatorDataJsonCompletedEventArgs>(wmService_GetSIPDelayCalculatorDataJsonCompleted);
+                wmService.GetSIPDelayCalculatorDataJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -1286,8 +1286,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetSIPPerformanceDataJsonAsync(jsonData);
                 wmService.GetSIPPerformanceDataJsonCompleted += new EventHandler<GetSIPPerformanceDataJsonCompletedEventArgs>(wmService_GetSIPPerformanceDataJsonCompleted);
+                wmService.GetSIPPerformanceDataJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -1326,8 +1326,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetSIPComparisonDataJsonAsync(jsonData);
                 wmService.GetSIPComparisonDataJsonCompleted += new EventHandler<GetSIPComparisonDataJsonCompletedEventArgs>(wmService_GetSIPComparisonDataJsonCompleted);
+                wmService.GetSIPComparisonDataJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -1366,8 +1366,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetGrowthCalculatorDataJsonAsync(jsonData);
                 wmService.GetGrowthCalculatorDataJsonCompleted += new EventHandler<GetGrowthCalculatorDataJsonCompletedEventArgs>(wmService_GetGrowthCalculatorDataJsonCompleted);
+                wmService.GetGrowthCalculatorDataJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -1408,8 +1408,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.SaveBSEOrderJsonAsync(jsonData);
                 wmService.SaveBSEOrderJsonCompleted += new EventHandler<SaveBSEOrderJsonCompletedEventArgs>(wmService_SaveConfirmOrderJsonCompleted);
+                wmService.SaveBSEOrderJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -1455,8 +1455,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetTrnPreferNSEBSEJsonAsync(jsonData);
                 wmService.GetTrnPreferNSEBSEJsonCompleted += new EventHandler<GetTrnPreferNSEBSEJsonCompletedEventArgs>(wmService_GetTrnPreferNSEBSEJsonCompleted);
+                wmService.GetTrnPreferNSEBSEJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -1496,8 +1496,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetBSEAccountDetailsJsonAsync(jsonData);
                 wmService.GetBSEAccountDetailsJsonCompleted += new EventHandler<GetBSEAccountDetailsJsonCompletedEventArgs>(wmService_GetAccountDataJsonCompleted);
+                wmService.GetBSEAccountDetailsJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -1538,8 +1538,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetBSEAMCCodeJsonAsync(jsonData);
                 wmService.GetBSEAMCCodeJsonCompleted += new EventHandler<GetBSEAMCCodeJsonCompletedEventArgs>(wmService_GetAMCCodeJsonCompleted);
+                wmService.GetBSEAMCCodeJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -1562,8 +1562,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetISINDetailsJsonAsync(jsonData);
                 wmService.GetISINDetailsJsonCompleted += new EventHandler<GetISINDetailsJsonCompletedEventArgs>(wmService_GetISINDetailsJsonCompleted);
+                wmService.GetISINDetailsJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -1623,8 +1623,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.SaveNSEOrderJsonAsync(jsonData);
                 wmService.SaveNSEOrderJsonCompleted += new EventHandler<SaveNSEOrderJsonCompletedEventArgs>(wmService_SaveNSEOrderJsonCompleted);
+                wmService.SaveNSEOrderJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -1671,8 +1671,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetNSEOrderDetailsJsonAsync(jsonData);
                 wmService.GetNSEOrderDetailsJsonCompleted += new EventHandler<GetNSEOrderDetailsJsonCompletedEventArgs>(wmService_GetNSEOrderDetailsJsonCompleted);
+                wmService.GetNSEOrderDetailsJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -1712,8 +1712,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetNSEMarketValueJsonAsync(jsonData);
                 wmService.GetNSEMarketValueJsonCompleted += new EventHandler<GetNSEMarketValueJsonCompletedEventArgs>(wmService_GetNSEMarketValueJsonCompleted);
+                wmService.GetNSEMarketValueJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -1752,8 +1752,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetBSEOrderDetailsJsonAsync(jsonData);
                 wmService.GetBSEOrderDetailsJsonCompleted += new EventHandler<GetBSEOrderDetailsJsonCompletedEventArgs>(wmService_GetOrderDetailDataJsonCompleted);
+                wmService.GetBSEOrderDetailsJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -1792,8 +1792,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetBSEPaymentURLJsonAsync(jsonData);
                 wmService.GetBSEPaymentURLJsonCompleted += new EventHandler<GetBSEPaymentURLJsonCompletedEventArgs>(wmService_GetBSEPaymentURLJsonCompleted);
+                wmService.GetBSEPaymentURLJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -1834,8 +1834,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetFolioDetailsJsonAsync(jsonData);
                 wmService.GetFolioDetailsJsonCompleted += new EventHandler<GetFolioDetailsJsonCompletedEventArgs>(wmService_GetFolioDetailsJsonCompleted);
+                wmService.GetFolioDetailsJsonAsync(jsonData);
 
             }
             catch (Exception)
@@ -1874,8 +1874,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetInsuranceSummaryJsonAsync(jsonData);
                 wmService.GetInsuranceSummaryJsonCompleted += new EventHandler<GetInsuranceSummaryJsonCompletedEventArgs>(wmService_GetInsuranceSummaryJsonCompleted);
+                wmService.GetInsuranceSummaryJsonAsync(jsonData);
             }
             catch (Exception)
             {
@@ -1913,8 +1913,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetPremiumCalendarJsonAsync(jsonData);
                 wmService.GetPremiumCalendarJsonCompleted += new EventHandler<GetPremiumCalendarJsonCompletedEventArgs>(wmService_GetPremiumCalendarJsonCompleted);
+                wmService.GetPremiumCalendarJsonAsync(jsonData);
             }
             catch (Exception)
             {
@@ -1952,8 +1952,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetPremiumDueJsonAsync(jsonData);
                 wmService.GetPremiumDueJsonCompleted += new EventHandler<GetPremiumDueJsonCompletedEventArgs>(wmService_GetPremiumDueJsonCompleted);
+                wmService.GetPremiumDueJsonAsync(jsonData);
             }
             catch (Exception)
             {
@@ -1990,8 +1990,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetExpectedCashFlowJsonAsync(jsonData);
                 wmService.GetExpectedCashFlowJsonCompleted += new EventHandler<GetExpectedCashFlowJsonCompletedEventArgs>(wmService_GetCashFlowJsonCompleted);
+                wmService.GetExpectedCashFlowJsonAsync(jsonData);
             }
             catch (Exception)
             {
@@ -2028,8 +2028,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetUlipPolicyDetailsJsonAsync(jsonData);
                 wmService.GetUlipPolicyDetailsJsonCompleted += new EventHandler<GetUlipPolicyDetailsJsonCompletedEventArgs>(wmService_GetUlipPolicyDetailsJsonCompleted);
+                wmService.GetUlipPolicyDetailsJsonAsync(jsonData);
             }
             catch (Exception)
             {
@@ -2067,8 +2067,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetTransactionSummaryJsonAsync(jsonData);
                 wmService.GetTransactionSummaryJsonCompleted += new EventHandler<GetTransactionSummaryJsonCompletedEventArgs>(wmService_GetTransactionSummaryJsonCompleted);
+                wmService.GetTransactionSummaryJsonAsync(jsonData);
             }
             catch (Exception)
             {
@@ -2107,8 +2107,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetAssetAllocationSummaryJsonAsync(jsonData);
                 wmService.GetAssetAllocationSummaryJsonCompleted += new EventHandler<GetAssetAllocationSummaryJsonCompletedEventArgs>(wmService_GetAssetAllocationSummaryJsonCompleted);
+                wmService.GetAssetAllocationSummaryJsonAsync(jsonData);
             }
             catch (Exception)
             {
@@ -2146,8 +2146,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetAssetAllocationDetailsJsonAsync(jsonData);
                 wmService.GetAssetAllocationDetailsJsonCompleted += new EventHandler<GetAssetAllocationDetailsJsonCompletedEventArgs>(wmService_GetAssetAllocationDetailsJsonCompleted);
+                wmService.GetAssetAllocationDetailsJsonAsync(jsonData);
             }
             catch (Exception)
             {
@@ -2186,8 +2186,8 @@ namespace WMMobileAndriodGUI
 
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(InputInfo);
 
-                wmService.GetIncrementalSIPCalculatorDataJsonAsync(jsonData);
                 wmService.GetIncrementalSIPCalculatorDataJsonCompleted += new EventHandler<GetIncrementalSIPCalculatorDataJsonCompletedEventArgs>(wmService_GetIncrementalSIPCalculatorDataJsonCompleted);
+                wmService.GetIncrementalSIPCalculatorDataJsonAsync(jsonData);
             }
             catch (Exception)
             {

@@ -127,10 +127,8 @@ namespace WMMobileAndriodGUI
                 {
 
 
-                    // The Completed handler is attached after the async call starts, so the order
-                    // relies on the callback not arriving before the subscription runs.
-                    wmService.GetLookUpAsync(lookUpInputInfo);
                     wmService.GetLookUpCompleted += new EventHandler<GetLookUpCompletedEventArgs>(wmService_GetLookUpCompleted);
+                    wmService.GetLookUpAsync(lookUpInputInfo);
 
                 }
             }
@@ -217,19 +215,19 @@ namespace WMMobileAndriodGUI
                     // than stacked, and the call is made on the current thread.
                     if (progressDialog != null && progressDialog.IsShowing)
                     {
-                        wmService.GetHomeDataAsync(homeInputInfo);
                         wmService.GetHomeCompleted += new EventHandler<GetHomeCompletedEventArgs>(wmService_GetHomeCompleted);
+                        wmService.GetHomeDataAsync(homeInputInfo);
                     }
                     else
                     {
                         this.progressDialog = global::Android.App.ProgressDialog.Show(this, "", "Please wait...", true);
                         // The async call is started on a worker thread so the just-shown dialog is
-                        // not blocked; the handler is attached after the call, as above.
+                        // not blocked; the handler is attached before the call, as above.
                         new System.Threading.Thread(new System.Threading.ThreadStart(
                     () =>
                     {
-                        wmService.GetHomeDataAsync(homeInputInfo);
                         wmService.GetHomeCompleted += new EventHandler<GetHomeCompletedEventArgs>(wmService_GetHomeCompleted);
+                        wmService.GetHomeDataAsync(homeInputInfo);
                     }
                     )).Start();
 

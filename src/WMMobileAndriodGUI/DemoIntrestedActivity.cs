@@ -100,10 +100,8 @@ namespace WMMobileAndriodGUI
 
                 demoRegistrationInputInfo.IFADetails = CommonValues.IFADetails;
 
-                wmService.DemoRegistrationAsync(demoRegistrationInputInfo);
-                // The Completed handler is attached after the async call starts, so this depends
-                // on the callback arriving later.
                 wmService.DemoRegistrationCompleted += new EventHandler<DemoRegistrationCompletedEventArgs>(wmService_ActiveDemoRegistrationCompleted);
+                wmService.DemoRegistrationAsync(demoRegistrationInputInfo);
             }
             catch (Java.Lang.Exception ex)
             {

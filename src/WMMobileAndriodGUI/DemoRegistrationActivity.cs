@@ -80,8 +80,8 @@ namespace WMMobileAndriodGUI
                     IFADetails= CommonValues.IFADetails
                 };
                
-                wmService.IsValidMyWealthOTPAsync(obj);
                 wmService.IsValidMyWealthOTPCompleted += new EventHandler<IsValidMyWealthOTPCompletedEventArgs>(wmService_IsValidMyWealthOTPCompleted);
+                wmService.IsValidMyWealthOTPAsync(obj);
             }
             catch (Java.Lang.Exception e)
             {
@@ -148,8 +148,8 @@ namespace WMMobileAndriodGUI
                     sendOTP = false,
                      IFADetails= CommonValues.IFADetails
                 };
-                wmService.DemoRegistrationAsync(obj);
                 wmService.DemoRegistrationCompleted += new EventHandler<DemoRegistrationCompletedEventArgs>(wmService_ActiveDemoRegistrationCompleted);
+                wmService.DemoRegistrationAsync(obj);
             }
             catch (Java.Lang.Exception e)
             {
@@ -195,8 +195,8 @@ namespace WMMobileAndriodGUI
                     sendOTP = true,
                      IFADetails= CommonValues.IFADetails
                 };
-                wmService.DemoRegistrationAsync(obj);
                 wmService.DemoRegistrationCompleted += new EventHandler<DemoRegistrationCompletedEventArgs>(wmService_DemoRegistrationCompleted);
+                wmService.DemoRegistrationAsync(obj);
             }
             catch (Java.Lang.Exception e)
             {

@@ -74,8 +74,8 @@ namespace WMMobileAndriodGUI
 
             new Thread(new ThreadStart(delegate
             {
-                wmservicesClient.ActivateUserAsync(CobjLoginReqInfo);
                 wmservicesClient.ActivateUserCompleted += new EventHandler<ActivateUserCompletedEventArgs>(wmservicesClient_ActivateUserCompleted);
+                wmservicesClient.ActivateUserAsync(CobjLoginReqInfo);
 
             })).Start();
         }

@@ -115,10 +115,8 @@ namespace WMMobileAndriodGUI
                 lookUpInputInfo.IFADetails = CommonValues.IFADetails;
                 WMDataServiceFactory wmDataService = new WMDataServiceFactory();
                 WMServicesClient wmService = wmDataService.GetWMDataService();
-                // The Completed handler is attached after the async call starts. It only fires if
-                // the reply comes back after the handler is attached.
-                wmService.GetLookUpAsync(lookUpInputInfo);
                 wmService.GetLookUpCompleted += new EventHandler<GetLookUpCompletedEventArgs>(wmService_GetLookUpCompleted);
+                wmService.GetLookUpAsync(lookUpInputInfo);
             }
             catch
             {

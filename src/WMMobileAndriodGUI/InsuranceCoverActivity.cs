@@ -105,8 +105,8 @@ namespace WMMobileAndriodGUI
                 // that.
                 new Thread(new ThreadStart(delegate
                 {
-                    wmService.GetInsuranceCoverAsync(insuranceCoverInputInfo);
                     wmService.GetInsuranceCoverCompleted += new EventHandler<GetInsuranceCoverCompletedEventArgs>(wmService_GetInsuranceCoverCompleted);
+                    wmService.GetInsuranceCoverAsync(insuranceCoverInputInfo);
                 })).Start();
                
             }

@@ -41,8 +41,8 @@ namespace WMMobileAndriodGUI
                 objLoginReqInfo.LoginType = "A";
                 objLoginReqInfo.Advisorflag = CommonValues.AdvisorFlag == "Corporate" ? CommonValues.AdvisorFlag : "MyWealth";
                 WMServicesClient wmservice = new WMDataServiceFactory().GetWMDataService();
-                wmservice.IsValidGroupJsonAsync(JsonConvert.SerializeObject(objLoginReqInfo));
                 wmservice.IsValidGroupJsonCompleted += wmService_IsValidGroupJsonCompleted;
+                wmservice.IsValidGroupJsonAsync(JsonConvert.SerializeObject(objLoginReqInfo));
             }
         }
 

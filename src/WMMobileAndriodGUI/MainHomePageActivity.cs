@@ -213,8 +213,8 @@ namespace WMMobileAndriodGUI
 
                 if (wmService != null)
                 {
-                    wmService.GetLookUpJsonAsync(json);
                     wmService.GetLookUpJsonCompleted += wmService_GetLookUpJsonCompleted;
+                    wmService.GetLookUpJsonAsync(json);
                 }
             }
             catch(Java.Lang.Exception ex)

@@ -132,8 +132,8 @@ namespace WMMobileAndriodGUI
                     WMDataServiceFactory commonFunctions = new WMDataServiceFactory();
                     WMServicesClient wmService = commonFunctions.GetWMDataService();
                     var SaveIntiateOrderJson = JsonConvert.SerializeObject(objBindBuyMutual);
-                    wmService.GetNSEValidateOPTAsync(objBindBuyMutual);
                     wmService.GetNSEValidateOPTCompleted += new EventHandler<GetNSEValidateOPTCompletedEventArgs>(this.wmService_GetNSEValidateOPTCompleted);
+                    wmService.GetNSEValidateOPTAsync(objBindBuyMutual);
 
                 }
                 catch (Exception ex)

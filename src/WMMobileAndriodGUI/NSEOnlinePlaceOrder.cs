@@ -142,10 +142,10 @@ namespace WMMobileAndriodGUI
                 wmService = objwm.GetWMDataService();
                 if (wmService != null)
                 {
-                    // The completion handler is attached after the async call starts, on a client
+                    // The completion handler is attached before the async call starts, on a client
                     // created for this request only.
-                    wmService.GetLookUpAsync(input);
                     wmService.GetLookUpCompleted += new EventHandler<GetLookUpCompletedEventArgs>(wmService_GetLookUpCompleted);
+                    wmService.GetLookUpAsync(input);
                 }
             }
             catch (Exception ex)
@@ -248,18 +248,18 @@ namespace WMMobileAndriodGUI
                     // worker thread.
                     if (progressDialog != null && progressDialog.IsShowing)
                     {
+                        wmService.GetNSEOrderDetailsJsonCompleted += new EventHandler<GetNSEOrderDetailsJsonCompletedEventArgs>(wmService_GetNSEOrderDetailsJsonCompleted);
                         wmService.GetNSEOrderDetailsJsonAsync(strOutput);
                         // Each call gets a fresh client from the factory, so one handler is
                         // attached per request.
-                        wmService.GetNSEOrderDetailsJsonCompleted += new EventHandler<GetNSEOrderDetailsJsonCompletedEventArgs>(wmService_GetNSEOrderDetailsJsonCompleted);
                     }
                     else
                     {
                         progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
                         new Thread(new ThreadStart(delegate
                         {
-                            wmService.GetNSEOrderDetailsJsonAsync(strOutput);
                             wmService.GetNSEOrderDetailsJsonCompleted += new EventHandler<GetNSEOrderDetailsJsonCompletedEventArgs>(wmService_GetNSEOrderDetailsJsonCompleted);
+                            wmService.GetNSEOrderDetailsJsonAsync(strOutput);
 
                         })).Start();
                     }

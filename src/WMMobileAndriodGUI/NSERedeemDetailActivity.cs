@@ -410,8 +410,8 @@ namespace WMMobileAndriodGUI
 
                 WMDataServiceFactory dataServiceFactory = new WMDataServiceFactory();
                 WMServicesClient wmService = dataServiceFactory.GetWMDataService();
-                wmService.GetNSEValidateOPTAsync(Input);
                 wmService.GetNSEValidateOPTCompleted += wmService_GetNSEValidateOPTCompleted;
+                wmService.GetNSEValidateOPTAsync(Input);
 
             }
             catch (System.Exception)

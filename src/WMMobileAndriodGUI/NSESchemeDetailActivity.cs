@@ -768,10 +768,9 @@ namespace WMMobileAndriodGUI
                 }               
                 NSEOrderInfo.IFADetails = CommonValues.IFADetails;
                 ret = JsonConvert.SerializeObject(NSEOrderInfo);
-                wmClient.GetNSEMinAmtJsonAsync(ret);
-                // The handler is attached after the async call starts and is never removed, since
-                // each call uses a fresh client.
+                // The handler is never removed, since each call uses a fresh client.
                 wmClient.GetNSEMinAmtJsonCompleted += new EventHandler<GetNSEMinAmtJsonCompletedEventArgs>(wmservicesClient_GetNSEMinAmtJsonCompleted);
+                wmClient.GetNSEMinAmtJsonAsync(ret);
 
             }
             catch (Java.Lang.Exception ex)

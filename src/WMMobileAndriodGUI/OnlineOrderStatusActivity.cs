@@ -166,8 +166,8 @@ namespace WMMobileAndriodGUI
                 wmService = wmDataService.GetWMDataService();
                 if (wmService != null)
                 {
-                    wmService.GetLookUpAsync(lookupData);
                     wmService.GetLookUpCompleted += new EventHandler<GetLookUpCompletedEventArgs>(wmService_GetLookUpCompleted);
+                    wmService.GetLookUpAsync(lookupData);
                 }
             }
             catch (Exception ex)
@@ -273,16 +273,16 @@ namespace WMMobileAndriodGUI
                     // is made directly; otherwise a new dialog and thread are started.
                     if (progressDialog != null && progressDialog.IsShowing)
                     {
-                        wmService.GetBSEOrderDetailsJsonAsync(strOutput);
                         wmService.GetBSEOrderDetailsJsonCompleted += new EventHandler<GetBSEOrderDetailsJsonCompletedEventArgs>(wmService_GetOrderDetailDataJsonCompleted);
+                        wmService.GetBSEOrderDetailsJsonAsync(strOutput);
                     }
                     else
                     {
                         progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
                         new Thread(new ThreadStart(delegate
                         {
-                            wmService.GetBSEOrderDetailsJsonAsync(strOutput);
                             wmService.GetBSEOrderDetailsJsonCompleted += new EventHandler<GetBSEOrderDetailsJsonCompletedEventArgs>(wmService_GetOrderDetailDataJsonCompleted);
+                            wmService.GetBSEOrderDetailsJsonAsync(strOutput);
 
                         })).Start();
                     }
@@ -575,8 +575,8 @@ namespace WMMobileAndriodGUI
                     strOutput = JsonConvert.SerializeObject(inputInfo);
                     if (wmService != null)
                     {
-                        wmService.GetBSEPaymentURLJsonAsync(strOutput);
                         wmService.GetBSEPaymentURLJsonCompleted += new EventHandler<GetBSEPaymentURLJsonCompletedEventArgs>(wmService_GetBSEPaymentURLJsonCompleted);
+                        wmService.GetBSEPaymentURLJsonAsync(strOutput);
                     }
                 }
                 catch (Java.Lang.Exception ex)

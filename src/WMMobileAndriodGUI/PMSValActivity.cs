@@ -227,10 +227,10 @@ namespace WMMobileAndriodGUI
                 new Thread(new ThreadStart(delegate
                 {
                     strOutput = JsonConvert.SerializeObject(PMSValInputInfo);
+                    wmService.GetPMSValJsonCompleted += wmservicesClient_GetPMSValJsonCompleted;
                     wmService.GetPMSValJsonAsync(strOutput);
                     // The completion handler is subscribed after the async call starts, and again
                     // on every fetch, since each call builds its own client.
-                    wmService.GetPMSValJsonCompleted += wmservicesClient_GetPMSValJsonCompleted;
                 })).Start();
             }
             catch (Java.Lang.Exception e)

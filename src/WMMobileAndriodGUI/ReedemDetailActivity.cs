@@ -250,8 +250,8 @@ namespace WMMobileAndriodGUI
                 strData = JsonConvert.SerializeObject(objFundClassInputParam);
                 // The async call is started before the completion handler is attached. A
                 // completion raised before the += line would not reach this handler.
-                client.GetFundFolioDetailsJsonAsync(strData);
                 client.GetFundFolioDetailsJsonCompleted += wmService_GetFundFolioDetailsJsonCompleted;
+                client.GetFundFolioDetailsJsonAsync(strData);
 
             }
             catch (System.Exception ex)

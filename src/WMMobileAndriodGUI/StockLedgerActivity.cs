@@ -172,16 +172,16 @@ namespace WMMobileAndriodGUI
 				// call moves to a worker thread.
 				if (progressDialog != null && progressDialog.IsShowing)
 				{
-					wmService.GetStockLedgerJsonAsync(strOutput);
 					wmService.GetStockLedgerJsonCompleted +=new EventHandler<GetStockLedgerJsonCompletedEventArgs>(wmService_GetStockLedgerCompleted);
+					wmService.GetStockLedgerJsonAsync(strOutput);
 				}
 				else
 				{
 					progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
 					new Thread(new ThreadStart(delegate
 					{
-						wmService.GetStockLedgerJsonAsync(strOutput);
 						wmService.GetStockLedgerJsonCompleted += new EventHandler<GetStockLedgerJsonCompletedEventArgs>(wmService_GetStockLedgerCompleted);
+						wmService.GetStockLedgerJsonAsync(strOutput);
 					})).Start();
 				}
 			} catch (Java.Lang.Exception exception) {

@@ -118,8 +118,8 @@ namespace WMMobileAndriodGUI
 
                 //Serialize and call service method
                 strOutput = JsonConvert.SerializeObject(lookUpInputInfo);
-                wmService.GetLookUpJsonAsync(strOutput);
                 wmService.GetLookUpJsonCompleted += wmService_GetLookUpMemberCompleted;
+                wmService.GetLookUpJsonAsync(strOutput);
             }
             catch (Java.Lang.Exception ex)
             {
@@ -201,8 +201,8 @@ namespace WMMobileAndriodGUI
                 strOutput = JsonConvert.SerializeObject(stockPortfolioValInputInfo);
                 if (progressDialog != null && progressDialog.IsShowing)
                 {
-                    wmService.GetStockPortfolioDetailsJsonAsync(strOutput);
                     wmService.GetStockPortfolioDetailsJsonCompleted += wmService_GetStockPortFolioCompleted;
+                    wmService.GetStockPortfolioDetailsJsonAsync(strOutput);
 
                 }
                 else
@@ -211,8 +211,8 @@ namespace WMMobileAndriodGUI
                     progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
                     new System.Threading.Thread(new ThreadStart(delegate
                     {
-                        wmService.GetStockPortfolioDetailsJsonAsync(strOutput);
                         wmService.GetStockPortfolioDetailsJsonCompleted += wmService_GetStockPortFolioCompleted;
+                        wmService.GetStockPortfolioDetailsJsonAsync(strOutput);
 
                     })).Start();
                 }

@@ -80,10 +80,10 @@ namespace WMMobileAndriodGUI
             progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
             new Thread(new ThreadStart(() =>
             {
-                // The Completed handler is attached after the async call starts, and each
+                // The Completed handler is attached before the async call starts, and each
                 // activation attaches it to a new client.
-                wmservicesClient.ActivateUserJsonAsync(strOutput);
                 wmservicesClient.ActivateUserJsonCompleted += wmservicesClient_ActivateUserJsonCompleted;
+                wmservicesClient.ActivateUserJsonAsync(strOutput);
             })).Start();
         }
         /// <summary>

@@ -49,8 +49,8 @@ namespace WMMobileAndriodGUI
             string json = JsonConvert.SerializeObject(loginReqInfo);
             progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
             WMServicesClient wmService = new WMDataServiceFactory().GetWMDataService();
-            wmService.AuthenticateUserJsonAsync(json);
             wmService.AuthenticateUserJsonCompleted += wmService_AuthenticateUserJsonCompleted;
+            wmService.AuthenticateUserJsonAsync(json);
         }
 
         private void wmService_AuthenticateUserJsonCompleted(object sender, AuthenticateUserJsonCompletedEventArgs e)
@@ -159,8 +159,8 @@ namespace WMMobileAndriodGUI
             WMServicesClient wmService = new WMDataServiceFactory().GetWMDataService(this);
             if (wmService != null)
             {
-                wmService.GetLookUpJsonAsync(JsonConvert.SerializeObject(objmob));
                 wmService.GetLookUpJsonCompleted += wmService_GetLookUpJsonCompleted;
+                wmService.GetLookUpJsonAsync(JsonConvert.SerializeObject(objmob));
             }
         }
 
