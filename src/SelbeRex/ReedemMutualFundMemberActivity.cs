@@ -206,8 +206,8 @@ namespace SelbeRex
                     progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
                     new System.Threading.Thread(new System.Threading.ThreadStart(delegate
                     {
-                        wmService.GetTrnPreferNSEBSEJsonAsync(strOutput);
                         wmService.GetTrnPreferNSEBSEJsonCompleted += wmService_GetTrnPreferNSEBSEJsonCompleted;
+                        wmService.GetTrnPreferNSEBSEJsonAsync(strOutput);
 
                     })).Start();
                 }
@@ -298,8 +298,8 @@ namespace SelbeRex
                 wmService = wmDataService.GetWMDataService();
                 if (wmService != null)
                 {
-                    wmService.GetLookUpAsync(lookUpInput);
                     wmService.GetLookUpCompleted += wmService_GetLookUpCompleted;
+                    wmService.GetLookUpAsync(lookUpInput);
                 }
             }
             catch (Exception ex)
@@ -379,16 +379,16 @@ namespace SelbeRex
                     // call is made on the current thread. A second dialog would cover the first.
                     if (progressDialog != null && progressDialog.IsShowing)
                     {
-                        wmService.GetBSEAccountDetailsJsonAsync(strOutput);
                         wmService.GetBSEAccountDetailsJsonCompleted += wmService_GetAccountDataJsonCompleted;
+                        wmService.GetBSEAccountDetailsJsonAsync(strOutput);
                     }
                     else
                     {
                         progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
                         new System.Threading.Thread(new System.Threading.ThreadStart(delegate
                         {
-                            wmService.GetBSEAccountDetailsJsonAsync(strOutput);
                             wmService.GetBSEAccountDetailsJsonCompleted += wmService_GetAccountDataJsonCompleted;
+                            wmService.GetBSEAccountDetailsJsonAsync(strOutput);
 
                         })).Start();
                     }

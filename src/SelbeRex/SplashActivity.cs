@@ -130,8 +130,8 @@ namespace SelbeRex
                         }
                         json = Newtonsoft.Json.JsonConvert.SerializeObject(objLoginReqInfo);
 
-                        wmservice.IsValidGroupJsonAsync(json);
                         wmservice.IsValidGroupJsonCompleted += wmService_IsValidGroupJsonCompleted;
+                        wmservice.IsValidGroupJsonAsync(json);
                     }
                 }
                 else
@@ -383,8 +383,8 @@ namespace SelbeRex
                             objLoginReqInfo.Modiondate = Convert.ToDateTime(lastmodiondate);
                             json = Newtonsoft.Json.JsonConvert.SerializeObject(objLoginReqInfo);
 
-                            wmservice.ActivateUserJsonAsync(json);
                             wmservice.ActivateUserJsonCompleted += wmService_ActivateUserJsonCompleted;
+                            wmservice.ActivateUserJsonAsync(json);
                         }
                         // A stored date of DateTime.MinValue also requests the full payload. The
                         // server ModiOn is saved first, so the next launch can take the unchanged
@@ -406,8 +406,8 @@ namespace SelbeRex
                             objLoginReqInfo.Themetype = themeID;
                             objLoginReqInfo.Modiondate = Convert.ToDateTime(lastmodiondate);
                             json = Newtonsoft.Json.JsonConvert.SerializeObject(objLoginReqInfo);
-                            wmservice.ActivateUserJsonAsync(json);
                             wmservice.ActivateUserJsonCompleted += wmService_ActivateUserJsonCompleted;
+                            wmservice.ActivateUserJsonAsync(json);
                         }
                         else if (grpmodionDT.ToString().Trim() == lastmodiondate1.ToString().Trim())
                         {
@@ -764,8 +764,8 @@ namespace SelbeRex
                                 RunOnUiThread(() =>
                                              progressDialog = ProgressDialog.Show(this, "", "Downloading theme and configuring home page.please wait.", true)
                                              );
-                                wmservice.ActivateUserJsonAsync(json);
                                 wmservice.ActivateUserJsonCompleted += wmService_ActivateUserJsonCompleted;
+                                wmservice.ActivateUserJsonAsync(json);
                             }
                             else
                             {
@@ -784,8 +784,8 @@ namespace SelbeRex
 
                                 objLoginReqInfo.Modiondate = Convert.ToDateTime(lastmodiondate);
                                 json = Newtonsoft.Json.JsonConvert.SerializeObject(objLoginReqInfo);
-                                wmservice.ActivateUserJsonAsync(json);
                                 wmservice.ActivateUserJsonCompleted += wmService_ActivateUserJsonCompleted;
+                                wmservice.ActivateUserJsonAsync(json);
                             }
 
 
@@ -1262,8 +1262,8 @@ namespace SelbeRex
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(objmob);
                 if (wmService != null)
                 {
-                    wmService.GetValidateOnBoardingJSONAsync(jsonData);
                     wmService.GetValidateOnBoardingJSONCompleted += wmService_GetValidateOnBoardingJSONCompleted;
+                    wmService.GetValidateOnBoardingJSONAsync(jsonData);
                 }
             }
             catch (Java.Lang.Exception ex)
@@ -1376,8 +1376,8 @@ namespace SelbeRex
                 jsonData = Newtonsoft.Json.JsonConvert.SerializeObject(objmob);
                 if (wmService != null)
                 {
-                    wmService.GetLookUpJsonAsync(jsonData);
                     wmService.GetLookUpJsonCompleted += wmService_GetLookUpJsonCompleted;
+                    wmService.GetLookUpJsonAsync(jsonData);
                 }
             }
             catch (Java.Lang.Exception ex)

@@ -428,7 +428,7 @@ namespace WMMobileAndriodGUI
                             oInfo.IFADetails = CommonValues.IFADetails;
                             oInfo.BSESIPOrderData = oBSESIPInfo1;
                             XMLData = JsonConvert.SerializeObject(oInfo);
-                            // The call is asynchronous, and the handler is attached right after
+                            // The call is asynchronous, and the handler is attached right before
                             // it. The result arrives later through the completed event, where the
                             // progress dialog is closed.
                             wmService.SaveBSESIPOrderJsonCompleted += new EventHandler<SaveBSESIPOrderJsonCompletedEventArgs>(wmService_SaveBSESIPOrderJsonCompleted);

@@ -173,10 +173,10 @@ namespace WMMobileAndriodGUI
                 homeInputInfo.IFADetails = CommonValues.IFADetails;
                 WMDataServiceFactory wmDataService = new WMDataServiceFactory();
                 WMServicesClient wmService = wmDataService.GetWMDataService();
+                wmService.GetHomeCompleted += new EventHandler<GetHomeCompletedEventArgs>(wmService_GetHomeCompleted);
                 wmService.GetHomeDataAsync(homeInputInfo);
                 // A new service client is made for each call, so each handler hangs on its own
                 // client and repeat calls don't pile up handlers on one object.
-                wmService.GetHomeCompleted += new EventHandler<GetHomeCompletedEventArgs>(wmService_GetHomeCompleted);
             }
             catch (Java.Lang.Exception exception) { throw exception; }
         }

@@ -100,9 +100,7 @@ namespace WMMobileAndriodGUI
                 wmService = wmDataService.GetWMDataService();
 
                 progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
-                // The async call and the handler attachment run on a worker thread. The handler is
-                // attached only after the call starts, so it only fires if the reply comes after
-                // that.
+                // The async call and the handler attachment run on a worker thread.
                 new Thread(new ThreadStart(delegate
                 {
                     wmService.GetInsuranceCoverCompleted += new EventHandler<GetInsuranceCoverCompletedEventArgs>(wmService_GetInsuranceCoverCompleted);

@@ -229,7 +229,7 @@ namespace WMMobileAndriodGUI
                     strOutput = JsonConvert.SerializeObject(PMSValInputInfo);
                     wmService.GetPMSValJsonCompleted += wmservicesClient_GetPMSValJsonCompleted;
                     wmService.GetPMSValJsonAsync(strOutput);
-                    // The completion handler is subscribed after the async call starts, and again
+                    // The completion handler is subscribed before the async call starts, and again
                     // on every fetch, since each call builds its own client.
                 })).Start();
             }

@@ -248,8 +248,6 @@ namespace WMMobileAndriodGUI
                 WMDataServiceFactory serviceFactory = new WMDataServiceFactory();
                 WMServicesClient client = serviceFactory.GetWMDataService();
                 strData = JsonConvert.SerializeObject(objFundClassInputParam);
-                // The async call is started before the completion handler is attached. A
-                // completion raised before the += line would not reach this handler.
                 client.GetFundFolioDetailsJsonCompleted += wmService_GetFundFolioDetailsJsonCompleted;
                 client.GetFundFolioDetailsJsonAsync(strData);
 

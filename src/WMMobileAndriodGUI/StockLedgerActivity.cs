@@ -92,10 +92,10 @@ namespace WMMobileAndriodGUI
 				wmDataService = new WMDataServiceFactory ();
 				WMServicesClient wmService = wmDataService.GetWMDataService ();
 				strOutput = Newtonsoft.Json.JsonConvert.SerializeObject (reqInputInfo);
-				wmService.GetLookUpJsonAsync (strOutput);
-				// The completion handler is attached right after the request is sent, and each
+				// The completion handler is attached right before the request is sent, and each
 				// call creates a new client.
 				wmService.GetLookUpJsonCompleted += new EventHandler<GetLookUpJsonCompletedEventArgs>(wmService_GetLookUpStockLedgerCompleted);
+				wmService.GetLookUpJsonAsync (strOutput);
 			} catch (Java.Lang.Exception exception) {
 				throw exception;
 			}

@@ -118,8 +118,8 @@ namespace WMMobileAndriodGUI.Activities.Insurance
                 wmService = wmDataService.GetWMDataService();
                 if (wmService != null)
                 {
-                    wmService.GetLookUpAsync(lookUpInputInfo);
                     wmService.GetLookUpCompleted += new EventHandler<GetLookUpCompletedEventArgs>(wmService_GetClaimLookUpCompleted);
+                    wmService.GetLookUpAsync(lookUpInputInfo);
                 }
             }
             catch (Exception)
@@ -194,8 +194,8 @@ namespace WMMobileAndriodGUI.Activities.Insurance
                 wmService = wmDataService.GetWMDataService();
                 if (wmService != null)
                 {
-                    wmService.GetLookUpAsync(lookUpInputInfo);
                     wmService.GetLookUpCompleted += new EventHandler<GetLookUpCompletedEventArgs>(wmService_GetLookUpCompleted);
+                    wmService.GetLookUpAsync(lookUpInputInfo);
                 }
             }
             catch (Exception)
@@ -399,8 +399,8 @@ namespace WMMobileAndriodGUI.Activities.Insurance
                 WMServicesClient wmService = wmDataService.GetWMDataService();
                 // No null check on wmService here, unlike the other callers. A null client throws
                 // and reaches the catch block.
-                wmService.GetNLLookUpAsync(lookUpInputInfo1);
                 wmService.GetNLLookUpCompleted += new EventHandler<GetNLLookUpCompletedEventArgs>(wmService_GetNLLookUpCompleted);
+                wmService.GetNLLookUpAsync(lookUpInputInfo1);
             }
             catch (Exception)
             {
@@ -536,16 +536,16 @@ namespace WMMobileAndriodGUI.Activities.Insurance
                 // Otherwise a new dialog is shown and the call starts on a fresh thread.
                 if (progressDialog != null && progressDialog.IsShowing)
                 {
-                    wmService.GetNLClaimIntemateMailDetailsAsync(inputInfo);
                     wmService.GetNLClaimIntemateMailDetailsCompleted += new EventHandler<GetNLClaimIntemateMailDetailsCompletedEventArgs>(wmService_GetNLClaimIntemateMailDetailsCompleted);
+                    wmService.GetNLClaimIntemateMailDetailsAsync(inputInfo);
                 }
                 else
                 {
                     progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
                     new Thread(new ThreadStart(delegate
                     {
-                        wmService.GetNLClaimIntemateMailDetailsAsync(inputInfo);
                         wmService.GetNLClaimIntemateMailDetailsCompleted += new EventHandler<GetNLClaimIntemateMailDetailsCompletedEventArgs>(wmService_GetNLClaimIntemateMailDetailsCompleted);
+                        wmService.GetNLClaimIntemateMailDetailsAsync(inputInfo);
                     })).Start();
                 }
 
@@ -658,8 +658,8 @@ namespace WMMobileAndriodGUI.Activities.Insurance
                 wmService = wmDataService.GetWMDataService();
                 if (progressDialog != null && progressDialog.IsShowing)
                 {
-                    wmService.GetNLClaimIntemateDetailsAsync(inputInfo);
                     wmService.GetNLClaimIntemateDetailsCompleted += new EventHandler<GetNLClaimIntemateDetailsCompletedEventArgs>(wmService_GetNLClaimIntemateDetailsCompleted);
+                    wmService.GetNLClaimIntemateDetailsAsync(inputInfo);
                 }
                 else
                 {
@@ -668,8 +668,8 @@ namespace WMMobileAndriodGUI.Activities.Insurance
                         progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
                         new Thread(new ThreadStart(delegate
                         {
-                            wmService.GetNLClaimIntemateDetailsAsync(inputInfo);
                             wmService.GetNLClaimIntemateDetailsCompleted += new EventHandler<GetNLClaimIntemateDetailsCompletedEventArgs>(wmService_GetNLClaimIntemateDetailsCompleted);
+                            wmService.GetNLClaimIntemateDetailsAsync(inputInfo);
                         })).Start();
                     });
                 }
