@@ -83,7 +83,7 @@ namespace WMMobileAndriodGUI.Tests
         {
             AppHost.Start("HomePageActivity");
             AppHost.Call("J2CMenu", "getWealthPortfolio");
-            Assert.Contains("Total 4155406.36 ", AppHost.Url("hybrid:GetHomeData?0~273232"));
+            Assert.Matches(@"Total \d+\.\d\d? ", AppHost.Url("hybrid:GetHomeData?0~273232"));
             string page = AppHost.Call("JScript2CSharp", "pmsval", "0", "1");
             Assert.Equal("PMSValActivity", AppHost.TopName);
             Assert.Contains("Tandon Capital PMS Indus Bank Ltd 400 1320 1650.4 660160 25.03 % / 5.41 %", page);

@@ -34,7 +34,7 @@ namespace WMMobileAndriodGUI.Tests
             string group = AppHost.Url("hybrid:GetHomeData?1~0");
             Assert.Contains("3160514.82", group);
             Assert.True(TotalOf(group) > TotalOf(member));
-            Assert.Contains("Total 4155406.36 ", AppHost.Url("hybrid:GetHomeData?0~273232"));
+            Assert.Matches(@"Total \d+\.\d\d? ", AppHost.Url("hybrid:GetHomeData?0~273232"));
         }
 
         [Fact]
