@@ -160,6 +160,26 @@ namespace WMMobileAndriodGUI.Tests
         }
 
         [Fact]
+        public void ClaimFormShowsThePlanAndMemberNamesAsTheyAre()
+        {
+            string name = Store.NameOf(273233);
+            try
+            {
+                Store.Locked(() => Store.MemberOf(273233).Name = "Arjun Mehta <Minor>");
+                AppHost.Start("HomePageActivity");
+                AppHost.Call("J2CMenu", "getnonlifeportfolio");
+                AppHost.Call("JScript2CSharp", "GetPolicyDetails", "6503", "273233", "S", "I", "Health Shield Individual");
+                string page = AppHost.Call("JScript2CSharp", "claimintemate", "6503~S~I", "Health Shield <Individual>", "KHI-IN-330917");
+                Assert.Equal("NLClaimIntemateActivity", AppHost.TopName);
+                Assert.Contains("Health Shield <Individual> Claimant --- Select Claimant --- Arjun Mehta <Minor>", page);
+            }
+            finally
+            {
+                Store.Locked(() => Store.MemberOf(273233).Name = name);
+            }
+        }
+
+        [Fact]
         public void ClaimFromTheFloaterPolicyOffersItsMembers()
         {
             AppHost.Start("HomePageActivity");

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Threading;
 using System.Web;
@@ -53,9 +54,9 @@ namespace WMMobileAndriodGUI.Activities.Insurance
             // Resets the selected claimant to "0" before the first render, so OnPageFinished seeds
             // the form with no member chosen rather than one left from an earlier visit.
             CommonValues.ClaimMembID = "0";
-            policyDetailsModel.Plan = CommonValues.NLClaimPolicyName;
-            policyDetailsModel.EmailID = configdata.ReadEmailID();
-            policyDetailsModel.NLCLaimPolicyNo = CommonValues.NLClaimPolicyNo;
+            policyDetailsModel.Plan = WebUtility.HtmlEncode(CommonValues.NLClaimPolicyName);
+            policyDetailsModel.EmailID = WebUtility.HtmlEncode(configdata.ReadEmailID());
+            policyDetailsModel.NLCLaimPolicyNo = WebUtility.HtmlEncode(CommonValues.NLClaimPolicyNo);
             SetContentView(Resource.Layout.PolicyDetails);
 
             WebView localWebView = FindViewById<WebView>(Resource.Id.webView);
@@ -142,7 +143,7 @@ namespace WMMobileAndriodGUI.Activities.Insurance
                 if (e.Result.LookUpResult == null)
                     policyDetailsModel.PoliMembData = new List<PolicyBasicInfo>();
                 else
-                    policyDetailsModel.PoliMembData = new List<PolicyBasicInfo>(CommonValues.LookUpNLMemberResult);
+                    policyDetailsModel.PoliMembData = CommonValues.LookUpNLMemberResult.Select(m => new PolicyBasicInfo { MemberID = m.MemberID, MemberName = WebUtility.HtmlEncode(m.MemberName) }).ToList();
                 RunOnUiThread(() => progressDialog.Hide());
                 progressDialog.Dismiss();
                 clientDropDown = new NLClaimIntimate();
@@ -216,7 +217,7 @@ namespace WMMobileAndriodGUI.Activities.Insurance
                 if (e.Result.LookUpResult == null)
                     policyDetailsModel.PoliMembData = new List<PolicyBasicInfo>();
                 else if(CommonValues.LookUpNLMemberResult!=null)
-                    policyDetailsModel.PoliMembData = new List<PolicyBasicInfo>(CommonValues.LookUpNLMemberResult);
+                    policyDetailsModel.PoliMembData = CommonValues.LookUpNLMemberResult.Select(m => new PolicyBasicInfo { MemberID = m.MemberID, MemberName = WebUtility.HtmlEncode(m.MemberName) }).ToList();
                 // Runs only after the member list is set, so the page rendered at the end of the
                 // chain includes the members.
                 GetNLTPAList();
@@ -283,7 +284,7 @@ namespace WMMobileAndriodGUI.Activities.Insurance
                     // and ends in the alert.
                     details = lknresult.LookUpResult[0].LookUpID;
                     var TPAEmail = details.Split('~');
-                    policyDetailsModel.TPAEmail = TPAEmail[2];
+                    policyDetailsModel.TPAEmail = WebUtility.HtmlEncode(TPAEmail[2]);
                     policyDetailsModel.TPAid = TPAEmail[0];
                     // An empty id field maps to 0, because Convert.ToInt32 would throw on "".
                     if (TPAEmail[0] != "")
@@ -423,7 +424,7 @@ namespace WMMobileAndriodGUI.Activities.Insurance
                 }
                 else
                 {
-                    policyDetailsModel.PoliTPADetailsData = new List<LookUpItemInfo>(lknresult.LookUpResult);
+                    policyDetailsModel.PoliTPADetailsData = lknresult.LookUpResult.Select(t => new LookUpItemInfo { LookUpID = WebUtility.HtmlEncode(t.LookUpID), LookUpDescription = WebUtility.HtmlEncode(t.LookUpDescription) }).ToList();
                 }
                 // Uses CommonValues.NLClaimPolicyNo, which PolicyChange sets from the page. At
                 // startup it is the value carried in from the previous screen.
@@ -486,7 +487,7 @@ namespace WMMobileAndriodGUI.Activities.Insurance
                 {
                     // The administrator's address comes from the description of the first row. Any
                     // further rows are ignored.
-                    var email = lknresult.LookUpResult[0].LookUpDescription;
+                    var email = WebUtility.HtmlEncode(lknresult.LookUpResult[0].LookUpDescription);
                     policyDetailsModel.TPAEmail = email;
                 }
 
