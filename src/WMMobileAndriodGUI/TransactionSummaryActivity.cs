@@ -259,10 +259,10 @@ namespace WMMobileAndriodGUI
 
                         output.TransactionType = item.TransactionType;
                         output.Units = item.Units;
-                        output.SchemeName = item.SchemeName;
+                        output.SchemeName = WebUtility.HtmlEncode(item.SchemeName);
                         output.Amount = item.Amount;
                         output.FolioNo = item.FolioNo;
-                        output.InvesterName = item.InvesterName;
+                        output.InvesterName = WebUtility.HtmlEncode(item.InvesterName);
                         output.FolioNo = item.FolioNo;
                         output.Holding = item.Holding;
                         output.TranID = item.TranID;

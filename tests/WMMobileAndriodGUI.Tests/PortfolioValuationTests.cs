@@ -1,6 +1,7 @@
 using System.Globalization;
 using System.Text.RegularExpressions;
 using Android.App;
+using WMServices.StandIn;
 using Xunit;
 
 namespace WMMobileAndriodGUI.Tests
@@ -135,6 +136,24 @@ namespace WMMobileAndriodGUI.Tests
             string page = AppHost.Url("hybrid:GetTransactionSummary?0~273233~0~2024 - 2025~1~0~1~1");
             Assert.Contains("07/04/2024 SIP 68.9610 2000.00", page);
             Assert.DoesNotContain("Rajesh Mehta (", page);
+        }
+
+        [Fact]
+        public void TransactionSummaryShowsSchemeAndInvestorNamesAsTheyAre()
+        {
+            string member = Store.MemberOf(273233).Name, fund = Store.FundOf(501).Name;
+            try
+            {
+                Store.Locked(() => { Store.MemberOf(273233).Name = "Arjun Mehta <Minor>"; Store.FundOf(501).Name = "Vindhya Small Cap Fund <Direct> - Growth"; return 0; });
+                OpenValuation();
+                AppHost.Call("JScript2CSharp", "transactionsummary", "0", "1", "0");
+                string page = AppHost.Url("hybrid:GetTransactionSummary?0~273233~0~2024 - 2025~1~0~1~1");
+                Assert.Contains("Arjun Mehta <Minor> ( Single ) Vindhya Small Cap Fund <Direct> - Growth - 9100456/77", page);
+            }
+            finally
+            {
+                Store.Locked(() => { Store.MemberOf(273233).Name = member; Store.FundOf(501).Name = fund; return 0; });
+            }
         }
 
         [Fact]
