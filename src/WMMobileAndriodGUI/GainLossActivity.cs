@@ -254,6 +254,7 @@ namespace WMMobileAndriodGUI
                 else
                 {
                     gainLossModel.GainLossResult = new List<GainLossInfo>(gOutput.GainLossResult);
+                    foreach (var w in gainLossModel.GainLossResult) { w.FundName = WebUtility.HtmlEncode(w.FundName); w.Investor = WebUtility.HtmlEncode(w.Investor); }
                     CommonValues.DataCount = gainLossModel.GainLossResult.Count();
                     // Only rows with FoliID > 0 count as folios, so the row count in DataCount can
                     // exceed the folio count.
@@ -318,6 +319,7 @@ namespace WMMobileAndriodGUI
                 else
                 {
                     gainLossModel.GainLossResult = new List<GainLossInfo>(gOutput.GainLossResult);
+                    foreach (var w in gainLossModel.GainLossResult) { w.FundName = WebUtility.HtmlEncode(w.FundName); w.Investor = WebUtility.HtmlEncode(w.Investor); }
                     CommonValues.DataCount = gainLossModel.GainLossResult.Count();
                     noOfFolios = gainLossModel.GainLossResult.Count(obj => obj.FoliID > 0);
                     gainFolios = gainLossModel.GainLossResult.Count(obj => obj.FoliID > 0 && obj.NettGainLoss > 0);

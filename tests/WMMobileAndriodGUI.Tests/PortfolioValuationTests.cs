@@ -85,6 +85,24 @@ namespace WMMobileAndriodGUI.Tests
         }
 
         [Fact]
+        public void GainLossShowsNamesAsTheyAreAndItsPopupTakesAnApostrophe()
+        {
+            string member = Store.MemberOf(273233).Name, fund = Store.FundOf(502).Name;
+            try
+            {
+                Store.Locked(() => { Store.MemberOf(273233).Name = "Arjun Mehta <Minor>"; Store.FundOf(502).Name = "Vindhya Children's Index Fund"; return 0; });
+                OpenValuation();
+                Assert.Contains("Arjun Mehta <Minor> Vindhya Small Cap Fund - Growth 30699.64 Vindhya Children's Index Fund 11495.48", AppHost.Call("JScript2CSharp", "gainloss", "0", "1", "0"));
+                string html = System.Net.WebUtility.HtmlDecode(AndroidHost.Run(() => AndroidHost.PageHtml(AndroidHost.FindWebView(AndroidHost.Top))));
+                Assert.Contains("SetPopUpValues('Vindhya Children\\u0026#39;s Index Fund','9100456/77'", html);
+            }
+            finally
+            {
+                Store.Locked(() => { Store.MemberOf(273233).Name = member; Store.FundOf(502).Name = fund; return 0; });
+            }
+        }
+
+        [Fact]
         public void CapitalGainsByYearAndGainType()
         {
             OpenValuation();
