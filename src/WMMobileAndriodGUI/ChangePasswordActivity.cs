@@ -187,7 +187,7 @@ namespace WMMobileAndriodGUI
             public void SavePassword(Java.Lang.String newPassword, Java.Lang.String loginName)
             {
                 string jsonInput = string.Empty;
-                progressDialog = ProgressDialog.Show(context, "", "Please wait...", true);
+                ((Activity)context).RunOnUiThread(() => progressDialog = ProgressDialog.Show(context, "", "Please wait...", true));
                 Bralerio.AppServices.Info.JalmeVia.WM.ChangePasswordInputInfo input = null;
                 try
                 {
@@ -246,7 +246,7 @@ namespace WMMobileAndriodGUI
             }
             private void ShowSaveFailure(string message)
             {
-                progressDialog.Cancel();
+                ((Activity)context).RunOnUiThread(() => progressDialog.Cancel());
                 CommonFunctions commonFunctions = new CommonFunctions();
                 ((Activity)context).RunOnUiThread(() => commonFunctions.ShowAlert("My Wealth", message ?? commonFunctions.ExceptionMsg(), context));
             }
