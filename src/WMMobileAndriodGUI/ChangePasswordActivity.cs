@@ -102,7 +102,7 @@ namespace WMMobileAndriodGUI
                 {
                     if (results.LoginOutputInfo != null && results.LoginOutputInfo.Count() > 0)
                     {
-                        changePassModel.OldPassword = results.LoginOutputInfo[0].Password;
+                        changePassModel.OldPassword = WebUtility.HtmlEncode(results.LoginOutputInfo[0].Password);
                         changePassModel.LoginName = results.LoginOutputInfo[0].LoginName;
                     }
                 }

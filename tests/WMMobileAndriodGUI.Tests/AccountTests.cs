@@ -236,6 +236,24 @@ namespace WMMobileAndriodGUI.Tests
         }
 
         [Fact]
+        public void OldPasswordWithAQuoteIsTheOneThePageChecks()
+        {
+            Store.Locked(() => Store.Passwords[27323] = "Mehta\"2024");
+            try
+            {
+                AppHost.Start("HomePageActivity");
+                AppHost.Call("J2CMenu", "changepassword");
+                string html = AndroidHost.Run(() => AndroidHost.PageHtml(AndroidHost.FindWebView(AndroidHost.Top)));
+                string value = Regex.Match(html, "id=\"hdnOldPassword\" value=\"([^\"]*)\"").Groups[1].Value;
+                Assert.Equal("Mehta\"2024", System.Net.WebUtility.HtmlDecode(value));
+            }
+            finally
+            {
+                Store.Locked(() => Store.Passwords[27323] = "Mehta@2024");
+            }
+        }
+
+        [Fact]
         public void TooShortPasswordIsNotSaved()
         {
             AppHost.Start("HomePageActivity");
