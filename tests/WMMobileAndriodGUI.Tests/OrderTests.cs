@@ -54,6 +54,7 @@ namespace WMMobileAndriodGUI.Tests
             string page = AppHost.Call("JScript2CSharp", "getbuynoworderconfirm", Start(10));
             Assert.Equal("BSESIPAknowledgementActivity", AppHost.TopName);
             Assert.Contains("successfully invested in " + Fund, page);
+            Assert.DoesNotContain("alert(\"hello\")", Html()); // no debug alert over the success page on a 601-700 px high screen
             // First instalment not paid now: the SIP starts on the chosen date, not the order page's 15/02/2027.
             SipOrder("KONK7000000012345");
             AppHost.Call("JScript2CSharp", "getbuynoworderconfirm", "0" + Start(12).Substring(1));

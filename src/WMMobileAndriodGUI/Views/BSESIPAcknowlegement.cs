@@ -187,7 +187,6 @@ namespace WMMobileAndriodGUI.Views
             if ($(""tr.blocklevel"").length > 2) {
                 $("".congratsCenter"").addClass(""staticDiv"");
                 $("".congratsFtr"").addClass(""staticDiv"");
-                alert(""hello"");
 
             }
 
