@@ -356,6 +356,7 @@ WriteLiteral("';\r\n" +
 "                isGroupWise = 0;\r\n" +
 "            }\r\n" +
 "\r\n" +
+"            var fundCateID = 0;\r\n" +
 "            if (document.getElementById('lnkEquity').className == 'selected') {\r\n" +
 "                fundCateID = 1;\r\n" +
 "            }\r\n" +
@@ -368,7 +369,6 @@ WriteLiteral("';\r\n" +
 "            else {\r\n" +
 "                fundCateID = 0;\r\n" +
 "            }\r\n" +
-"            var fundCateID = 0;\r\n" +
 "            JScript2CSharp.AssetAllocationSummary(groupMembID, isGroupWise, fundCateID);\r\n" +
 "        }\r\n" +
 "\r\n" +
