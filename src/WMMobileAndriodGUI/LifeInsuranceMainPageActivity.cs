@@ -78,7 +78,7 @@ namespace WMMobileAndriodGUI
                 else
                 {
                     // The group members request chains into the valuation request, so in this
-                    // branch the valuation may be requested twice.
+                    // branch the valuation is not requested again below.
                     progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
                     new Thread(new ThreadStart(delegate
                     {
@@ -103,7 +103,7 @@ namespace WMMobileAndriodGUI
                     }
                     CommonValues.PolicyOutput = null;
                 }
-                else
+                else if (CommonValues.LookUpOutput != null)
                 {
                     // In group-wise mode the ID passed is the GroupID; otherwise it is the
                     // MemberID set just above.

@@ -63,6 +63,17 @@ namespace WMMobileAndriodGUI.Tests
         }
 
         [Fact]
+        public void LifeInsuranceMainPageLooksTheMembersUpFirst()
+        {
+            AppHost.Start("HomePageActivity");
+            CommonValues.LookUpOutput = null; // not cached: the screen looks the members up first
+            AndroidHost.Start("LifeInsuranceMainPageActivity", new Dictionary<string, object> { { "IsGroupWise", 1 } });
+            string page = AppHost.Page();
+            Assert.Contains("Rajesh Mehta 90200", page);
+            Assert.DoesNotContain(AppHost.DialogTexts, d => d.EndsWith("Please wait..."));
+        }
+
+        [Fact]
         public void PolicyDetailsShowTheChosenPolicy()
         {
             LifePortfolio();
