@@ -382,7 +382,7 @@ namespace WMMobileAndriodGUI
                 inputInfo.IFADetails = CommonValues.IFADetails;
 
                 CommonJson commonJson = new CommonJson();
-                progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
+                this.RunOnUiThread(() => { progressDialog = ProgressDialog.Show(this, "", "Please wait...", true); });
 
                 System.Threading.Thread th = new Thread(() =>
                 {
@@ -467,7 +467,7 @@ namespace WMMobileAndriodGUI
                 inputInfo.IFADetails = CommonValues.IFADetails;
 
                 CommonJson commonJson = new CommonJson();
-                progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
+                this.RunOnUiThread(() => { progressDialog = ProgressDialog.Show(this, "", "Please wait...", true); });
 
                 System.Threading.Thread th = new Thread(() =>
                 {
@@ -550,7 +550,7 @@ namespace WMMobileAndriodGUI
                 wmDataService = new WMDataServiceFactory();
                 wmService = wmDataService.GetWMDataService();
 
-                progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
+                this.RunOnUiThread(() => { progressDialog = ProgressDialog.Show(this, "", "Please wait...", true); });
 
                 System.Threading.Thread th = new Thread(() =>
                 {
@@ -733,7 +733,7 @@ namespace WMMobileAndriodGUI
                 }
                 else
                 {
-                    progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
+                    this.RunOnUiThread(() => { progressDialog = ProgressDialog.Show(this, "", "Please wait...", true); });
 
                     System.Threading.Thread th = new Thread(() =>
                     {
@@ -885,7 +885,7 @@ namespace WMMobileAndriodGUI
                 }
                 else
                 {
-                    progressDialog = ProgressDialog.Show(this, "", "Please wait...", true);
+                    this.RunOnUiThread(() => { progressDialog = ProgressDialog.Show(this, "", "Please wait...", true); });
 
                     System.Threading.Thread th = new Thread(() =>
                     {
