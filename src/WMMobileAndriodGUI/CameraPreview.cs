@@ -66,25 +66,29 @@ namespace WMMobileAndriodGUI
                     IList<Camera.Size> sizes = parameters.SupportedPreviewSizes;
                     IList<Camera.Size> sizes2 = parameters.SupportedPictureSizes;
 
+                    int previewIndex = 0;
                     for (int i = 0; i < sizes.Count; i++)
                     {
                         if (sizes[i].Width >= 300 && sizes[i].Height >= 400)
                         {
+                            previewIndex = i;
                             break;
                         }
                     }
-                    // The preview size is always the first entry of the supported list.
-                    parameters.SetPreviewSize(sizekk[0].Width,sizekk[0].Height);
+                    // The preview size is the first supported entry of at least 300x400, else the first entry.
+                    parameters.SetPreviewSize(sizekk[previewIndex].Width,sizekk[previewIndex].Height);
 
+                    int pictureIndex = 0;
                     for (int i = 0; i < sizes2.Count; i++)
                     {
                         if (sizes2[i].Width >= 300 && sizes2[i].Height >= 400)
                         {
+                            pictureIndex = i;
                             break;
                         }
                     }
-                    // The picture size is likewise always the first supported entry.
-                    parameters.SetPictureSize(sizes2[0].Width, sizes2[0].Height);
+                    // The picture size is likewise the first large enough entry, else the first.
+                    parameters.SetPictureSize(sizes2[pictureIndex].Width, sizes2[pictureIndex].Height);
                     parameters.PictureFormat = Android.Graphics.ImageFormatType.Jpeg;
                     parameters.JpegQuality = 100;
 
