@@ -224,7 +224,7 @@ namespace WMMobileAndriodGUI
                     {
                         var activity = (ChangePasswordActivity)context;
                         var webView = activity.FindViewById<WebView>(Resource.Id.webView);
-                        progressDialog.Cancel();
+                        activity.RunOnUiThread(() => progressDialog.Cancel());
                         var o2cJSParams = string.Format("AlertMessage('Password changed successfully. Login with new password.');");
 
                         activity.RunOnUiThread(() => webView.LoadUrl("javascript:" + o2cJSParams));
