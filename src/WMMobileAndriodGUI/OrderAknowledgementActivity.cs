@@ -292,7 +292,7 @@ namespace WMMobileAndriodGUI
             {
                 string RespResult = string.Empty;
                 PaymentURLInputInfo Input_Obj = null;
-                progressDialog = Android.App.ProgressDialog.Show(context, "", "Please wait...", true);
+                cma.RunOnUiThread(() => progressDialog = Android.App.ProgressDialog.Show(context, "", "Please wait...", true));
 
                 try
                 {
