@@ -84,12 +84,6 @@ WriteLiteral("></script>\r\n\r\n    <script");
 
 WriteLiteral(" type=\"text/javascript\"");
 
-WriteLiteral(" src=\"js/jquery.min.js\"");
-
-WriteLiteral("></script>\r\n    <script");
-
-WriteLiteral(" type=\"text/javascript\"");
-
 WriteLiteral(" src=\"js/jquery.jqplot.js\"");
 
 WriteLiteral("></script>\r\n    <script");
