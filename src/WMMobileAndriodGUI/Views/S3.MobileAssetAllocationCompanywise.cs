@@ -137,8 +137,8 @@ WriteLiteral(">\r\n            function SetValues(groupMembID, fundCateID, isDat
 "            }\r\n\r\n                if (isDataLoaded == \"True\") {\r\n                    i" +
 "f (isChartSelected == \"True\") {\r\n                        GetChart();\r\n               " +
 "     }\r\n                    else {\r\n                        GetTable();\r\n            " +
-"        }\r\n                }\r\n\r\n                document.getElementById(\'selectGroupMem" +
-"bers\').value = groupMembID;\r\n                if (fundCateID == 1) {\r\n                " +
+"        }\r\n                }\r\n\r\n                if (document.getElementById(\'selectGroupMem" +
+"bers\')) document.getElementById(\'selectGroupMembers\').value = groupMembID;\r\n                if (fundCateID == 1) {\r\n                " +
 "    lnkEquity.className = \'selected\';\r\n                    lnkDebt.className = \'\';" +
 "\r\n                    lnkAll.className = \'\';\r\n                    lnkHybrid.classNa" +
 "me = \'\';\r\n                }\r\n                else if (fundCateID == 2) {\r\n             " +
@@ -152,7 +152,7 @@ WriteLiteral(">\r\n            function SetValues(groupMembID, fundCateID, isDat
 "bt.className = \'\';\r\n                        lnkAll.className = \'selected\';\r\n             " +
 "            lnkHybrid.className = \'\';\r\n                    }\r\n                }\r\n            " +
 "}\r\n\r\n            function OnMemberChanged() {\r\n                var groupMembID = docume" +
-"nt.getElementById(\'selectGroupMembers\').value;\r\n                var isGroupWise;\r\n      " +
+"nt.getElementById(\'selectGroupMembers\') ? document.getElementById(\'selectGroupMembers\').value : 0;\r\n                var isGroupWise;\r\n      " +
 "          if (groupMembID == 0) {\r\n                    isGroupWise = 1;\r\n              " +
 "  }\r\n                else {\r\n                    isGroupWise = 0;\r\n                }\r\n\r\n    " +
 "            var fundCateID = 0;\r\n                if (document.getElementById(\'lnkEquity\'" +
@@ -187,7 +187,7 @@ WriteLiteral(">\r\n            function SetValues(groupMembID, fundCateID, isDat
 "\';\r\n                        lnkHybrid.className = \'\';\r\n                    }\r\n           " +
 "     }\r\n                OnMemberChanged();\r\n            }\r\n\r\n            function GetAss" +
 "etAllocationSectorWise() {\r\n                var groupMembID = document.getElementById(" +
-"\'selectGroupMembers\').value;\r\n                var isGroupWise = 1;\r\n                if" +
+"\'selectGroupMembers\') ? document.getElementById(\'selectGroupMembers\').value : 0;\r\n                var isGroupWise = 1;\r\n                if" +
 " (groupMembID != 0) {\r\n                    isGroupWise = 0;\r\n                }\r\n           " +
 "     var fundCateID = 0;\r\n                if (document.getElementById(\'lnkEquity\').clas" +
 "sName == \'selected\') {\r\n                    fundCateID = 1;\r\n                }\r\n        " +
@@ -246,7 +246,7 @@ WriteLiteral("\';\r\n                if (tempX != \"\" && tempY != \"\") {\r\n  
 "\').style.display = \'none\';\r\n                document.getElementById(\'divChartNoRecords\'" +
 ").style.display = \'none\';\r\n                location.href = \"hybrid:\" + \"SetChart\" + \"?" +
 "\" + 0;\r\n            }\r\n\r\n            function GetHomePage() {\r\n                var gr" +
-"oupMembID = document.getElementById(\'selectGroupMembers\').value;\r\n                var" +
+"oupMembID = document.getElementById(\'selectGroupMembers\') ? document.getElementById(\'selectGroupMembers\').value : 0;\r\n                var" +
 " isGroupWise = 1;\r\n                if (groupMembID != 0) {\r\n                    isGroupW" +
 "ise = 0;\r\n                }\r\n                var fundCateID = 0;\r\n                JScrip" +
 "t2CSharp.gethomepage(groupMembID, isGroupWise, fundCateID);\r\n            }\r\n    </script>\r" +
