@@ -66,7 +66,7 @@ namespace WMMobileAndriodGUI.Views
                     }
                 }
 
-                document.getElementById('selectGroupMembers').value = groupMembID;
+                if (document.getElementById('selectGroupMembers')) document.getElementById('selectGroupMembers').value = groupMembID;
                 if (fundCateID == 1) {
                     lnkEquity.className = 'selected';
                     lnkDebt.className = '';
@@ -96,7 +96,7 @@ namespace WMMobileAndriodGUI.Views
             }
 
             function OnMemberChanged() {
-                var groupMembID = document.getElementById('selectGroupMembers').value;
+                var groupMembID = document.getElementById('selectGroupMembers') ? document.getElementById('selectGroupMembers').value : 0;
                 var isGroupWise;
                 if (groupMembID == 0) {
                     isGroupWise = 1;
@@ -162,7 +162,7 @@ namespace WMMobileAndriodGUI.Views
             }
 
             function GetAssetAllocationCompanyWise() {
-                var groupMembID = document.getElementById('selectGroupMembers').value;
+                var groupMembID = document.getElementById('selectGroupMembers') ? document.getElementById('selectGroupMembers').value : 0;
                 var isGroupWise = 1;
                 if (groupMembID != 0) {
                     isGroupWise = 0;
@@ -251,7 +251,7 @@ namespace WMMobileAndriodGUI.Views
             }
 
             function GetHomePage() {
-                var groupMembID = document.getElementById('selectGroupMembers').value;
+                var groupMembID = document.getElementById('selectGroupMembers') ? document.getElementById('selectGroupMembers').value : 0;
                 var isGroupWise = 1;
                 if (groupMembID != 0) {
                     isGroupWise = 0;
