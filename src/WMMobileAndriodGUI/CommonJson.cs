@@ -219,15 +219,22 @@ namespace WMMobileAndriodGUI
 
         /// <summary>
         /// Runs when the service call finishes. Reading e.Result on a generated proxy rethrows the
-        /// call's error or cancellation, and the catch below swallows it, so no event is raised
-        /// when the call fails. A reply that does not parse as LookUpOutputInfo is dropped the same
-        /// way. A JSON "null" reply gives a null result that is still passed on.
+        /// call's error or cancellation. The first catch below takes it, and the event is still
+        /// raised, with a null result, as for a reply that does not parse as LookUpOutputInfo or a
+        /// JSON "null" reply. Every handler below does the same.
         /// </summary>
         private void wmService_GetLookUpJsonCompleted(object sender, GetLookUpJsonCompletedEventArgs e)
         {
+            LookUpOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<LookUpOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<LookUpOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetLookupJsonCompleted != null)
                 {
                     LookUpCompletedEventArgs eventArgs = new LookUpCompletedEventArgs(ouputResult);
@@ -268,10 +275,17 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetNLLookUpJsonCompleted(object sender, GetNLLookUpJsonCompletedEventArgs e)
         {
+            LookUpOutputInfo ouputResult = null;
             try
             {
                 // The reply is read into the same LookUpOutputInfo type as the plain lookup.
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<LookUpOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<LookUpOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetNLLookupJsonCompleted != null)
                 {
                     NLLookUpCompletedEventArgs eventArgs = new NLLookUpCompletedEventArgs(ouputResult);
@@ -310,9 +324,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetSearchMutualFundInfoJsonCompleted(object sender, GetSearchMutualFundInfoJsonCompletedEventArgs e)
         {
+            SearchMutualFundOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<SearchMutualFundOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<SearchMutualFundOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetSearchMutualFundInfoCompleted != null)
                 {
                     GetSearchMutualFundInfoCompletedEventArgs eventArgs = new GetSearchMutualFundInfoCompletedEventArgs(ouputResult);
@@ -326,8 +347,8 @@ namespace WMMobileAndriodGUI
         }
 
         /// <summary>
-        /// Requests the home screen data. Failures at any stage mean GetHomeJsonCompleted is not
-        /// raised.
+        /// Requests the home screen data. If starting the call fails, GetHomeJsonCompleted is not
+        /// raised; if the reply fails, it is raised with a null result.
         /// </summary>
         public void GetHomeJson(HomeInputInfo InputInfo)
         {
@@ -353,9 +374,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetHomeDataJsonCompleted(object sender, GetHomeDataJsonCompletedEventArgs e)
         {
+            HomeOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<HomeOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<HomeOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetHomeJsonCompleted != null)
                 {
                     GetHomeCompletedEventArgs eventArgs = new GetHomeCompletedEventArgs(ouputResult);
@@ -395,9 +423,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetMFPortFolioValuationJsonCompleted(object sender, GetMFPortFolioValuationJsonCompletedEventArgs e)
         {
+            PortfolioValOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<PortfolioValOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<PortfolioValOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetMFPortFolioValuationJsonCompleted != null)
                 {
                     GetMFPortFolioValuationCompletedEventArgs eventArgs = new GetMFPortFolioValuationCompletedEventArgs(ouputResult);
@@ -437,9 +472,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetFolioLedgerReportJsonCompleted(object sender, GetFolioLedgerReportJsonCompletedEventArgs e)
         {
+            FolioLedgerOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<FolioLedgerOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<FolioLedgerOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetFolioLedgerReportJsonCompleted != null)
                 {
                     GetFolioLedgerReportCompletedEventArgs eventArgs = new GetFolioLedgerReportCompletedEventArgs(ouputResult);
@@ -477,9 +519,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetFundSnapShotInfoJsonCompleted(object sender, GetFundSnapShotInfoJsonCompletedEventArgs e)
         {
+            FundSnapShotOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<FundSnapShotOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<FundSnapShotOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetFundSnapShotInfoJsonCompleted != null)
                 {
                     GetFundSnapShotInfoCompletedEventArgs eventArgs = new GetFundSnapShotInfoCompletedEventArgs(ouputResult);
@@ -517,9 +566,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetGainLossReportJsonCompleted(object sender, GetGainLossReportJsonCompletedEventArgs e)
         {
+            GainLossOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<GainLossOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<GainLossOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetGainLossReportJsonCompleted != null)
                 {
                     GetGainLossReportCompletedEventArgs eventArgs = new GetGainLossReportCompletedEventArgs(ouputResult);
@@ -558,9 +614,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetAssetAllocationReportJsonCompleted(object sender, GetAssetAllocationReportJsonCompletedEventArgs e)
         {
+            AssetAllocationOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<AssetAllocationOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<AssetAllocationOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetAssetAllocationReportJsonCompleted != null)
                 {
                     GetAssetAllocationReportCompletedEventArgs eventArgs = new GetAssetAllocationReportCompletedEventArgs(ouputResult);
@@ -599,9 +662,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_shortLongTermGainsInputInfoJsonCompleted(object sender, shortLongTermGainsInputInfoJsonCompletedEventArgs e)
         {
+            ShortLongTermGainsOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<ShortLongTermGainsOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<ShortLongTermGainsOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetshortLongTermGainsInputInfoJsonCompleted != null)
                 {
                     GetshortLongTermGainsInputInfoCompletedEventArgs eventArgs = new GetshortLongTermGainsInputInfoCompletedEventArgs(ouputResult);
@@ -639,9 +709,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetActiveSIPReportJsonCompleted(object sender, GetActiveSIPReportJsonCompletedEventArgs e)
         {
+            ActiveSIPOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<ActiveSIPOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<ActiveSIPOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetActiveSIPReportJsonCompleted != null)
                 {
                     GetActiveSIPReportCompletedEventArgs eventArgs = new GetActiveSIPReportCompletedEventArgs(ouputResult);
@@ -681,9 +758,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetFixedTermInvestDetailsCompleted(object sender, GetFixedTermInvestDetailsJsonCompletedEventArgs e)
         {
+            FixedTermInvestmentOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<FixedTermInvestmentOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<FixedTermInvestmentOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetFixedTermInvestDetailsJsonCompleted != null)
                 {
                     FixedTermInvestDetailsCompletedEventArgs eventArgs = new FixedTermInvestDetailsCompletedEventArgs(ouputResult);
@@ -722,9 +806,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetBullionValuationDetailsJsonCompleted(object sender, GetBullionValuationDetailsJsonCompletedEventArgs e)
         {
+            BullionValuationOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<BullionValuationOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<BullionValuationOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetBullionValuationDetailsCompleted != null)
                 {
                     GetBullionValuationDetailsCompletedEventArgs eventArgs = new GetBullionValuationDetailsCompletedEventArgs(ouputResult);
@@ -763,9 +854,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetPPFTransactionDetailsJsonCompleted(object sender, GetPPFTransactionDetailsJsonCompletedEventArgs e)
         {
+            PPFTransactionOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<PPFTransactionOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<PPFTransactionOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetPPFTransactionDetailsCompleted != null)
                 {
                     GetPPFTransactionDetailsCompletedEventArgs eventArgs = new GetPPFTransactionDetailsCompletedEventArgs(ouputResult);
@@ -805,9 +903,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetLifePortFolioJsonCompleted(object sender, GetLIPortFolioValuationJsonCompletedEventArgs e)
         {
+            PolicyOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<PolicyOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<PolicyOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetLifePortFolioCompleted != null)
                 {
                     GetLifePortFolioCompletedEventArgs eventArgs = new GetLifePortFolioCompletedEventArgs(ouputResult);
@@ -846,9 +951,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetPolicyDetailsJsonCompleted(object sender, GetPolicyDetailsJsonCompletedEventArgs e)
         {
+            PolicyDetailsOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<PolicyDetailsOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<PolicyDetailsOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetPolicyDetailsCompleted != null)
                 {
                     GetPolicyDetailsCompletedEventArgs eventArgs = new GetPolicyDetailsCompletedEventArgs(ouputResult);
@@ -887,9 +999,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetNLPortFolioValuationJsonCompleted(object sender, GetNLPortFolioValuationJsonCompletedEventArgs e)
         {
+            PolicyOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<PolicyOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<PolicyOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetNLPortFolioValuationCompleted != null)
                 {
                     GetNLPortFolioValuationCompletedEventArgs eventArgs = new GetNLPortFolioValuationCompletedEventArgs(ouputResult);
@@ -928,9 +1047,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetNLPolicyDetailsJsonCompleted(object sender, GetNLPolicyDetailsJsonCompletedEventArgs e)
         {
+            PolicyDetailsOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<PolicyDetailsOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<PolicyDetailsOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetNLPolicyDetailsCompleted != null)
                 {
                     GetNLPolicyDetailsCompletedEventArgs eventArgs = new GetNLPolicyDetailsCompletedEventArgs(ouputResult);
@@ -969,9 +1095,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetNLPolicyMotorDetailsJsonCompleted(object sender, GetNLPolicyMotorDetailsJsonCompletedEventArgs e)
         {
+            PolicyDetailsOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<PolicyDetailsOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<PolicyDetailsOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetNLPolicyMotorDetailsCompleted != null)
                 {
                     NLPolicyMotorDetailsCompletedEventArgs eventArgs = new NLPolicyMotorDetailsCompletedEventArgs(ouputResult);
@@ -1009,9 +1142,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetEventListJsonCompleted(object sender, GetEventListDataJsonCompletedEventArgs e)
         {
+            EventListOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<EventListOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<EventListOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetEventListJsonCompleted != null)
                 {
                     GetEventListJsonCompletedEventArgs eventArgs = new GetEventListJsonCompletedEventArgs(ouputResult);
@@ -1049,9 +1189,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetOutstandingEventListJsonCompleted(object sender, GetOutstandingEventListDataJsonCompletedEventArgs e)
         {
+            EventListOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<EventListOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<EventListOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetOutstandingEventListCompleted != null)
                 {
                     GetOutstandingEventListCompletedEventArgs eventArgs = new GetOutstandingEventListCompletedEventArgs(ouputResult);
@@ -1089,9 +1236,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetAppConfigSettingJsonCompleted(object sender, GetAppConfigSettingJsonCompletedEventArgs e)
         {
+            AppConfigSettingOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<AppConfigSettingOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<AppConfigSettingOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetAppConfigSettingCompleted != null)
                 {
                     GetAppConfigSettingCompletedEventArgs eventArgs = new GetAppConfigSettingCompletedEventArgs(ouputResult);
@@ -1130,9 +1284,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetBestMutualFundToBuyJsonCompleted(object sender, GetBestMutualFundToBuyJsonCompletedEventArgs e)
         {
+            FundPerformanceOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<FundPerformanceOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<FundPerformanceOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetBestMutualFundToBuyCompleted != null)
                 {
                     GetBestMutualFundToBuyCompletedEventArgs eventArgs = new GetBestMutualFundToBuyCompletedEventArgs(ouputResult);
@@ -1170,9 +1331,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetEDocketDataJsonCompleted(object sender, GetEDocketDataJsonCompletedEventArgs e)
         {
+            DocumentOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<DocumentOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<DocumentOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetEDocketCompleted != null)
                 {
                     GetEDocketCompletedEventArgs eventArgs = new GetEDocketCompletedEventArgs(ouputResult);
@@ -1258,9 +1426,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetSIPDelayCalculatorDataJsonCompleted(object sender, GetSIPDelayCalculatorDataJsonCompletedEventArgs e)
         {
+            SIPDelayCalculatorOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<SIPDelayCalculatorOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<SIPDelayCalculatorOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (SIPDelayCalculatorCompleted != null)
                 {
                     SIPDelayCalculatorCompletedEventArgs eventArgs = new SIPDelayCalculatorCompletedEventArgs(ouputResult);
@@ -1298,9 +1473,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetSIPPerformanceDataJsonCompleted(object sender, GetSIPPerformanceDataJsonCompletedEventArgs e)
         {
+            SIPPerformanceOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<SIPPerformanceOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<SIPPerformanceOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetSIPPerformanceCompleted != null)
                 {
                     GetSIPPerformanceCompletedEventArgs eventArgs = new GetSIPPerformanceCompletedEventArgs(ouputResult);
@@ -1338,9 +1520,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetSIPComparisonDataJsonCompleted(object sender, GetSIPComparisonDataJsonCompletedEventArgs e)
         {
+            SIPComparisonOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<SIPComparisonOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<SIPComparisonOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetSIPComparisonCompleted != null)
                 {
                     GetSIPComparisonCompletedEventArgs eventArgs = new GetSIPComparisonCompletedEventArgs(ouputResult);
@@ -1378,9 +1567,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetGrowthCalculatorDataJsonCompleted(object sender, GetGrowthCalculatorDataJsonCompletedEventArgs e)
         {
+            GrowthCalculatorOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<GrowthCalculatorOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<GrowthCalculatorOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetGrowthCalculatorCompleted != null)
                 {
                     GetGrowthCalculatorCompletedEventArgs eventArgs = new GetGrowthCalculatorCompletedEventArgs(ouputResult);
@@ -1467,9 +1663,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetTrnPreferNSEBSEJsonCompleted(object sender, GetTrnPreferNSEBSEJsonCompletedEventArgs e)
         {
+            TxnPreferOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<TxnPreferOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<TxnPreferOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetTrnPreferNSEBSECompleted != null)
                 {
                     GetTrnPreferNSEBSECompletedEventArgs eventArgs = new GetTrnPreferNSEBSECompletedEventArgs(ouputResult);
@@ -1508,9 +1711,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetAccountDataJsonCompleted(object sender, GetBSEAccountDetailsJsonCompletedEventArgs e)
         {
+            BSEAccountOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<BSEAccountOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<BSEAccountOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetBSEAccountDetailsCompleted != null)
                 {
                     GetBSEAccountDetailsCompletedEventArgs eventArgs = new GetBSEAccountDetailsCompletedEventArgs(ouputResult);
@@ -1577,9 +1787,16 @@ namespace WMMobileAndriodGUI
         /// </summary>
         private void wmService_GetAMCCodeJsonCompleted(object sender, GetBSEAMCCodeJsonCompletedEventArgs e)
         {
+            BSEOrderOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<BSEOrderOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<BSEOrderOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetAMCCodeCompleted != null)
                 {
                     GetAMCCodeCompletedEventArgs eventArgs = new GetAMCCodeCompletedEventArgs(ouputResult);
@@ -1594,9 +1811,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetISINDetailsJsonCompleted(object sender, GetISINDetailsJsonCompletedEventArgs e)
         {
+            ISINDetailsOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<ISINDetailsOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<ISINDetailsOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetISINDetailsComplted != null)
                 {
                     GetISINDetailsCompletedEventArgs eventArgs = new GetISINDetailsCompletedEventArgs(ouputResult);
@@ -1683,9 +1907,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetNSEOrderDetailsJsonCompleted(object sender, GetNSEOrderDetailsJsonCompletedEventArgs e)
         {
+            NSEAccountOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<NSEAccountOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<NSEAccountOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetNSEOrderDetailsCompleted != null)
                 {
                     GetNSEOrderDetailsCompletedEventArgs eventArgs = new GetNSEOrderDetailsCompletedEventArgs(ouputResult);
@@ -1724,9 +1955,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetNSEMarketValueJsonCompleted(object sender, GetNSEMarketValueJsonCompletedEventArgs e)
         {
+            NSEOrderOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<NSEOrderOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<NSEOrderOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetNSEMarketValueCompleted != null)
                 {
                     GetNSEMarketValueCompletedEventArgs eventArgs = new GetNSEMarketValueCompletedEventArgs(ouputResult);
@@ -1764,9 +2002,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetOrderDetailDataJsonCompleted(object sender, GetBSEOrderDetailsJsonCompletedEventArgs e)
         {
+            BSEAccountOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<BSEAccountOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<BSEAccountOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetBSEOrderDetailCompleted != null)
                 {
                     GetBSEOrderDetailCompletedEventArgs eventArgs = new GetBSEOrderDetailCompletedEventArgs(ouputResult);
@@ -1804,9 +2049,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetBSEPaymentURLJsonCompleted(object sender, GetBSEPaymentURLJsonCompletedEventArgs e)
         {
+            PaymentURLOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<PaymentURLOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<PaymentURLOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetBSEPaymentURLCompleted != null)
                 {
                     GetBSEPaymentURLCompletedEventArgs eventArgs = new GetBSEPaymentURLCompletedEventArgs(ouputResult);
@@ -1846,9 +2098,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetFolioDetailsJsonCompleted(object sender, GetFolioDetailsJsonCompletedEventArgs e)
         {
+            FolioLedgerOutputInfo ouputResult = null;
             try
             {
-                var ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<FolioLedgerOutputInfo>(e.Result);
+                ouputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<FolioLedgerOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetFolioDetailsJsonCompleted != null)
                 {
                     GetFolioDetailsCompletedEventArgs eventArgs = new GetFolioDetailsCompletedEventArgs(ouputResult);
@@ -1884,9 +2143,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetInsuranceSummaryJsonCompleted(object sender, GetInsuranceSummaryJsonCompletedEventArgs e)
         {
+            InsuranceSummaryOutputInfo outputResult = null;
             try
             {
-                var outputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<InsuranceSummaryOutputInfo>(e.Result);
+                outputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<InsuranceSummaryOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetInsuranceSummaryCompleted != null)
                 {
                     GetInsuranceSummaryCompletedEventArgs eventArgs = new GetInsuranceSummaryCompletedEventArgs(outputResult);
@@ -1923,9 +2189,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetPremiumCalendarJsonCompleted(object sender, GetPremiumCalendarJsonCompletedEventArgs e)
         {
+            PremiumCalenderOutputInfo outputResult = null;
             try
             {
-                var outputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<PremiumCalenderOutputInfo>(e.Result);
+                outputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<PremiumCalenderOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetPremiumCalendarCompleted != null)
                 {
                     GetPremiumCalendarCompletedEventArgs eventArgs = new GetPremiumCalendarCompletedEventArgs(outputResult);
@@ -1962,9 +2235,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetPremiumDueJsonCompleted(object sender, GetPremiumDueJsonCompletedEventArgs e)
         {
+            PremiumDueOutputInfo outputResult = null;
             try
             {
-                var outputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<PremiumDueOutputInfo>(e.Result);
+                outputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<PremiumDueOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetPremiumDueCompleted != null)
                 {
                     GetPremiumDueCompletedEventArgs eventArgs = new GetPremiumDueCompletedEventArgs(outputResult);
@@ -2001,9 +2281,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetCashFlowJsonCompleted(object sender, GetExpectedCashFlowJsonCompletedEventArgs e)
         {
+            ExpectedCashFlowOutputInfo outputResult = null;
             try
             {
-                var outputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<ExpectedCashFlowOutputInfo>(e.Result);
+                outputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<ExpectedCashFlowOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetExpectedCashFlowCompleted != null)
                 {
                     GetExpectedCashFlowCompletedEventArgs eventArgs = new GetExpectedCashFlowCompletedEventArgs(outputResult);
@@ -2039,9 +2326,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetUlipPolicyDetailsJsonCompleted(object sender, GetUlipPolicyDetailsJsonCompletedEventArgs e)
         {
+            PolicyOutputInfo outputResult = null;
             try
             {
-                var outputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<PolicyOutputInfo>(e.Result);
+                outputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<PolicyOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetUlipPolicyDetailsCompleted != null)
                 {
                     GetUlipPolicyDetailsCompletedEventArgs eventArgs = new GetUlipPolicyDetailsCompletedEventArgs(outputResult);
@@ -2078,9 +2372,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetTransactionSummaryJsonCompleted(object sender, GetTransactionSummaryJsonCompletedEventArgs e)
         {
+            TransactionSummaryOutputInfo outputResult = null;
             try
             {
-                var outputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<TransactionSummaryOutputInfo>(e.Result);
+                outputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<TransactionSummaryOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetTransactionSummaryCompleted != null)
                 {
                     GetTransactionSummaryCompletedEventArgs eventArgs = new GetTransactionSummaryCompletedEventArgs(outputResult);
@@ -2118,9 +2419,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetAssetAllocationSummaryJsonCompleted(object sender, GetAssetAllocationSummaryJsonCompletedEventArgs e)
         {
+            NewAssetAllocationSummaryOutputInfo outputResult = null;
             try
             {
-                var outputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<NewAssetAllocationSummaryOutputInfo>(e.Result);
+                outputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<NewAssetAllocationSummaryOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetAssetAllocationSummaryCompleted != null)
                 {
                     GetAssetAllocationSummaryCompletedEventArgs eventArgs = new GetAssetAllocationSummaryCompletedEventArgs(outputResult);
@@ -2157,9 +2465,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetAssetAllocationDetailsJsonCompleted(object sender, GetAssetAllocationDetailsJsonCompletedEventArgs e)
         {
+            NewAssetAllocationDetailsOutputInfo outputResult = null;
             try
             {
-                var outputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<NewAssetAllocationDetailsOutputInfo>(e.Result);
+                outputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<NewAssetAllocationDetailsOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (GetAssetAllocationDetailsCompleted != null)
                 {
                     GetAssetAllocationDetailsCompletedEventArgs eventArgs = new GetAssetAllocationDetailsCompletedEventArgs(outputResult);
@@ -2197,9 +2512,16 @@ namespace WMMobileAndriodGUI
 
         private void wmService_GetIncrementalSIPCalculatorDataJsonCompleted(object sender, GetIncrementalSIPCalculatorDataJsonCompletedEventArgs e)
         {
+            IncrementalSIPCalculatorOutputInfo outputResult = null;
             try
             {
-                var outputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<IncrementalSIPCalculatorOutputInfo>(e.Result);
+                outputResult = Newtonsoft.Json.JsonConvert.DeserializeObject<IncrementalSIPCalculatorOutputInfo>(e.Result);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (IncrementalSIPCalculatorCompleted != null)
                 {
                     IncrementalSIPCalculatorCompletedEventArgs eventArgs = new IncrementalSIPCalculatorCompletedEventArgs(outputResult);

@@ -50,6 +50,23 @@ namespace WMMobileAndriodGUI.Tests
         }
 
         [Fact]
+        public void ValuationStopsWaitingWhenTheServiceCannotBeReached()
+        {
+            AppHost.Start("HomePageActivity");
+            string service = System.Environment.GetEnvironmentVariable("WM_SERVICE_BASE");
+            System.Environment.SetEnvironmentVariable("WM_SERVICE_BASE", "http://127.0.0.1:1");
+            try
+            {
+                AppHost.Call("JScript2CSharp", "mutualfundportfolio", "0", "1", "0");
+                Assert.DoesNotContain(AppHost.DialogTexts, d => d.Contains("Please wait"));
+            }
+            finally
+            {
+                System.Environment.SetEnvironmentVariable("WM_SERVICE_BASE", service);
+            }
+        }
+
+        [Fact]
         public void ValuationOfAMemberWithoutEquitySaysSo()
         {
             OpenValuation();
